@@ -1,0 +1,170 @@
+namespace Aspose.Words.Saving.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    
+    
+    /// <summary>Stub type of Aspose.Words.Saving.HtmlSaveOptions </summary>
+    [System.Diagnostics.DebuggerDisplayAttribute("Stub of HtmlSaveOptions")]
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Aspose.Words.Saving.HtmlSaveOptions))]
+    public class StubHtmlSaveOptions : global::Aspose.Words.Saving.HtmlSaveOptions, IStub<global::Aspose.Words.Saving.HtmlSaveOptions>, IStubObservable, IPartialStub
+    {
+        /// <summary>Sets the stub of HtmlSaveOptions.get_SaveFormat()</summary>
+        public FakesDelegates.Func<global::Aspose.Words.SaveFormat> SaveFormatGet;
+        
+        /// <summary>Sets the stub of HtmlSaveOptions.set_SaveFormat(SaveFormat value)</summary>
+        public FakesDelegates.Action<global::Aspose.Words.SaveFormat> SaveFormatSetSaveFormat;
+        
+        /// <summary>
+        /// When true, SaveFormat with no delegate set uses the HtmlSaveOptions implementation
+        /// instead of InstanceBehavior. A delegate that is set still takes precedence over it.
+        /// </summary>
+        private bool ___callBase;
+        
+        private IStubBehavior ___instanceBehavior;
+        
+        private IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubHtmlSaveOptions() : 
+                base()
+        {
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubHtmlSaveOptions(global::Aspose.Words.SaveFormat saveFormat) : 
+                base(saveFormat)
+        {
+            this.InitializeStub();
+        }
+        
+        /// <summary>Sets the stub of HtmlSaveOptions.SaveFormat.get; HtmlSaveOptions.SaveFormat.set</summary>
+        public void AttachBackingFieldToSaveFormat()
+        {
+            IStubBehavior stub = this.InstanceBehavior;
+            global::Aspose.Words.SaveFormat value;
+            // Runs only while neither SaveFormat delegate is set and CallBase is off. After it
+            // installs the pair, this block is skipped, so a delegate assigned by a test is never
+            // replaced.
+            if (((this.SaveFormatGet == null) 
+                        && (this.SaveFormatSetSaveFormat == null))
+                        && (!this.___callBase
+                        && stub.TryGetValue(this, out value)))
+            {
+                // Getter and setter share one holder seeded with the behavior's value. What the
+                // property is set to is what later reads return.
+                StubValueHolder<global::Aspose.Words.SaveFormat> holder = new StubValueHolder<global::Aspose.Words.SaveFormat>(value);
+                this.SaveFormatGet = holder.GetGetter();
+                this.SaveFormatSetSaveFormat = holder.GetSetter();
+            }
+        }
+        
+        /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior</summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+        
+        private void InitializeStub()
+        {
+        }
+        
+        /// <summary>Gets or sets the instance behavior.</summary>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field makes this instance use the current shared behavior, so assigning
+                // one affects this stub alone.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the instance observer.</summary>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+        
+        /// <summary>Sets the stub of HtmlSaveOptions.get_SaveFormat()</summary>
+        public override global::Aspose.Words.SaveFormat SaveFormat
+        {
+            get
+            {
+                // Must come before SaveFormatGet is read below, so a backing field from the
+                // behavior is already in place for this call.
+                this.AttachBackingFieldToSaveFormat();
+                IStubObserver observer1 = this.InstanceObserver;
+                FakesDelegates.Func<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
+                // The observer is notified before the delegate, base or behavior runs, so the call
+                // is recorded whichever branch handles it.
+                if ((observer1 != null))
+                {
+                    saveFormatDefault0 = ((FakesDelegates.Func<global::Aspose.Words.SaveFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::Aspose.Words.SaveFormat>), this, typeof(global::Aspose.Words.Saving.HtmlSaveOptions), "SaveFormat", true, typeof(global::Aspose.Words.SaveFormat))));
+                    observer1.Enter(typeof(global::Aspose.Words.Saving.HtmlSaveOptions), saveFormatDefault0);
+                }
+                FakesDelegates.Func<global::Aspose.Words.SaveFormat> saveFormatDefault1 = this.SaveFormatGet;
+                if ((saveFormatDefault1 != null))
+                {
+                    return saveFormatDefault1();
+                }
+                // Reached only when SaveFormatGet is null.
+                if (this.___callBase)
+                {
+                    return base.SaveFormat;
+                }
+                IStubBehavior stub1 = this.InstanceBehavior;
+                // With no delegate and CallBase off, the instance behavior supplies the value for
+                // get_SaveFormat.
+                return stub1.Result<StubHtmlSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
+            }
+            set
+            {
+                this.AttachBackingFieldToSaveFormat();
+                IStubObserver observer1 = this.InstanceObserver;
+                FakesDelegates.Action<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
+                if ((observer1 != null))
+                {
+                    saveFormatDefault0 = ((FakesDelegates.Action<global::Aspose.Words.SaveFormat>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::Aspose.Words.SaveFormat>), this, typeof(global::Aspose.Words.Saving.HtmlSaveOptions), "SaveFormat", false, typeof(global::Aspose.Words.SaveFormat))));
+                    observer1.Enter(typeof(global::Aspose.Words.Saving.HtmlSaveOptions), saveFormatDefault0, value);
+                }
+                FakesDelegates.Action<global::Aspose.Words.SaveFormat> saveFormatDefault1 = this.SaveFormatSetSaveFormat;
+                if ((saveFormatDefault1 != null))
+                {
+                    saveFormatDefault1(value);
+                    return;
+                }
+                if (this.___callBase)
+                {
+                    base.SaveFormat = value;
+                    return;
+                }
+                IStubBehavior stub1 = this.InstanceBehavior;
+                // With no delegate and CallBase off, the behavior is told of set_SaveFormat but is
+                // not given the value.
+                stub1.VoidResult<StubHtmlSaveOptions>(this, "set_SaveFormat");
+            }
+        }
+    }
+}
