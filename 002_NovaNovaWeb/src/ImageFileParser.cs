@@ -255,7 +255,7 @@ namespace Nova.NovaWeb
             List<string> strList = new List<string>();
             string cameraNameStr = ter.CurrentTerminal.IPCam;
             //符合条件的文件
-            string[] cameraNameArr = cameraNameStr.Split(new char[]{'+'});
+            string[] cameraNameArr = cameraNameStr.Split(new char[]{'+'}, StringSplitOptions.RemoveEmptyEntries);
             if(cameraNameArr.Length >= 1)
             {
                 strList.Add(cameraNameArr[0]);
@@ -339,9 +339,7 @@ namespace Nova.NovaWeb
             DateTime dt;
             for (int i = 0; i < imagePathArr.Length; i++)
             {
-                // Only strips the folder prefix when Directory.GetFiles joins with a backslash;
-                // otherwise the full path stays and fails to parse.
-                strFileName = imagePathArr[i].Replace(imageDirOfCameraName + "\\", "");
+                strFileName = imagePathArr[i].Replace(imageDirOfCameraName + Path.DirectorySeparatorChar, "");
                 if (!GetDateTimeByImageName(strFileName, out dt))
                 {
                     continue;

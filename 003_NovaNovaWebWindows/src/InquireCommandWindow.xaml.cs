@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using GalaSoft.MvvmLight.Threading;
 using GalaSoft.MvvmLight.Messaging;
 using Nova.NovaWeb.McGo.Windows;
-using Nova.NovaWeb.McGo.BLL;
 using Nova.NovaWeb.McGo.Common;
 
 namespace Nova.NovaWeb.Windows
@@ -18,6 +17,8 @@ namespace Nova.NovaWeb.Windows
         public InquireCommandWindow()
         {
             InitializeComponent();
+            // The handler below closes through DispatcherHelper.UIDispatcher, which only Initialize sets.
+            DispatcherHelper.Initialize();
 
             // Registers this window under the "LogOutMessage" token so a logout elsewhere closes
             // it; the token must match the sender's exactly or the window stays open.

@@ -1,5 +1,7 @@
 namespace Aspose.Words.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
+
     /// <summary>
     /// Document 的填充码
     /// </summary>

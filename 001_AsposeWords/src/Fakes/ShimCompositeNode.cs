@@ -6,9 +6,6 @@ namespace Aspose.Words.Fakes
     using System.Diagnostics.CodeAnalysis;
     using System.Text;
     using System.Web;
-    using System.Web.Configuration;
-    using System.Web.Hosting;
-    using System.Web.UI;
     using System.Xml;
     using System.Xml.XPath;
     using Aspose.Words;

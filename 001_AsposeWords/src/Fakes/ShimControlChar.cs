@@ -8,7 +8,6 @@ namespace Aspose.Words.Fakes {
     using System.Security;
     using System.Security.Cryptography.X509Certificates;
     using System.Web;
-    using System.Web.Security;
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.Xml.XPath;

@@ -9,9 +9,6 @@ namespace Aspose.Words.Fakes
     
     
     /// <summary>DocumentBuilder 的填充码</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Aspose.Words.DocumentBuilder))]
-    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [System.Diagnostics.DebuggerDisplayAttribute("DocumentBuilder 的填充码")]
     public partial class ShimDocumentBuilder : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Aspose.Words.DocumentBuilder>
     {
         

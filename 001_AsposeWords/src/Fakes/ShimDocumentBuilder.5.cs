@@ -506,19 +506,19 @@ namespace Aspose.Words.Fakes
             }
             
             /// <summary>Sets the delegate to be invoked when the method <see cref="M:Aspose.Words.DocumentBuilder.get_ListFormat" /> executes in place of its actuals within <see cref="T:Aspose.Words.DocumentBuilder" /></summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, global::Aspose.Words.Lists.ListFormat> ListFormatGet
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, global::Aspose.Words.ListFormat> ListFormatGet
             {
                 // The replacement must return a ListFormat, or null, for any code that reads list
                 // settings through the builder.
                 [ShimMethod("get_ListFormat", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, global::Aspose.Words.Lists.ListFormat> @delegate = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, global::Aspose.Words.ListFormat> @delegate = value;
                     ShimRuntime.SetShimPublicInstance(@delegate,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "get_ListFormat",
-                                                      typeof(global::Aspose.Words.Lists.ListFormat),
+                                                      typeof(global::Aspose.Words.ListFormat),
                                                       new Type[0]);
                 }
             }

@@ -1,9 +1,6 @@
 namespace Aspose.Words.Fakes
 {
     /// <summary>DocumentBuilder 的填充码。</summary>
-    [global::System.Diagnostics.DebuggerDisplayAttribute("DocumentBuilder 的填充码")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Aspose.Words.DocumentBuilder))]
     public partial class ShimDocumentBuilder : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Aspose.Words.DocumentBuilder>
     {
         

@@ -2,7 +2,6 @@ namespace Aspose.Words.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using Microsoft.QualityTools.Testing.Fakes.Wrappers;
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;

@@ -1,10 +1,8 @@
 namespace Aspose.Words.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Types;
     using System;
     using System.Collections.Generic;
     using System.Drawing.Drawing2D;

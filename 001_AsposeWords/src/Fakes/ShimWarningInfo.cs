@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
-using Microsoft.QualityTools.Testing.Fakes.Sdk;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 namespace Aspose.Words.Fakes
 {

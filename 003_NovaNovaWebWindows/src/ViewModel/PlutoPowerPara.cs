@@ -1,4 +1,3 @@
-using System.Windows.Controls;
 using Nova.NovaWeb.Common;
 
 namespace Nova.NovaWeb.Windows.ViewModel

@@ -2,7 +2,6 @@ namespace Aspose.Words.Drawing.Fakes
 {
     using Aspose.Words.Drawing;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Diagnostics;

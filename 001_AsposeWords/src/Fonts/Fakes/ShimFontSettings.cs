@@ -3,7 +3,6 @@ namespace Aspose.Words.Fonts.Fakes
 	using Aspose.Words;
 	using Aspose.Words.Fonts;
 	using Microsoft.QualityTools.Testing.Fakes;
-	using Microsoft.QualityTools.Testing.Fakes.Instances;
 	using Microsoft.QualityTools.Testing.Fakes.Shims;
 	using Microsoft.QualityTools.Testing.Fakes.Stubs;
 	using System;

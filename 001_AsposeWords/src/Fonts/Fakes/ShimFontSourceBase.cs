@@ -5,7 +5,6 @@ namespace Aspose.Words.Fonts.Fakes
 	using Aspose.Words.Rendering;
 	using Aspose.Words.Saving;
 	using Microsoft.QualityTools.Testing.Fakes;
-	using Microsoft.QualityTools.Testing.Fakes.Instances;
 	using Microsoft.QualityTools.Testing.Fakes.Shims;
 	using Microsoft.QualityTools.Testing.Fakes.Stubs;
 	using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 

@@ -4,7 +4,6 @@ using Microsoft.QualityTools.Testing.Fakes;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.XPath;
-using System.Web.UI;
 using System.Security.Policy;
 using System.Security;
 using System.Security.Permissions;

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using Microsoft.QualityTools.Testing.Fakes;
 using System.Xml.XPath;
-using System.Web.UI;
 using System.Security.Policy;
 using System.Security;
 using System.Security.Permissions;

@@ -3,7 +3,6 @@ namespace Aspose.Words.Reporting.Fakes
     using Aspose.Words;
     using Aspose.Words.Fields;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
@@ -252,7 +251,6 @@ namespace Aspose.Words.Reporting.Fakes
     using Aspose.Words;
     using Aspose.Words.Fields;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;

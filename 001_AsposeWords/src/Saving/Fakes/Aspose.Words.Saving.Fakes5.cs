@@ -3,7 +3,6 @@ namespace Aspose.Words.Saving.Fakes
     using Aspose.Words;
     using Aspose.Words.Saving;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     

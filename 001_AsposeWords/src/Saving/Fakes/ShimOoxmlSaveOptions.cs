@@ -1,7 +1,5 @@
 namespace Aspose.Words.Saving.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
-    using Microsoft.QualityTools.Testing.Fakes.Sdk;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     

@@ -2,7 +2,6 @@ namespace Aspose.Words.Saving.Fakes
 {
     using System;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Diagnostics;

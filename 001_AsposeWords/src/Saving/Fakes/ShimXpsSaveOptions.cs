@@ -197,27 +197,27 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>
         ///XpsSaveOptions.x515e84b3fc4c5959的填充码(Get)
         /// </summary>
-        public FakesDelegates.Func<global::Aspose.Words.NumeralFormat> NumeralFormatGet
+        public FakesDelegates.Func<global::Aspose.Words.Saving.NumeralFormat> NumeralFormatGet
         {
             [ShimMethod("get_x515e84b3fc4c5959", 20)]
             set
             {
                 // The real accessor is get_x515e84b3fc4c5959. The shim's own name does not have to
                 // match it; only this string does.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.NumeralFormat>(), typeof(global::Aspose.Words.Saving.XpsSaveOptions), Instance, "get_x515e84b3fc4c5959", typeof(global::Aspose.Words.NumeralFormat), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.Saving.NumeralFormat>(), typeof(global::Aspose.Words.Saving.XpsSaveOptions), Instance, "get_x515e84b3fc4c5959", typeof(global::Aspose.Words.Saving.NumeralFormat), new Type[0]);
             }
         }
         
         /// <summary>
         ///XpsSaveOptions.x515e84b3fc4c5959的填充码(Set)
         /// </summary>
-        public FakesDelegates.Action<global::Aspose.Words.NumeralFormat> NumeralFormatSetNumeralFormat
+        public FakesDelegates.Action<global::Aspose.Words.Saving.NumeralFormat> NumeralFormatSetNumeralFormat
         {
             [ShimMethod("set_x515e84b3fc4c5959", 20)]
             set
             {
                 // The lookup uses set_x515e84b3fc4c5959 with one NumeralFormat parameter.
-                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.NumeralFormat>(), typeof(global::Aspose.Words.Saving.XpsSaveOptions), Instance, "set_x515e84b3fc4c5959", typeof(void), new Type[] { typeof(global::Aspose.Words.NumeralFormat) });
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.Saving.NumeralFormat>(), typeof(global::Aspose.Words.Saving.XpsSaveOptions), Instance, "set_x515e84b3fc4c5959", typeof(void), new Type[] { typeof(global::Aspose.Words.Saving.NumeralFormat) });
             }
         }
         
@@ -448,26 +448,26 @@ namespace Aspose.Words.Saving.Fakes
             /// <summary>
             ///XpsSaveOptions.x515e84b3fc4c5959的填充码(Get)
             /// </summary>
-            public static FakesDelegates.Func<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.NumeralFormat> NumeralFormatGet
+            public static FakesDelegates.Func<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.Saving.NumeralFormat> NumeralFormatGet
             {
                 [ShimMethod("get_x515e84b3fc4c5959", 20)]
                 set
                 {
                     // The lookup uses the accessor name as it stands, with no parameters and a
                     // NumeralFormat return type.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XpsSaveOptions), null, "get_x515e84b3fc4c5959", typeof(global::Aspose.Words.NumeralFormat), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XpsSaveOptions), null, "get_x515e84b3fc4c5959", typeof(global::Aspose.Words.Saving.NumeralFormat), new Type[0]);
                 }
             }
             
             /// <summary>
             ///XpsSaveOptions.x515e84b3fc4c5959的填充码(Set)
             /// </summary>
-            public static FakesDelegates.Action<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.NumeralFormat> NumeralFormatSetNumeralFormat
+            public static FakesDelegates.Action<global::Aspose.Words.Saving.XpsSaveOptions, global::Aspose.Words.Saving.NumeralFormat> NumeralFormatSetNumeralFormat
             {
                 [ShimMethod("set_x515e84b3fc4c5959", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XpsSaveOptions), null, "set_x515e84b3fc4c5959", typeof(void), new Type[] { typeof(global::Aspose.Words.NumeralFormat) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XpsSaveOptions), null, "set_x515e84b3fc4c5959", typeof(void), new Type[] { typeof(global::Aspose.Words.Saving.NumeralFormat) });
                 }
             }
             

@@ -5,9 +5,6 @@ namespace Aspose.Words.Settings.Fakes
     /// <summary>
     /// Fake shim type for Aspose.Words.Settings.CompatibilityOptions
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimClassAttribute(typeof(global::Aspose.Words.Settings.CompatibilityOptions))]
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.Diagnostics.DebuggerDisplay("CompatibilityOptions 的填充码")]
     public partial class ShimCompatibilityOptions : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::Aspose.Words.Settings.CompatibilityOptions>
     {
         

@@ -1,7 +1,6 @@
 namespace Aspose.Words.Settings.Fakes
 {
 	using Microsoft.QualityTools.Testing.Fakes;
-	using Microsoft.QualityTools.Testing.Fakes.Instances;
 	using Microsoft.QualityTools.Testing.Fakes.Shims;
 	using System;
 	using System.Collections.Concurrent;

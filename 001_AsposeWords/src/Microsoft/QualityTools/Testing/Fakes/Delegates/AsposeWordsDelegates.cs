@@ -4,24 +4,14 @@ namespace Microsoft.QualityTools.Testing.Fakes.Delegates {
     using Aspose.Words;
     using System.Web;
     using System.Xml.XPath;
-    using Aspose.Words.Bookmarks;
     using Aspose.Words.Fields;
-    using Aspose.Words.Validation;
-    using Aspose.Words.Shapes;
     using Aspose.Words.Saving;
     using Aspose.Words.Drawing;
     using Aspose.Words.Rendering;
-    using Aspose.Words.Layout;
     using Microsoft.QualityTools.Testing.Fakes;
     using Aspose.Words.Settings;
     using Aspose.Words.Math;
-    using Aspose.Words.Drawing.Charts;
-    using Aspose.Words.Platform;
-    using Aspose.Words.Styles;
-    using Aspose.Words.Bibliography;
     using Aspose.Words.Tables;
-    using Aspose.Words.Tracking;
-    using Aspose.Words.Growth;
     using Aspose.Words.Lists;
     
     

@@ -1,0 +1,45 @@
+// Stand-in for Aspose.Words 11.7 (a paid word-processing engine that is not to be had here),
+// written from its callers in 001_AsposeWords: only the types and members they name.
+
+namespace Aspose.Words.Properties
+{
+    using System.Collections;
+    using System.Collections.Generic;
+
+    /// <summary>Built in document properties: the callers name only the type.</summary>
+    public class BuiltInDocumentProperties
+    {
+    }
+
+    /// <summary>The properties of a document that its users define.</summary>
+    public class CustomDocumentProperties : DocumentPropertyCollection
+    {
+    }
+
+    /// <summary>Document property: the callers name only the type.</summary>
+    public class DocumentProperty
+    {
+    }
+
+    /// <summary>The properties of a document.</summary>
+    public class DocumentPropertyCollection : IEnumerable
+    {
+        private readonly List<DocumentProperty> _items = new List<DocumentProperty>();
+
+        /// <summary>Enumerates the properties.</summary>
+        public IEnumerator GetEnumerator()
+        {
+            return _items.GetEnumerator();
+        }
+    }
+
+    /// <summary>Document security: the callers name none of its values.</summary>
+    public enum DocumentSecurity
+    {
+    }
+
+    /// <summary>Property type: the callers name none of its values.</summary>
+    public enum PropertyType
+    {
+    }
+}

@@ -1,0 +1,48 @@
+// Stand-in for Aspose.Words 11.7 (a paid word-processing engine that is not to be had here),
+// written from its callers in 001_AsposeWords: only the types and members they name.
+
+namespace Aspose.Words.Rendering
+{
+    using System.Drawing.Printing;
+    using Aspose.Words.Drawing;
+
+    /// <summary>Prints a document through the printing of System.Drawing.</summary>
+    public class AsposeWordsPrintDocument : PrintDocument
+    {
+        private readonly Document _document;
+
+        /// <summary>Makes a print document for <paramref name="document"/>.</summary>
+        public AsposeWordsPrintDocument(Document document)
+        {
+            _document = document;
+        }
+    }
+
+    /// <summary>Page info: the callers name only the type.</summary>
+    public class PageInfo
+    {
+    }
+
+    /// <summary>Renders one shape.</summary>
+    public class ShapeRenderer
+    {
+        private readonly object _shape;
+
+        /// <summary>Makes a renderer of <paramref name="shape"/>.</summary>
+        public ShapeRenderer(ShapeBase shape)
+        {
+            _shape = shape;
+        }
+
+        /// <summary>Makes a renderer of the DrawingML <paramref name="shape"/>.</summary>
+        public ShapeRenderer(DrawingML shape)
+        {
+            _shape = shape;
+        }
+    }
+
+    /// <summary>Thumbnail generating options: the callers name only the type.</summary>
+    public class ThumbnailGeneratingOptions
+    {
+    }
+}
