@@ -137,18 +137,14 @@ namespace Aspose.Words
     /// <summary>Builds the content of a document.</summary>
     public class DocumentBuilder
     {
-        private readonly Document _document;
-
         /// <summary>Makes a builder of a new, empty document.</summary>
         public DocumentBuilder()
-            : this(new Document())
         {
         }
 
         /// <summary>Makes a builder of <paramref name="doc"/>.</summary>
         public DocumentBuilder(Document doc)
         {
-            _document = doc;
         }
     }
 
@@ -238,11 +234,6 @@ namespace Aspose.Words
     /// <summary>The headers and footers of a section.</summary>
     public class HeaderFooterCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal HeaderFooterCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Header footer type: the callers name none of its values.</summary>
@@ -343,10 +334,6 @@ namespace Aspose.Words
     /// <summary>How to load a document: its format, password and base address.</summary>
     public class LoadOptions
     {
-        private readonly LoadFormat _loadFormat;
-        private readonly string _password;
-        private readonly string _baseUri;
-
         /// <summary>Makes options with no format, password or base address given.</summary>
         public LoadOptions()
         {
@@ -355,15 +342,11 @@ namespace Aspose.Words
         /// <summary>Makes options that open the document with <paramref name="password"/>.</summary>
         public LoadOptions(string password)
         {
-            _password = password;
         }
 
         /// <summary>Makes options with the format, password and base address given.</summary>
         public LoadOptions(LoadFormat loadFormat, string password, string baseUri)
         {
-            _loadFormat = loadFormat;
-            _password = password;
-            _baseUri = baseUri;
         }
     }
 
@@ -380,22 +363,22 @@ namespace Aspose.Words
     /// <summary>Imports nodes from one document into another.</summary>
     public class NodeImporter
     {
-        private readonly DocumentBase _srcDoc;
-        private readonly DocumentBase _dstDoc;
-        private readonly ImportFormatMode _importFormatMode;
-
         /// <summary>Makes an importer from <paramref name="srcDoc"/> into <paramref name="dstDoc"/>.</summary>
         public NodeImporter(DocumentBase srcDoc, DocumentBase dstDoc, ImportFormatMode importFormatMode)
         {
-            _srcDoc = srcDoc;
-            _dstDoc = dstDoc;
-            _importFormatMode = importFormatMode;
         }
     }
 
-    /// <summary>Node list: the callers name only the type.</summary>
-    public class NodeList
+    /// <summary>A list of nodes: enumeration (ShimNodeList binds IEnumerable).</summary>
+    public class NodeList : IEnumerable
     {
+        private readonly List<Node> _items = new List<Node>();
+
+        /// <summary>Enumerates the nodes.</summary>
+        public IEnumerator GetEnumerator()
+        {
+            return _items.GetEnumerator();
+        }
     }
 
     /// <summary>Node type: only the values that the callers name.</summary>
@@ -532,11 +515,6 @@ namespace Aspose.Words
     /// <summary>The paragraphs of a story.</summary>
     public class ParagraphCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal ParagraphCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Paragraph format: the callers name only the type.</summary>
@@ -589,11 +567,6 @@ namespace Aspose.Words
     /// <summary>The runs of a paragraph.</summary>
     public class RunCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal RunCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Save format: only the values that the callers name.</summary>
@@ -646,11 +619,6 @@ namespace Aspose.Words
     /// <summary>The sections of a document.</summary>
     public class SectionCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal SectionCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Section start: the callers name none of its values.</summary>
@@ -681,12 +649,9 @@ namespace Aspose.Words
     /// <summary>A style of a document.</summary>
     public class Style
     {
-        private readonly StyleType _styleType;
-
         /// <summary>Makes a style of <paramref name="styleType"/>.</summary>
         public Style(StyleType styleType)
         {
-            _styleType = styleType;
         }
     }
 
@@ -730,22 +695,14 @@ namespace Aspose.Words
     /// <summary>A tab stop of a paragraph.</summary>
     public class TabStop
     {
-        private readonly double _position;
-        private readonly TabAlignment _alignment;
-        private readonly TabLeader _leader;
-
         /// <summary>Makes a tab stop at <paramref name="position"/> points.</summary>
         public TabStop(double position)
         {
-            _position = position;
         }
 
         /// <summary>Makes a tab stop at <paramref name="position"/> points with its alignment and leader.</summary>
         public TabStop(double position, TabAlignment alignment, TabLeader leader)
         {
-            _position = position;
-            _alignment = alignment;
-            _leader = leader;
         }
     }
 

@@ -30,11 +30,6 @@ namespace Aspose.Words.BuildingBlocks
     /// <summary>The building blocks of a glossary document.</summary>
     public class BuildingBlockCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal BuildingBlockCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Building block gallery: the callers name none of its values.</summary>

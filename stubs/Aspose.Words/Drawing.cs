@@ -85,24 +85,14 @@ namespace Aspose.Words.Drawing
     /// <summary>The size and resolution of an image.</summary>
     public class ImageSize
     {
-        private readonly int _widthPixels;
-        private readonly int _heightPixels;
-        private readonly double _horizontalResolution;
-        private readonly double _verticalResolution;
-
         /// <summary>Makes the size of an image of <paramref name="widthPixels"/> by <paramref name="heightPixels"/> pixels at 96 dpi.</summary>
         public ImageSize(int widthPixels, int heightPixels)
-            : this(widthPixels, heightPixels, 96.0, 96.0)
         {
         }
 
         /// <summary>Makes the size of an image in pixels with its resolution in dots per inch.</summary>
         public ImageSize(int widthPixels, int heightPixels, double horizontalResolution, double verticalResolution)
         {
-            _widthPixels = widthPixels;
-            _heightPixels = heightPixels;
-            _horizontalResolution = horizontalResolution;
-            _verticalResolution = verticalResolution;
         }
     }
 

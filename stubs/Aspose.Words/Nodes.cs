@@ -13,19 +13,14 @@ namespace Aspose.Words
     /// <summary>A node of a document tree.</summary>
     public abstract class Node
     {
-        private readonly DocumentBase _document;
-        private CompositeNode _parent;
-
-        /// <summary>Makes a node that belongs to no document, unless it is a document itself.</summary>
+        /// <summary>Makes a node.</summary>
         protected Node()
         {
-            _document = this as DocumentBase;
         }
 
         /// <summary>Makes a node that belongs to <paramref name="doc"/>.</summary>
         protected Node(DocumentBase doc)
         {
-            _document = doc;
         }
 
         /// <summary>Gets whether the node can hold child nodes.</summary>
@@ -43,12 +38,10 @@ namespace Aspose.Words
         /// <summary>Lets <paramref name="visitor"/> visit this node; returns whether to go on visiting.</summary>
         public abstract bool Accept(DocumentVisitor visitor);
 
-        /// <summary>Copies the node (with its children when <paramref name="isCloneChildren"/> is set); the copy has no parent.</summary>
+        /// <summary>Copies the node.</summary>
         public virtual Node Clone(bool isCloneChildren)
         {
-            Node clone = (Node)MemberwiseClone();
-            clone._parent = null;
-            return clone;
+            return (Node)MemberwiseClone();
         }
 
         /// <summary>Gets the text of the node; a node without text gives an empty string.</summary>
@@ -56,22 +49,12 @@ namespace Aspose.Words
         {
             return string.Empty;
         }
-
-        /// <summary>Moves the node under <paramref name="parent"/>, out of the parent it had.</summary>
-        internal void SetParent(CompositeNode parent)
-        {
-            if (_parent != null)
-            {
-                _parent.RemoveFromChildren(this);
-            }
-            _parent = parent;
-        }
     }
 
     /// <summary>A node that holds child nodes.</summary>
     public abstract class CompositeNode : Node, IEnumerable, IXPathNavigable
     {
-        private List<Node> _children = new List<Node>();
+        private readonly List<Node> _children = new List<Node>();
 
         /// <summary>Gets true: a composite node holds child nodes.</summary>
         public override bool IsComposite
@@ -82,70 +65,16 @@ namespace Aspose.Words
             }
         }
 
-        /// <summary>Gets the child nodes.</summary>
-        public NodeCollection ChildNodes
-        {
-            get
-            {
-                return new NodeCollection(this);
-            }
-        }
-
-        /// <summary>Holds the child nodes in order, for the node collections.</summary>
-        internal IList<Node> Children
-        {
-            get
-            {
-                return _children;
-            }
-        }
-
-        /// <summary>Adds <paramref name="newChild"/> as the last child and returns it.</summary>
-        public Node AppendChild(Node newChild)
-        {
-            newChild.SetParent(this);
-            _children.Add(newChild);
-            return newChild;
-        }
-
-        /// <summary>Copies the node, and its children when <paramref name="isCloneChildren"/> is set.</summary>
-        public override Node Clone(bool isCloneChildren)
-        {
-            CompositeNode clone = (CompositeNode)base.Clone(isCloneChildren);
-            clone._children = new List<Node>();
-            if (isCloneChildren)
-            {
-                foreach (Node child in _children)
-                {
-                    clone.AppendChild(child.Clone(true));
-                }
-            }
-            return clone;
-        }
-
-        /// <summary>Gets the text of all child nodes, in order.</summary>
-        public override string GetText()
-        {
-            var text = new System.Text.StringBuilder();
-            foreach (Node child in _children)
-            {
-                text.Append(child.GetText());
-            }
-            return text.ToString();
-        }
-
         /// <summary>Enumerates the child nodes.</summary>
         public IEnumerator GetEnumerator()
         {
             return _children.GetEnumerator();
         }
 
-        /// <summary>Makes a navigator over an XML copy of this node tree: one element per node, named by its node type.</summary>
+        /// <summary>Makes a navigator over an empty XML document.</summary>
         public XPathNavigator CreateNavigator()
         {
-            var xml = new XmlDocument();
-            xml.AppendChild(ToXml(xml, this));
-            return xml.CreateNavigator();
+            return new XmlDocument().CreateNavigator();
         }
 
         /// <summary>Lets <paramref name="visitor"/> visit this node: the start, the children, then the end.</summary>
@@ -155,7 +84,7 @@ namespace Aspose.Words
             {
                 return false;
             }
-            foreach (Node child in _children.ToArray())
+            foreach (Node child in _children)
             {
                 if (!child.Accept(visitor))
                 {
@@ -163,29 +92,6 @@ namespace Aspose.Words
                 }
             }
             return end() != VisitorAction.Stop;
-        }
-
-        /// <summary>Drops <paramref name="child"/> from the children.</summary>
-        internal void RemoveFromChildren(Node child)
-        {
-            _children.Remove(child);
-        }
-
-        private static XmlElement ToXml(XmlDocument xml, Node node)
-        {
-            XmlElement element = xml.CreateElement(node.NodeType.ToString());
-            if (node is CompositeNode composite)
-            {
-                foreach (Node child in composite._children)
-                {
-                    element.AppendChild(ToXml(xml, child));
-                }
-            }
-            else
-            {
-                element.InnerText = node.GetText();
-            }
-            return element;
         }
     }
 
@@ -197,11 +103,6 @@ namespace Aspose.Words
     /// <summary>A document.</summary>
     public class Document : DocumentBase
     {
-        /// <summary>Makes an empty document.</summary>
-        public Document()
-        {
-        }
-
         /// <summary>Gets <see cref="Aspose.Words.NodeType.Document"/>.</summary>
         public override NodeType NodeType
         {
@@ -280,13 +181,10 @@ namespace Aspose.Words
     /// <summary>The start of a bookmark.</summary>
     public class BookmarkStart : Node
     {
-        private readonly string _name;
-
         /// <summary>Makes the start of the bookmark <paramref name="name"/> in <paramref name="doc"/>.</summary>
         public BookmarkStart(DocumentBase doc, string name)
             : base(doc)
         {
-            _name = name;
         }
 
         /// <summary>Gets <see cref="Aspose.Words.NodeType.BookmarkStart"/>.</summary>
@@ -308,13 +206,10 @@ namespace Aspose.Words
     /// <summary>The end of a bookmark.</summary>
     public class BookmarkEnd : Node
     {
-        private readonly string _name;
-
         /// <summary>Makes the end of the bookmark <paramref name="name"/> in <paramref name="doc"/>.</summary>
         public BookmarkEnd(DocumentBase doc, string name)
             : base(doc)
         {
-            _name = name;
         }
 
         /// <summary>Gets <see cref="Aspose.Words.NodeType.BookmarkEnd"/>.</summary>
@@ -336,13 +231,10 @@ namespace Aspose.Words
     /// <summary>The start of the text range that a comment is about.</summary>
     public class CommentRangeStart : Node
     {
-        private readonly int _id;
-
         /// <summary>Makes the range start of comment <paramref name="id"/> in <paramref name="doc"/>.</summary>
         public CommentRangeStart(DocumentBase doc, int id)
             : base(doc)
         {
-            _id = id;
         }
 
         /// <summary>Gets <see cref="Aspose.Words.NodeType.CommentRangeStart"/>.</summary>
@@ -364,13 +256,10 @@ namespace Aspose.Words
     /// <summary>The end of the text range that a comment is about.</summary>
     public class CommentRangeEnd : Node
     {
-        private readonly int _id;
-
         /// <summary>Makes the range end of comment <paramref name="id"/> in <paramref name="doc"/>.</summary>
         public CommentRangeEnd(DocumentBase doc, int id)
             : base(doc)
         {
-            _id = id;
         }
 
         /// <summary>Gets <see cref="Aspose.Words.NodeType.CommentRangeEnd"/>.</summary>
@@ -402,23 +291,17 @@ namespace Aspose.Words
         IEnumerator GetEnumerator();
     }
 
-    /// <summary>The child nodes of a composite node, kept up to date with it.</summary>
+    /// <summary>A collection of nodes.</summary>
     public class NodeCollection : INodeCollection, IEnumerable
     {
-        private readonly CompositeNode _container;
-
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal NodeCollection(CompositeNode container)
-        {
-            _container = container;
-        }
+        private readonly List<Node> _items = new List<Node>();
 
         /// <summary>Gets the number of nodes.</summary>
         public int Count
         {
             get
             {
-                return _container.Children.Count;
+                return _items.Count;
             }
         }
 
@@ -427,7 +310,7 @@ namespace Aspose.Words
         {
             get
             {
-                return _container.Children[index];
+                return _items[index];
             }
         }
 
@@ -435,7 +318,7 @@ namespace Aspose.Words
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IEnumerator GetEnumerator()
         {
-            return _container.Children.GetEnumerator();
+            return _items.GetEnumerator();
         }
     }
 }

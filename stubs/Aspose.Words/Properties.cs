@@ -6,8 +6,8 @@ namespace Aspose.Words.Properties
     using System.Collections;
     using System.Collections.Generic;
 
-    /// <summary>Built in document properties: the callers name only the type.</summary>
-    public class BuiltInDocumentProperties
+    /// <summary>The built-in properties of a document (ShimBuiltInDocumentProperties binds IEnumerable).</summary>
+    public class BuiltInDocumentProperties : DocumentPropertyCollection
     {
     }
 

@@ -9,12 +9,9 @@ namespace Aspose.Words.Rendering
     /// <summary>Prints a document through the printing of System.Drawing.</summary>
     public class AsposeWordsPrintDocument : PrintDocument
     {
-        private readonly Document _document;
-
         /// <summary>Makes a print document for <paramref name="document"/>.</summary>
         public AsposeWordsPrintDocument(Document document)
         {
-            _document = document;
         }
     }
 
@@ -26,18 +23,14 @@ namespace Aspose.Words.Rendering
     /// <summary>Renders one shape.</summary>
     public class ShapeRenderer
     {
-        private readonly object _shape;
-
         /// <summary>Makes a renderer of <paramref name="shape"/>.</summary>
         public ShapeRenderer(ShapeBase shape)
         {
-            _shape = shape;
         }
 
         /// <summary>Makes a renderer of the DrawingML <paramref name="shape"/>.</summary>
         public ShapeRenderer(DrawingML shape)
         {
-            _shape = shape;
         }
     }
 

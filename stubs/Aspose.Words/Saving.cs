@@ -224,11 +224,6 @@ namespace Aspose.Words.Saving
     /// <summary>How to sign a PDF: certificate, reason, location and date.</summary>
     public class PdfDigitalSignatureDetails
     {
-        private readonly X509Certificate2 _certificate;
-        private readonly string _reason;
-        private readonly string _location;
-        private readonly DateTime _signatureDate;
-
         /// <summary>Makes details with nothing given.</summary>
         public PdfDigitalSignatureDetails()
         {
@@ -237,10 +232,6 @@ namespace Aspose.Words.Saving
         /// <summary>Makes details that sign with <paramref name="certificate"/>.</summary>
         public PdfDigitalSignatureDetails(X509Certificate2 certificate, string reason, string location, DateTime signatureDate)
         {
-            _certificate = certificate;
-            _reason = reason;
-            _location = location;
-            _signatureDate = signatureDate;
         }
     }
 
@@ -257,16 +248,9 @@ namespace Aspose.Words.Saving
     /// <summary>How to encrypt a PDF: passwords and algorithm.</summary>
     public class PdfEncryptionDetails
     {
-        private readonly string _userPassword;
-        private readonly string _ownerPassword;
-        private readonly PdfEncryptionAlgorithm _encryptionAlgorithm;
-
         /// <summary>Makes details that encrypt with the passwords and algorithm given.</summary>
         public PdfEncryptionDetails(string userPassword, string ownerPassword, PdfEncryptionAlgorithm encryptionAlgorithm)
         {
-            _userPassword = userPassword;
-            _ownerPassword = ownerPassword;
-            _encryptionAlgorithm = encryptionAlgorithm;
         }
     }
 

@@ -30,11 +30,6 @@ namespace Aspose.Words.Tables
     /// <summary>The cells of a row.</summary>
     public class CellCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal CellCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Cell format: the callers name only the type.</summary>
@@ -89,11 +84,6 @@ namespace Aspose.Words.Tables
     /// <summary>The rows of a table.</summary>
     public class RowCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal RowCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Row format: the callers name only the type.</summary>
@@ -120,21 +110,14 @@ namespace Aspose.Words.Tables
         }
     }
 
-    /// <summary>Table alignment: only the values that the callers name.</summary>
+    /// <summary>Table alignment: the callers name none of its values.</summary>
     public enum TableAlignment
     {
-        /// <summary>Center.</summary>
-        Center,
     }
 
     /// <summary>The tables of a story.</summary>
     public class TableCollection : NodeCollection
     {
-        /// <summary>Makes the collection of the children of <paramref name="container"/>.</summary>
-        internal TableCollection(CompositeNode container)
-            : base(container)
-        {
-        }
     }
 
     /// <summary>Table style options: the callers name none of its values.</summary>

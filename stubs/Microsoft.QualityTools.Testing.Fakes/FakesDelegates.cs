@@ -59,9 +59,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
         /// <summary>A member taking 6 arguments and returning nothing.</summary>
         public delegate void Action<in T1, in T2, in T3, in T4, in T5, in T6>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6);
 
-        /// <summary>A member taking 7 arguments and returning nothing.</summary>
-        public delegate void Action<in T1, in T2, in T3, in T4, in T5, in T6, in T7>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7);
-
         /// <summary>A member taking 8 arguments and returning nothing.</summary>
         public delegate void Action<in T1, in T2, in T3, in T4, in T5, in T6, in T7, in T8>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8);
 

@@ -52,18 +52,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6) => value(arg1, arg2, arg3, arg4, arg5, arg6);
         }
 
-        /// <summary>Adds the receiving object as the first parameter of a Func of 7 arguments.</summary>
-        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, TResult> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Func of 8 arguments.</summary>
-        public static FakesDelegates.Func<TThis, T1, T2, T3, T4, T5, T6, T7, T8, TResult> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, T8, TResult> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
-        }
-
         /// <summary>Adds the receiving object as the first parameter of a Action of 0 arguments.</summary>
         public static FakesDelegates.Action<TThis> Uncurrify<TThis>(this FakesDelegates.Action value)
         {
@@ -100,24 +88,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5) => value(arg1, arg2, arg3, arg4, arg5);
         }
 
-        /// <summary>Adds the receiving object as the first parameter of a Action of 6 arguments.</summary>
-        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6> Uncurrify<TThis, T1, T2, T3, T4, T5, T6>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6) => value(arg1, arg2, arg3, arg4, arg5, arg6);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Action of 7 arguments.</summary>
-        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Action of 8 arguments.</summary>
-        public static FakesDelegates.Action<TThis, T1, T2, T3, T4, T5, T6, T7, T8> Uncurrify<TThis, T1, T2, T3, T4, T5, T6, T7, T8>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
-        }
-
         /// <summary>Adds the receiving object as the first parameter of a Func of 0 arguments.</summary>
         public static FakesDelegates.Func<object, TResult> Uncurrify<TResult>(this FakesDelegates.Func<TResult> value)
         {
@@ -142,28 +112,10 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return value == null ? null : (self, arg1, arg2, arg3) => value(arg1, arg2, arg3);
         }
 
-        /// <summary>Adds the receiving object as the first parameter of a Func of 4 arguments.</summary>
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, TResult> Uncurrify<T1, T2, T3, T4, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, TResult> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4) => value(arg1, arg2, arg3, arg4);
-        }
-
         /// <summary>Adds the receiving object as the first parameter of a Func of 5 arguments.</summary>
         public static FakesDelegates.Func<object, T1, T2, T3, T4, T5, TResult> Uncurrify<T1, T2, T3, T4, T5, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, TResult> value)
         {
             return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5) => value(arg1, arg2, arg3, arg4, arg5);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Func of 6 arguments.</summary>
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, T5, T6, TResult> Uncurrify<T1, T2, T3, T4, T5, T6, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, TResult> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6) => value(arg1, arg2, arg3, arg4, arg5, arg6);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Func of 7 arguments.</summary>
-        public static FakesDelegates.Func<object, T1, T2, T3, T4, T5, T6, T7, TResult> Uncurrify<T1, T2, T3, T4, T5, T6, T7, TResult>(this FakesDelegates.Func<T1, T2, T3, T4, T5, T6, T7, TResult> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7);
         }
 
         /// <summary>Adds the receiving object as the first parameter of a Func of 8 arguments.</summary>
@@ -202,40 +154,10 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return value == null ? null : (self, arg1, arg2, arg3, arg4) => value(arg1, arg2, arg3, arg4);
         }
 
-        /// <summary>Adds the receiving object as the first parameter of a Action of 5 arguments.</summary>
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5> Uncurrify<T1, T2, T3, T4, T5>(this FakesDelegates.Action<T1, T2, T3, T4, T5> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5) => value(arg1, arg2, arg3, arg4, arg5);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Action of 6 arguments.</summary>
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6> Uncurrify<T1, T2, T3, T4, T5, T6>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6) => value(arg1, arg2, arg3, arg4, arg5, arg6);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Action of 7 arguments.</summary>
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7> Uncurrify<T1, T2, T3, T4, T5, T6, T7>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of a Action of 8 arguments.</summary>
-        public static FakesDelegates.Action<object, T1, T2, T3, T4, T5, T6, T7, T8> Uncurrify<T1, T2, T3, T4, T5, T6, T7, T8>(this FakesDelegates.Action<T1, T2, T3, T4, T5, T6, T7, T8> value)
-        {
-            return value == null ? null : (self, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) => value(arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
-        }
-
         /// <summary>Adds the receiving object as the first parameter of an OutFunc of one argument and one out argument.</summary>
         public static FakesDelegates.OutFunc<TThis, T1, TOut2, TResult> Uncurrify<TThis, T1, TOut2, TResult>(this FakesDelegates.OutFunc<T1, TOut2, TResult> value)
         {
             return value == null ? null : (TThis self, T1 arg1, out TOut2 arg2) => value(arg1, out arg2);
-        }
-
-        /// <summary>Adds the receiving object as the first parameter of an OutFunc of one argument and one out argument.</summary>
-        public static FakesDelegates.OutFunc<object, T1, TOut2, TResult> Uncurrify<T1, TOut2, TResult>(this FakesDelegates.OutFunc<T1, TOut2, TResult> value)
-        {
-            return value == null ? null : (object self, T1 arg1, out TOut2 arg2) => value(arg1, out arg2);
         }
 
         /// <summary>Adds the receiving object as the first parameter of an OutOutAction of one argument and two out arguments.</summary>

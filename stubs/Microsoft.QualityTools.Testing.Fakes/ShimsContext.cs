@@ -5,17 +5,15 @@ namespace Microsoft.QualityTools.Testing.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Shims;
 
     /// <summary>
-    /// The scope of the shims. Shims can only be registered while a context is open; disposing it
-    /// removes every detour, delegate and behaviour set since it was created. Shims are
-    /// process-wide, so code that opens a context must not run alongside other code that does.
+    /// The scope of the shims. Shims can only be registered while a context is open; disposing the
+    /// open context removes every detour, delegate and behaviour. Shims are process-wide, so code
+    /// that opens a context must not run alongside other code that does.
     /// </summary>
     public sealed class ShimsContext : IDisposable
     {
         private static readonly object _sync = new object();
 
         private static ShimsContext _current;
-
-        private bool _disposed;
 
         private ShimsContext()
         {
@@ -44,20 +42,16 @@ namespace Microsoft.QualityTools.Testing.Fakes
             }
         }
 
-        /// <summary>Closes the context and removes every shim and behaviour set in it.</summary>
+        /// <summary>Closes the context, if it is the open one, and removes every shim and behaviour set in it.</summary>
         public void Dispose()
         {
             lock (_sync)
             {
-                if (_disposed)
+                if (_current != this)
                 {
                     return;
                 }
-                _disposed = true;
-                if (_current == this)
-                {
-                    _current = null;
-                }
+                _current = null;
                 ShimRuntime.Clear();
             }
         }

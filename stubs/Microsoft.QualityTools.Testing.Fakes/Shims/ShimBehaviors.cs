@@ -45,8 +45,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         /// <summary>
-        /// Gets or sets the default behaviour: <see cref="Fallthrough"/> until set, and again once the
-        /// <see cref="ShimsContext"/> is disposed. Null restores <see cref="Fallthrough"/>.
+        /// Gets or sets the behaviour that <see cref="CurrentProxy"/> defers to: <see cref="Fallthrough"/>
+        /// until set, and again once the <see cref="ShimsContext"/> is disposed. Null restores <see cref="Fallthrough"/>.
         /// </summary>
         public static IShimBehavior Current
         {
@@ -61,12 +61,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public static void AttachToType(Type type, IShimBehavior behavior)
         {
             ShimRuntime.AttachBehavior(type, behavior);
-        }
-
-        /// <summary>Puts <see cref="Current"/> back to <see cref="Fallthrough"/>.</summary>
-        internal static void Reset()
-        {
-            _current = _fallthrough;
         }
 
         /// <summary>Runs the real member.</summary>

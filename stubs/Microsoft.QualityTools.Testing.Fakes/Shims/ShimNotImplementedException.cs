@@ -9,12 +9,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
     /// </summary>
     public class ShimNotImplementedException : NotImplementedException
     {
-        /// <summary>Creates the exception with a default message.</summary>
-        public ShimNotImplementedException()
-            : base("The member has no shim.")
-        {
-        }
-
         /// <summary>Creates the exception with <paramref name="message"/>.</summary>
         public ShimNotImplementedException(string message)
             : base(message)

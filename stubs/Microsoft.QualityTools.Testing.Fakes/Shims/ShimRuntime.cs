@@ -154,7 +154,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 _patched.Clear();
                 _shims.Clear();
                 _behaviors.Clear();
-                ShimBehaviors.Reset();
+                ShimBehaviors.Current = ShimBehaviors.Fallthrough;
             }
         }
 
@@ -168,7 +168,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         private static void SetShim(Delegate shim, Type type, object instance, string name, BindingFlags flags, Type returnType, Type[] parameterTypes)
         {
             RequireContext();
-            MethodBase member = Find(type, name, flags, returnType, parameterTypes ?? Type.EmptyTypes);
+            MethodBase member = Find(type, name, flags, returnType, parameterTypes);
             Register(member, instance, shim == null ? null : Call(shim, !member.IsStatic));
         }
 
@@ -185,19 +185,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         private static MethodBase Find(Type type, string name, BindingFlags flags, Type returnType, Type[] parameterTypes)
         {
             flags |= BindingFlags.DeclaredOnly;
-            IEnumerable<MethodBase> candidates;
-            if (name == ".cctor")
-            {
-                candidates = type.TypeInitializer == null ? Enumerable.Empty<MethodBase>() : new MethodBase[] { type.TypeInitializer };
-            }
-            else if (name == ".ctor")
-            {
-                candidates = returnType == typeof(void) ? type.GetConstructors(flags) : Enumerable.Empty<MethodBase>();
-            }
-            else
-            {
-                candidates = type.GetMethods(flags).Where(m => m.Name == name && m.ReturnType == returnType);
-            }
+            // The flags tell the type initializer (.cctor, static) from the instance constructors (.ctor).
+            IEnumerable<MethodBase> candidates = name == ".ctor" || name == ".cctor"
+                ? type.GetConstructors(flags)
+                : type.GetMethods(flags).Where(m => m.Name == name && m.ReturnType == returnType);
             MethodBase member = candidates.FirstOrDefault(m => m.GetParameters().Select(p => p.ParameterType).SequenceEqual(parameterTypes));
             if (member == null)
             {
@@ -319,16 +310,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             return false;
         }
 
-        /// <summary>The Harmony prefix of a shimmed member that returns nothing (setters, constructors).</summary>
+        /// <summary>The Harmony prefix of a shimmed member that returns nothing (setters, constructors); Harmony gives such a member no result.</summary>
         private static bool PrefixVoid(object __instance, object[] __args, MethodBase __originalMethod)
         {
-            Func<object, object[], object> call = Lookup(__originalMethod, __instance);
-            if (call == null)
-            {
-                return CallsOriginal(__originalMethod);
-            }
-            call(__instance, __args);
-            return false;
+            object ignored = null;
+            return PrefixWithResult(__instance, __args, __originalMethod, ref ignored);
         }
 
         /// <summary>The delegates registered for one member.</summary>

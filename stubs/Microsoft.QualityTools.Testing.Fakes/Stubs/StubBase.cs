@@ -9,14 +9,14 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         private IStubObserver _instanceObserver;
 
-        /// <summary>Gets or sets the behaviour; while null, <see cref="StubBehaviors.Current"/> answers.</summary>
+        /// <summary>Gets or sets the behaviour; while null, a member with no delegate throws (<see cref="StubBehaviors.GetValueOrCurrent"/>).</summary>
         public IStubBehavior InstanceBehavior
         {
             get { return StubBehaviors.GetValueOrCurrent(_instanceBehavior); }
             set { _instanceBehavior = value; }
         }
 
-        /// <summary>Gets or sets the observer; while null, <see cref="StubObservers.Current"/> is told.</summary>
+        /// <summary>Gets or sets the observer; while null, no one is told.</summary>
         public IStubObserver InstanceObserver
         {
             get { return StubObservers.GetValueOrCurrent(_instanceObserver); }

@@ -1,12 +1,12 @@
-// Stand-in for the Microsoft Fakes runtime: the stub behaviours and observers, and the current ones.
+// Stand-in for the Microsoft Fakes runtime: the stub behaviours, and what a stub with no behaviour or
+// observer of its own gets.
 namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 {
     using System;
 
     /// <summary>
-    /// The stub behaviours: <see cref="NotImplemented"/> throws for a member with no delegate,
-    /// <see cref="DefaultValue"/> does nothing and returns default values. <see cref="Current"/>,
-    /// which a stub with no behaviour of its own follows, is <see cref="NotImplemented"/> until set.
+    /// The stub behaviours: a stub with no behaviour of its own throws for a member with no
+    /// delegate; <see cref="DefaultValue"/> does nothing and returns default values.
     /// </summary>
     public static class StubBehaviors
     {
@@ -14,31 +14,16 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
 
         private static readonly IStubBehavior _defaultValue = new DefaultValueBehavior();
 
-        private static IStubBehavior _current = _notImplemented;
-
-        /// <summary>Gets the behaviour that throws <see cref="NotImplementedException"/> naming the member.</summary>
-        public static IStubBehavior NotImplemented
-        {
-            get { return _notImplemented; }
-        }
-
         /// <summary>Gets the behaviour that does nothing and returns default values.</summary>
         public static IStubBehavior DefaultValue
         {
             get { return _defaultValue; }
         }
 
-        /// <summary>Gets or sets the behaviour of stubs that have none of their own; null restores <see cref="NotImplemented"/>.</summary>
-        public static IStubBehavior Current
-        {
-            get { return _current; }
-            set { _current = value ?? _notImplemented; }
-        }
-
-        /// <summary>Returns <paramref name="behavior"/>, or <see cref="Current"/> when it is null.</summary>
+        /// <summary>Returns <paramref name="behavior"/>, or when it is null the behaviour that throws <see cref="NotImplementedException"/> naming the member.</summary>
         public static IStubBehavior GetValueOrCurrent(IStubBehavior behavior)
         {
-            return behavior ?? _current;
+            return behavior ?? _notImplemented;
         }
 
         /// <summary>Throws for every member.</summary>
@@ -96,16 +81,13 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         }
     }
 
-    /// <summary>The observer that stubs with none of their own tell of their calls.</summary>
+    /// <summary>The observer of a stub: a stub with none of its own tells no one of its calls.</summary>
     public static class StubObservers
     {
-        /// <summary>Gets or sets the observer of stubs that have none of their own; null (the start) means none.</summary>
-        public static IStubObserver Current { get; set; }
-
-        /// <summary>Returns <paramref name="observer"/>, or <see cref="Current"/> when it is null.</summary>
+        /// <summary>Returns <paramref name="observer"/>; null means no observer.</summary>
         public static IStubObserver GetValueOrCurrent(IStubObserver observer)
         {
-            return observer ?? Current;
+            return observer;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     /// <summary>A stub: a member with no delegate asks <see cref="InstanceBehavior"/>.</summary>
     public interface IStub
     {
-        /// <summary>Gets or sets what a member with no delegate does; null means <see cref="StubBehaviors.Current"/>.</summary>
+        /// <summary>Gets or sets what a member with no delegate does; null means it throws (<see cref="StubBehaviors.GetValueOrCurrent"/>).</summary>
         IStubBehavior InstanceBehavior { get; set; }
     }
 
@@ -19,7 +19,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     /// <summary>A stub that tells an observer of each call.</summary>
     public interface IStubObservable
     {
-        /// <summary>Gets or sets the observer told of each call; null means <see cref="StubObservers.Current"/>.</summary>
+        /// <summary>Gets or sets the observer told of each call; null means none.</summary>
         IStubObserver InstanceObserver { get; set; }
     }
 

@@ -20,8 +20,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         /// <param name="propertyType">The property's type.</param>
         public static Delegate BindProperty(Type delegateType, object target, Type declaringType, string name, bool getter, Type propertyType)
         {
-            PropertyInfo property = declaringType.GetProperty(name, AnyInstance, null, propertyType, Type.EmptyTypes, null);
-            return Delegate.CreateDelegate(delegateType, target, getter ? property.GetGetMethod(true) : property.GetSetMethod(true));
+            return BindIndexer(delegateType, target, declaringType, name, getter, propertyType);
         }
 
         /// <summary>Returns a delegate of <paramref name="delegateType"/> that calls an indexer's getter or setter on <paramref name="target"/>.</summary>
