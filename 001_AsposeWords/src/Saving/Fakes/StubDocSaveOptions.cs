@@ -44,6 +44,11 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the stub of DocSaveOptions.SaveFormat.get; DocSaveOptions.SaveFormat.set</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+        
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             IStubBehavior stub = this.InstanceBehavior;
             global::Aspose.Words.SaveFormat value;
             // Runs only while neither SaveFormat delegate is set and CallBase is off. Once it
@@ -52,7 +57,7 @@ namespace Aspose.Words.Saving.Fakes
             if (((this.SaveFormatGet == null) 
                         && (this.SaveFormatSetSaveFormat == null))
                         && (!this.___callBase
-                        && stub.TryGetValue(this, out value)))
+                        && (stub.TryGetValue(this, out value) || always)))
             {
                 // Getter and setter share one holder, starting from the value the behavior
                 // supplied. A value written through the property is therefore returned by later
@@ -115,7 +120,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Must run before SaveFormatGet is read below, so a backing field supplied by the
                 // behavior already answers this first call.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Func<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 // The observer is told about the call before any delegate, base call or behavior
@@ -142,7 +147,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Action<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 if ((observer1 != null))
