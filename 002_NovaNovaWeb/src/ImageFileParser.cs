@@ -97,6 +97,7 @@ namespace Nova.NovaWeb
             dicCameraFileList = new Dictionary<string, List<string>>();
             int number = 0;//第几天
             string ftpUrlOfDate = "";
+            DateTime dtDay = dtStart;
 
 
             // Lists one server folder per day from dtStart up to dtEnd, e.g. 1st to 3rd gives
@@ -105,11 +106,10 @@ namespace Nova.NovaWeb
             {
                 if (number > 0)
                 {
-                    // AddDays keeps the time of day, so a dtStart later in the day than dtEnd
-                    // skips the last day.
-                    dtStart = dtStart.AddDays(1);
+                    // Days are compared by date only, so the time of day does not skip the last day.
+                    dtDay = dtDay.AddDays(1);
 
-                    if (dtStart.CompareTo(dtEnd) > 0)
+                    if (dtDay.Date.CompareTo(dtEnd.Date) > 0)
                     {
                         break;
                     }
@@ -123,7 +123,7 @@ namespace Nova.NovaWeb
                 //按照设备的MAC地址进行查询
                 //增加路径下的MAC地址
                 
-                ftpUrlOfDate = Path.Combine(ftpUrl,ter.Mac)+ "/"+PicDirName+"/" + dtStart.ToString("yyyy-MM-dd");
+                ftpUrlOfDate = Path.Combine(ftpUrl,ter.Mac)+ "/"+PicDirName+"/" + dtDay.ToString("yyyy-MM-dd");
                 // Path.Combine may insert a backslash, which is turned back into '/' for the URI.
                 ftpUrlOfDate = ftpUrlOfDate.Replace("\\", "/");
 
