@@ -16,11 +16,15 @@ namespace Nova.NovaWeb.Windows.View
 
         }
         /// <summary>
-        /// Expects the clicked row to be the grid's selected item, with a non-null RealSchedule.
+        /// Uses the clicked row's item, which is expected to have a non-null RealSchedule.
         /// </summary>
         void Button_Click(object sender, RoutedEventArgs e)
         {
-            LightPara selectedLight = this.LightDataGrid.SelectedItem as LightPara;
+            LightPara selectedLight = ((FrameworkContentElement)sender).DataContext as LightPara;
+            if (selectedLight == null)
+            {
+                return;
+            }
             ObservableCollection<LightDetailPara> lightList = new ObservableCollection<LightDetailPara>();
 
 
