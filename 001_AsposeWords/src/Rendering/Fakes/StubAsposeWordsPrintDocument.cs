@@ -157,12 +157,17 @@ namespace Aspose.Words.Rendering.Fakes
         }
 
         /// <summary>
-        /// Makes Site act as a stored property when the behavior holds a value for this instance.
-        /// Getter and setter are wired to one shared holder, so a value set is returned by later
-        /// gets. It does nothing if either Site delegate is already set, if CallBase is true, or if
-        /// TryGetValue finds no value.
+        /// Makes Site act as a stored property, starting from the value the behavior holds for this
+        /// instance, if any. Getter and setter are wired to one shared holder, so a value set is
+        /// returned by later gets. It does nothing if either Site delegate is already set or if
+        /// CallBase is true; a get or set attaches only when TryGetValue finds a value.
         /// </summary>
         public void AttachBackingFieldToSite()
+        {
+            this.AttachBackingFieldToSite(true);
+        }
+
+        private void AttachBackingFieldToSite(bool always)
         {
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             System.ComponentModel.ISite backingField;
@@ -170,7 +175,7 @@ namespace Aspose.Words.Rendering.Fakes
                         && (SiteSetISite == null)) 
                         && (___callBase == false)))
             {
-                if (behavior.TryGetValue(this, out backingField))
+                if (behavior.TryGetValue(this, out backingField) || always)
                 {
                     Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite> stubValueHolder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.ComponentModel.ISite>(backingField);
                     // Both delegates are now non-null, so later calls skip the wiring. Because
@@ -315,7 +320,7 @@ namespace Aspose.Words.Rendering.Fakes
             {
                 // Attach runs first, so a behavior-held value is wired in before the handler check
                 // below.
-                this.AttachBackingFieldToSite();
+                this.AttachBackingFieldToSite(false);
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
@@ -338,7 +343,7 @@ namespace Aspose.Words.Rendering.Fakes
             {
                 // The setter attaches too, so even the first set can land in the holder rather
                 // than the behavior.
-                this.AttachBackingFieldToSite();
+                this.AttachBackingFieldToSite(false);
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {

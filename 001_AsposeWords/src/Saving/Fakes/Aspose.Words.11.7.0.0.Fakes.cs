@@ -81,6 +81,11 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the backing field for the property SaveFormat to allow property behavior.</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             // This runs at the start of every get and set of SaveFormat. It attaches only when
             // neither delegate is set, CallBase is false and the behavior supplies a value. After
             // that both delegates are non-null, so later calls leave them alone.
@@ -91,7 +96,7 @@ namespace Aspose.Words.Saving.Fakes
             // backing value.
             if (
                 ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value))
+                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 // The getter and setter come from one holder, so later gets and sets share its
                 // value. Setting SaveFormat.Pdf through the property makes the next get return
@@ -109,7 +114,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Attachment has to come before the handler is read. Otherwise the first get would
                 // miss the getter the holder installs.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 // The observer is notified before dispatch, so the call is recorded even when the
                 // handler or the behavior throws.
                 var observer = ((IStubObservable)this).InstanceObserver;
@@ -131,7 +136,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The setter keeps the getter's order. The observer also receives the incoming
                 // value, boxed.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(OoxmlSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(OoxmlSaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
@@ -354,13 +359,18 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the backing field for the property SaveFormat to allow property behavior.</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             var behavior = ((IStub)this).InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // The attach conditions match the other stubs: both delegates null, CallBase false,
             // and a value from the behavior. Setting either delegate turns attachment off.
             if (
                 ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value))
+                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 var holder = new StubValueHolder<SaveFormat>(backing_saveFormat_Value);
                 this.SaveFormatGet = holder.GetGetter();
@@ -375,7 +385,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Attaching comes first, so any value supplied by the behavior is in place before
                 // SaveFormatGet is read.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(PdfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(PdfSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
@@ -391,7 +401,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(PdfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(PdfSaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
@@ -480,13 +490,18 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the backing field for the property SaveFormat to allow property behavior.</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             var behavior = ((IStub)this).InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // Once a holder is attached, both delegates are non-null, so this condition fails on
             // every later call. To re-attach, a test must clear both delegates.
             if (
                 ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value))
+                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 var holder = new StubValueHolder<SaveFormat>(backing_saveFormat_Value);
                 this.SaveFormatGet = holder.GetGetter();
@@ -499,7 +514,7 @@ namespace Aspose.Words.Saving.Fakes
         {
             get
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(RtfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(RtfSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
@@ -514,7 +529,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(RtfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(RtfSaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
@@ -603,13 +618,18 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the backing field for the property SaveFormat to allow property behavior.</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             var behavior = ((IStub)this).InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // CallBase true prevents attachment here too, even though the accessors below never
             // call the base property.
             if (
                 ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value))
+                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 var holder = new StubValueHolder<SaveFormat>(backing_saveFormat_Value);
                 this.SaveFormatGet = holder.GetGetter();
@@ -622,7 +642,7 @@ namespace Aspose.Words.Saving.Fakes
         {
             get
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(SaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(SaveOptions), "SaveFormat", true, typeof(SaveFormat)));
@@ -636,7 +656,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 var observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null)
                     observer.Enter(typeof(SaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(SaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);

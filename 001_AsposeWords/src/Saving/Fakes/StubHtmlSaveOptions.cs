@@ -44,6 +44,11 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the stub of HtmlSaveOptions.SaveFormat.get; HtmlSaveOptions.SaveFormat.set</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+        
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             IStubBehavior stub = this.InstanceBehavior;
             global::Aspose.Words.SaveFormat value;
             // Runs only while neither SaveFormat delegate is set and CallBase is off. After it
@@ -52,7 +57,7 @@ namespace Aspose.Words.Saving.Fakes
             if (((this.SaveFormatGet == null) 
                         && (this.SaveFormatSetSaveFormat == null))
                         && (!this.___callBase
-                        && stub.TryGetValue(this, out value)))
+                        && (stub.TryGetValue(this, out value) || always)))
             {
                 // Getter and setter share one holder seeded with the behavior's value. What the
                 // property is set to is what later reads return.
@@ -114,7 +119,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Must come before SaveFormatGet is read below, so a backing field from the
                 // behavior is already in place for this call.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Func<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 // The observer is notified before the delegate, base or behavior runs, so the call
@@ -141,7 +146,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Action<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 if ((observer1 != null))

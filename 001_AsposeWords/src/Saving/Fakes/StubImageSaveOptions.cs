@@ -37,6 +37,11 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the stub of ImageSaveOptions.SaveFormat.get; ImageSaveOptions.SaveFormat.set</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+        
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             IStubBehavior stub = this.InstanceBehavior;
             global::Aspose.Words.SaveFormat value;
             // Runs only while neither SaveFormat delegate is set and CallBase is off. Once the
@@ -45,7 +50,7 @@ namespace Aspose.Words.Saving.Fakes
             if (((this.SaveFormatGet == null) 
                         && (this.SaveFormatSetSaveFormat == null))
                         && (!this.___callBase
-                        && stub.TryGetValue(this, out value)))
+                        && (stub.TryGetValue(this, out value) || always)))
             {
                 // Getter and setter share one holder seeded with the behavior's value, so a value
                 // set through the property is returned by later reads.
@@ -107,7 +112,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Must run before SaveFormatGet is read, so a backing field supplied by the
                 // behavior already serves this first access.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Func<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 // The observer is notified before the delegate, base or behavior runs, so every
@@ -134,7 +139,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Action<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 if ((observer1 != null))

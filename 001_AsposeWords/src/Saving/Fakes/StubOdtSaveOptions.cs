@@ -44,6 +44,11 @@ namespace Aspose.Words.Saving.Fakes
         /// <summary>Sets the stub of OdtSaveOptions.SaveFormat.get; OdtSaveOptions.SaveFormat.set</summary>
         public void AttachBackingFieldToSaveFormat()
         {
+            this.AttachBackingFieldToSaveFormat(true);
+        }
+        
+        private void AttachBackingFieldToSaveFormat(bool always)
+        {
             IStubBehavior stub = this.InstanceBehavior;
             global::Aspose.Words.SaveFormat value;
             // Runs only while neither SaveFormat delegate is set and CallBase is off. After it
@@ -52,7 +57,7 @@ namespace Aspose.Words.Saving.Fakes
             if (((this.SaveFormatGet == null) 
                         && (this.SaveFormatSetSaveFormat == null))
                         && (!this.___callBase
-                        && stub.TryGetValue(this, out value)))
+                        && (stub.TryGetValue(this, out value) || always)))
             {
                 // Getter and setter share one holder, starting from the value the behavior
                 // supplied. A value written through the property is returned by later reads.
@@ -114,7 +119,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Must run before SaveFormatGet is read below, so a backing field from the
                 // behavior already answers this first call.
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Func<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 // The observer is told about the call before any delegate, base call or behavior
@@ -141,7 +146,7 @@ namespace Aspose.Words.Saving.Fakes
             }
             set
             {
-                this.AttachBackingFieldToSaveFormat();
+                this.AttachBackingFieldToSaveFormat(false);
                 IStubObserver observer1 = this.InstanceObserver;
                 FakesDelegates.Action<global::Aspose.Words.SaveFormat> saveFormatDefault0 = null;
                 if ((observer1 != null))

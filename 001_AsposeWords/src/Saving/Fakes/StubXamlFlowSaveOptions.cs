@@ -21,16 +21,21 @@ namespace Aspose.Words.Saving.Fakes
         }
 
 /// <summary>
-/// Gives SaveFormat a plain stored value when the instance behavior can supply one, so that a later
-/// get returns what an earlier set stored.
+/// Gives SaveFormat a plain stored value, the instance behavior's if it can supply one, so that a
+/// later get returns what an earlier set stored.
 /// </summary>
 public void AttachBackingFieldToSaveFormat()
+{
+    this.AttachBackingFieldToSaveFormat(true);
+}
+
+private void AttachBackingFieldToSaveFormat(bool always)
 {
     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
     Aspose.Words.SaveFormat value;
     // This acts only while neither delegate is assigned and CallBase is off. Once it attaches,
     // both delegates are non-null, so later calls leave them alone.
-    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && behavior.TryGetValue<SaveFormat>((object)this, out value))
+    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && (behavior.TryGetValue<SaveFormat>((object)this, out value) || always))
     {
         // The getter and setter share this one holder, so a value written through the setter is
         // read back through the getter.
@@ -92,7 +97,7 @@ public void AttachBackingFieldToSaveFormat()
             {
 // This must run before the delegate checks below. Otherwise the first read would skip the stored
 // value and fall through to CallBase or the behavior.
-this.AttachBackingFieldToSaveFormat();
+this.AttachBackingFieldToSaveFormat(false);
 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
 if (observer != null)
 {
@@ -118,7 +123,7 @@ if (observer != null)
             }
             set
             {
-this.AttachBackingFieldToSaveFormat();
+this.AttachBackingFieldToSaveFormat(false);
 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
 if (observer != null)
 {

@@ -21,16 +21,21 @@ namespace Aspose.Words.Saving.Fakes
         }
 
 /// <summary>
-/// Backs SaveFormat with a stored value when the instance behavior can supply one, so reads return
-/// what earlier writes stored.
+/// Backs SaveFormat with a stored value, the instance behavior's if it can supply one, so reads
+/// return what earlier writes stored.
 /// </summary>
 public void AttachBackingFieldToSaveFormat()
+{
+    this.AttachBackingFieldToSaveFormat(true);
+}
+
+private void AttachBackingFieldToSaveFormat(bool always)
 {
     IStubBehavior behavior = ((IStub)this).InstanceBehavior;
     Aspose.Words.SaveFormat value;
     // This attaches only if neither delegate is set and CallBase is off. Afterwards both delegates
     // are non-null, so it never attaches again.
-    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && behavior.TryGetValue<SaveFormat>((object)this, out value))
+    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && (behavior.TryGetValue<SaveFormat>((object)this, out value) || always))
     {
         // A single holder feeds both delegates, which keeps get and set consistent with each
         // other.
@@ -94,7 +99,7 @@ public void AttachBackingFieldToSaveFormat()
             {
 // This runs before the delegate checks, so a behavior-supplied value is in place on the very first
 // read.
-this.AttachBackingFieldToSaveFormat();
+this.AttachBackingFieldToSaveFormat(false);
 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
 if (observer != null)
 {
@@ -120,7 +125,7 @@ if (observer != null)
             }
             set
             {
-this.AttachBackingFieldToSaveFormat();
+this.AttachBackingFieldToSaveFormat(false);
 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
 if (observer != null)
 {
