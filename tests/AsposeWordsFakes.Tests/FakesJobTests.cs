@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Aspose.Words;
 using Aspose.Words.Fakes;
+using Aspose.Words.Saving.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
@@ -125,6 +126,11 @@ namespace AsposeWordsFakes.Tests
             Assert.False(stub.IsComposite);
 
             Assert.Equal(new[] { "get_NodeType", "get_NodeType", "get_IsComposite" }, observer.Calls);
+
+            StubDocSaveOptions options = new StubDocSaveOptions();
+            options.AttachBackingFieldToSaveFormat();
+            options.SaveFormat = SaveFormat.Rtf;
+            Assert.Equal(SaveFormat.Rtf, options.SaveFormat);
         }
 
         /// <summary>Records the name of each member a stub tells it of.</summary>

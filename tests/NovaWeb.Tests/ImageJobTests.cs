@@ -108,6 +108,13 @@ namespace NovaWeb.Tests
                 Assert.Equal(ServerOpertionRes.Ok, res);
                 Assert.Equal(new[] { "cam1" }, undownloaded.Keys);
                 Assert.Equal(new[] { Day5Cam1Later, Day6Cam1 }, undownloaded["cam1"]);
+
+                // A start later in the day than the end still lists the last day, from its start.
+                res = new ImageFileParser(false).GetUnDownloadFileNameList(server.Url, TestFtpServer.UserName, TestFtpServer.Pwd,
+                    NewTerminal(), new List<string> { "cam1" }, local, Start.AddHours(10.5), End.Date.AddHours(9.5), out undownloaded);
+
+                Assert.Equal(ServerOpertionRes.Ok, res);
+                Assert.Equal(new[] { Day5Cam1Later, Day6Cam1 }, undownloaded["cam1"]);
             }
         }
 
