@@ -1,5 +1,5 @@
 // Stand-in for Aspose.Words 11.7 (a paid word-processing engine that is not to be had here),
-// written from its callers in 001_AsposeWords: only the types and members they name.
+// written from its callers in Aspose.Words.11.7.0.0.Fakes: only the types and members they name.
 
 namespace Aspose.Words.Reporting
 {

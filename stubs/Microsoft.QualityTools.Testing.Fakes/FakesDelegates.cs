@@ -3,7 +3,7 @@ namespace Microsoft.QualityTools.Testing.Fakes
 {
     /// <summary>
     /// The delegate types the shim and stub classes use for their replacements: Func and Action of
-    /// every arity 001 names, and the forms with out parameters. Parameters are contravariant, so a
+    /// every arity they name, and the forms with out parameters. Parameters are contravariant, so a
     /// delegate taking <see cref="object"/> first (from <c>Uncurrify()</c>) fits one taking the shimmed type.
     /// </summary>
     public static class FakesDelegates
