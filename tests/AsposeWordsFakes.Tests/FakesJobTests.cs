@@ -16,12 +16,12 @@ using Xunit;
 namespace AsposeWordsFakes.Tests
 {
     /// <summary>
-    /// One test a job (F1–F7), through 001's Shim and Stub classes on the Aspose.Words stand-in.
+    /// One test a job, through the Shim and Stub classes on the Aspose.Words stand-in.
     /// </summary>
     public class FakesJobTests
     {
         [Fact]
-        public void F1_InstanceShimChangesThatRunOnly()
+        public void InstanceShimChangesThatRunOnly()
         {
             Document doc = new Document();
             Run shimmed = new Run(doc, "real");
@@ -36,7 +36,7 @@ namespace AsposeWordsFakes.Tests
         }
 
         [Fact]
-        public void F2_AllInstancesShimChangesEveryRun()
+        public void AllInstancesShimChangesEveryRun()
         {
             Document doc = new Document();
             Run first = new Run(doc, "first");
@@ -57,7 +57,7 @@ namespace AsposeWordsFakes.Tests
         }
 
         [Fact]
-        public void F3_StaticAndConstructorShimsReplaceThem()
+        public void StaticAndConstructorShimsReplaceThem()
         {
             Document doc = new Document();
             using (ShimsContext.Create())
@@ -72,7 +72,7 @@ namespace AsposeWordsFakes.Tests
         }
 
         [Fact]
-        public void F4_BehaveAsCurrentAndTheContextsEndUndoTheShims()
+        public void BehaveAsCurrentAndTheContextsEndUndoTheShims()
         {
             Run run = new Run(new Document(), "real");
             using (ShimsContext.Create())
@@ -90,7 +90,7 @@ namespace AsposeWordsFakes.Tests
         }
 
         [Fact]
-        public void F5_BindSendsTheInterfaceToTheTarget()
+        public void BindSendsTheInterfaceToTheTarget()
         {
             Run run = new Run(new Document(), "bound");
             using (ShimsContext.Create())
@@ -102,7 +102,7 @@ namespace AsposeWordsFakes.Tests
         }
 
         [Fact]
-        public void F6_InterfaceStubAnswersByDelegateElseByBehaviour()
+        public void InterfaceStubAnswersByDelegateElseByBehaviour()
         {
             List<WarningInfo> warnings = new List<WarningInfo>();
             IWarningCallback callback = new StubIWarningCallback { WarningWarningInfo = warnings.Add };
@@ -114,7 +114,7 @@ namespace AsposeWordsFakes.Tests
         }
 
         [Fact]
-        public void F7_ClassStubOverridesCallsBaseAndIsObserved()
+        public void ClassStubOverridesCallsBaseAndIsObserved()
         {
             CallRecorder observer = new CallRecorder();
             StubRun stub = new StubRun(new Document(), "text") { InstanceObserver = observer, NodeTypeGet = () => NodeType.Document };

@@ -11,7 +11,7 @@ using Xunit;
 namespace NovaWeb.Tests
 {
     /// <summary>
-    /// One test a job (N1–N6), and one job over TLS.
+    /// One test a job, and one job over TLS.
     /// </summary>
     public class ImageJobTests
     {
@@ -67,7 +67,7 @@ namespace NovaWeb.Tests
         }
 
         [Fact]
-        public void N1_LocalImages_InRange_AreListedByName_ForEachCamera()
+        public void LocalImages_InRange_AreListedByName_ForEachCamera()
         {
             string imageDir = TestFtpServer.NewTempDir();
             try
@@ -93,7 +93,7 @@ namespace NovaWeb.Tests
         }
 
         [Fact]
-        public void N2_ServerImages_NotYetDownloaded_AreListed_OneFolderADay()
+        public void ServerImages_NotYetDownloaded_AreListed_OneFolderADay()
         {
             using (TestFtpServer server = new TestFtpServer())
             {
@@ -119,7 +119,7 @@ namespace NovaWeb.Tests
         }
 
         [Fact]
-        public void N3_ChosenImages_AreDownloadedDayByDay_ThenDownloadFinishEventIsRaisedOnce()
+        public void ChosenImages_AreDownloadedDayByDay_ThenDownloadFinishEventIsRaisedOnce()
         {
             using (TestFtpServer server = new TestFtpServer())
             {
@@ -151,7 +151,7 @@ namespace NovaWeb.Tests
         }
 
         [Fact]
-        public void N4_ImagesAreDeletedOnTheServer_AndAMissingOneIsPassedOver()
+        public void ImagesAreDeletedOnTheServer_AndAMissingOneIsPassedOver()
         {
             using (TestFtpServer server = new TestFtpServer())
             {
@@ -170,7 +170,7 @@ namespace NovaWeb.Tests
         }
 
         [Fact]
-        public void N5_CleanUp_ListsMalformedAndOutOfRangeFiles_AndDeletesThem()
+        public void CleanUp_ListsMalformedAndOutOfRangeFiles_AndDeletesThem()
         {
             using (TestFtpServer server = new TestFtpServer())
             {
@@ -195,7 +195,7 @@ namespace NovaWeb.Tests
         }
 
         [Fact]
-        public void N6_NameAndPathRules()
+        public void NameAndPathRules()
         {
             ImageFileParser parser = new ImageFileParser(false);
             TerminalModel ter = NewTerminal();

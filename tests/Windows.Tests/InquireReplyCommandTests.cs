@@ -6,7 +6,7 @@ using Xunit;
 namespace Nova.NovaWeb.Windows.Tests
 {
     /// <summary>
-    /// W4: the rules of a command reply row.
+    /// The rules of a command reply row.
     /// </summary>
     public class InquireReplyCommandTests
     {
