@@ -416,8 +416,8 @@ namespace Nova.NovaWeb
             }
             //获取名字后有误
             //将返回的其他时间一并转化为固定格式
-            DateTime dt1;
-            if (!GetDateTimeByImageName(imageFileName, out dt1))
+            DateTime dt;
+            if (!GetDateTimeByImageName(imageFileName, out dt))
             {
                 return false;
             }
