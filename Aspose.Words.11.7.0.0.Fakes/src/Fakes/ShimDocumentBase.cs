@@ -37,8 +37,8 @@ namespace Aspose.Words.Fakes
                 // as its first argument, which is the shape the runtime calls for an instance
                 // member. Passing base.Instance limits the detour to this one object, so other
                 // DocumentBase objects keep running the real getter.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, Shape>(), typeof (DocumentBase),
-                    (object) base.Instance, "get_BackgroundShape", typeof (Shape));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, Shape>(), typeof (DocumentBase),
+                    base.Instance, "get_BackgroundShape", typeof (Shape));
             }
         }
 
@@ -54,8 +54,8 @@ namespace Aspose.Words.Fakes
                 // setter that is typeof(void) followed by the property type. This is why get and
                 // set of BackgroundShape resolve to different methods even though both uncurry
                 // with the same type arguments.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, Shape>(), typeof (DocumentBase),
-                    (object) base.Instance, "set_BackgroundShape", typeof (void), typeof (Shape));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, Shape>(), typeof (DocumentBase),
+                    base.Instance, "set_BackgroundShape", typeof (void), typeof (Shape));
             }
         }
 
@@ -134,8 +134,8 @@ namespace Aspose.Words.Fakes
                 // The single typeof(bool) parameter picks the Clone overload that takes a bool.
                 // Its return type is Node, and that must match the declared signature for the
                 // method to be found.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, bool, Node>(), typeof (DocumentBase),
-                    (object) base.Instance, "Clone", typeof (Node), typeof (bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, bool, Node>(), typeof (DocumentBase),
+                    base.Instance, "Clone", typeof (Node), typeof (bool));
             }
         }
 
@@ -150,7 +150,7 @@ namespace Aspose.Words.Fakes
                 // The delegate already takes DocumentBase, so it is registered without Uncurrify.
                 // The null instance makes the detour apply to every DocumentBase built while it is
                 // set. The empty Type array selects only the parameterless constructor.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), (object) null, ".ctor",
+                ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, ".ctor",
                     typeof (void), new Type[0]);
             }
         }
@@ -161,8 +161,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_FontInfos", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, FontInfoCollection>(),
-                    typeof (DocumentBase), (object) base.Instance, "get_FontInfos", typeof (FontInfoCollection));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, FontInfoCollection>(),
+                    typeof (DocumentBase), base.Instance, "get_FontInfos", typeof (FontInfoCollection));
             }
         }
 
@@ -175,8 +175,8 @@ namespace Aspose.Words.Fakes
                 // Both ImportNode overloads share the method name and the ShimMethod name. Only
                 // the parameter list after the Node return type tells them apart. Here (Node,
                 // bool) must stay exact, or the three-argument overload would be detoured instead.
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, Node, bool, Node>(),
-                    typeof (DocumentBase), (object) base.Instance, "ImportNode", typeof (Node), typeof (Node), typeof (bool));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, Node, bool, Node>(),
+                    typeof (DocumentBase), base.Instance, "ImportNode", typeof (Node), typeof (Node), typeof (bool));
             }
         }
 
@@ -192,8 +192,8 @@ namespace Aspose.Words.Fakes
                 // two-argument one above. Its order must match the delegate's type arguments
                 // between DocumentBase and Node.
                 ShimRuntime.SetShimPublicInstance(
-                    (Delegate) value.Uncurrify<DocumentBase, Node, bool, ImportFormatMode, Node>(),
-                    typeof (DocumentBase), (object) base.Instance, "ImportNode", typeof (Node), typeof (Node), typeof (bool), typeof (ImportFormatMode));
+                    value.Uncurrify<DocumentBase, Node, bool, ImportFormatMode, Node>(),
+                    typeof (DocumentBase), base.Instance, "ImportNode", typeof (Node), typeof (Node), typeof (bool), typeof (ImportFormatMode));
             }
         }
 
@@ -203,8 +203,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Lists", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, ListCollection>(),
-                    typeof (DocumentBase), (object) base.Instance, "get_Lists", typeof (ListCollection));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, ListCollection>(),
+                    typeof (DocumentBase), base.Instance, "get_Lists", typeof (ListCollection));
             }
         }
 
@@ -214,8 +214,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_NodeChangingCallback", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, INodeChangingCallback>(),
-                    typeof (DocumentBase), (object) base.Instance, "get_NodeChangingCallback", typeof (INodeChangingCallback));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, INodeChangingCallback>(),
+                    typeof (DocumentBase), base.Instance, "get_NodeChangingCallback", typeof (INodeChangingCallback));
             }
         }
 
@@ -225,8 +225,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_NodeChangingCallback", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, INodeChangingCallback>(),
-                    typeof (DocumentBase), (object) base.Instance, "set_NodeChangingCallback", typeof (void),
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, INodeChangingCallback>(),
+                    typeof (DocumentBase), base.Instance, "set_NodeChangingCallback", typeof (void),
                     typeof (INodeChangingCallback));
             }
         }
@@ -237,8 +237,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_PageColor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, Color>(), typeof (DocumentBase),
-                    (object) base.Instance, "get_PageColor", typeof (Color));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, Color>(), typeof (DocumentBase),
+                    base.Instance, "get_PageColor", typeof (Color));
             }
         }
 
@@ -248,8 +248,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_PageColor", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, Color>(), typeof (DocumentBase),
-                    (object) base.Instance, "set_PageColor", typeof (void), typeof (Color));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, Color>(), typeof (DocumentBase),
+                    base.Instance, "set_PageColor", typeof (void), typeof (Color));
             }
         }
 
@@ -259,8 +259,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Styles", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) value.Uncurrify<DocumentBase, StyleCollection>(),
-                    typeof (DocumentBase), (object) base.Instance, "get_Styles", typeof (StyleCollection));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DocumentBase, StyleCollection>(),
+                    typeof (DocumentBase), base.Instance, "get_Styles", typeof (StyleCollection));
             }
         }
 
@@ -275,8 +275,8 @@ namespace Aspose.Words.Fakes
             {
                 // Non-public members pass an explicit empty Type array when the target takes no
                 // parameters. Here that means a getter returning Node with no arguments.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, Node>(), typeof (DocumentBase),
-                    (object) base.Instance, "get_x01d8b78e1a402cbd", typeof (Node), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, Node>(), typeof (DocumentBase),
+                    base.Instance, "get_x01d8b78e1a402cbd", typeof (Node), new Type[0]);
             }
         }
 
@@ -289,8 +289,8 @@ namespace Aspose.Words.Fakes
                 // This is a parameterless void method. The plain Action becomes an
                 // Action<DocumentBase> after uncurrying, and is registered with typeof(void) and
                 // no parameter types.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase>(), typeof (DocumentBase),
-                    (object) base.Instance, "x0ba7c95e7dd1304b", typeof (void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase>(), typeof (DocumentBase),
+                    base.Instance, "x0ba7c95e7dd1304b", typeof (void), new Type[0]);
             }
         }
 
@@ -300,8 +300,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_x19fe9dfc9a096408", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
-                    (object) base.Instance, "get_x19fe9dfc9a096408", typeof (int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
+                    base.Instance, "get_x19fe9dfc9a096408", typeof (int), new Type[0]);
             }
         }
 
@@ -314,8 +314,8 @@ namespace Aspose.Words.Fakes
                 // The int here is a parameter, not a return type, so typeof(void) comes first.
                 // Compare the int-returning members, which put typeof(int) first and pass an empty
                 // Type array.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
-                    (object) base.Instance, "x49f94af7002e0485", typeof (void), typeof (int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
+                    base.Instance, "x49f94af7002e0485", typeof (void), typeof (int));
             }
         }
 
@@ -325,8 +325,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_x8513e2047b99ae50", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, VariableCollection>(),
-                    typeof (DocumentBase), (object) base.Instance, "get_x8513e2047b99ae50", typeof (VariableCollection), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, VariableCollection>(),
+                    typeof (DocumentBase), base.Instance, "get_x8513e2047b99ae50", typeof (VariableCollection), new Type[0]);
             }
         }
 
@@ -338,8 +338,8 @@ namespace Aspose.Words.Fakes
             {
                 // The return type is typeof(int) and the parameter array is empty. Swapping this
                 // for the Action<int> form above would look for a different signature.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
-                    (object) base.Instance, "x8ef8795c4475a0e3", typeof (int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
+                    base.Instance, "x8ef8795c4475a0e3", typeof (int), new Type[0]);
             }
         }
 
@@ -349,8 +349,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x9d5c03f243a200e9", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, NodeChangingArgs>(),
-                    typeof (DocumentBase), (object) base.Instance, "x9d5c03f243a200e9", typeof (void), typeof (NodeChangingArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, NodeChangingArgs>(),
+                    typeof (DocumentBase), base.Instance, "x9d5c03f243a200e9", typeof (void), typeof (NodeChangingArgs));
             }
         }
 
@@ -365,8 +365,8 @@ namespace Aspose.Words.Fakes
                 // order. Node, Node, Node, NodeChangingAction must line up one for one with the
                 // delegate's type arguments between DocumentBase and NodeChangingArgs.
                 ShimRuntime.SetShimNonPublicInstance(
-                    (Delegate) value.Uncurrify<DocumentBase, Node, Node, Node, NodeChangingAction, NodeChangingArgs>(),
-                    typeof (DocumentBase), (object) base.Instance, "xaa5995fb46863e53", typeof (NodeChangingArgs), typeof (Node),
+                    value.Uncurrify<DocumentBase, Node, Node, Node, NodeChangingAction, NodeChangingArgs>(),
+                    typeof (DocumentBase), base.Instance, "xaa5995fb46863e53", typeof (NodeChangingArgs), typeof (Node),
                     typeof (Node), typeof (Node), typeof (NodeChangingAction));
             }
         }
@@ -377,8 +377,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xc726a4cdc433ae49", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
-                    (object) base.Instance, "xc726a4cdc433ae49", typeof (int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, int>(), typeof (DocumentBase),
+                    base.Instance, "xc726a4cdc433ae49", typeof (int), new Type[0]);
             }
         }
 
@@ -388,8 +388,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xea94cc1c9383f0e6", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, NodeChangingArgs>(),
-                    typeof (DocumentBase), (object) base.Instance, "xea94cc1c9383f0e6", typeof (void), typeof (NodeChangingArgs));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, NodeChangingArgs>(),
+                    typeof (DocumentBase), base.Instance, "xea94cc1c9383f0e6", typeof (void), typeof (NodeChangingArgs));
             }
         }
 
@@ -403,8 +403,8 @@ namespace Aspose.Words.Fakes
                 // After uncurrying, the delegate takes two DocumentBase arguments with the
                 // receiver first, and the runtime is given a single typeof(DocumentBase)
                 // parameter.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, DocumentBase>(), typeof (DocumentBase),
-                    (object) base.Instance, "xed3f721ecbd3cb87", typeof (void), typeof (DocumentBase));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, DocumentBase>(), typeof (DocumentBase),
+                    base.Instance, "xed3f721ecbd3cb87", typeof (void), typeof (DocumentBase));
             }
         }
 
@@ -414,8 +414,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xffc75a489655380b", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) value.Uncurrify<DocumentBase, Shape>(), typeof (DocumentBase),
-                    (object) base.Instance, "xffc75a489655380b", typeof (void), typeof (Shape));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<DocumentBase, Shape>(), typeof (DocumentBase),
+                    base.Instance, "xffc75a489655380b", typeof (void), typeof (Shape));
             }
         }
 
@@ -431,7 +431,7 @@ namespace Aspose.Words.Fakes
                     // Null in place of an instance applies the delegate to every DocumentBase. The
                     // delegate's first parameter already receives the object the call was made on,
                     // so no Uncurrify is needed.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_BackgroundShape",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "get_BackgroundShape",
                         typeof (Shape));
                 }
             }
@@ -442,7 +442,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_BackgroundShape", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "set_BackgroundShape",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "set_BackgroundShape",
                         typeof (void), typeof (Shape));
                 }
             }
@@ -456,7 +456,7 @@ namespace Aspose.Words.Fakes
                     // The Type list is the same as in the per-instance CloneBoolean above. Only
                     // the delegate and the null instance differ, so the two must change together
                     // if the signature does.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "Clone", typeof (Node),
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "Clone", typeof (Node),
                         typeof (bool));
                 }
             }
@@ -467,7 +467,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_FontInfos", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_FontInfos",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "get_FontInfos",
                         typeof (FontInfoCollection));
                 }
             }
@@ -480,7 +480,7 @@ namespace Aspose.Words.Fakes
                 {
                     // These must mirror the per-instance ImportNode registrations. (Node, bool) is
                     // what keeps this setter apart from the three-argument overload below.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "ImportNode",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "ImportNode",
                         typeof (Node), typeof (Node), typeof (bool));
                 }
             }
@@ -491,7 +491,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("ImportNode", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "ImportNode",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "ImportNode",
                         typeof (Node), typeof (Node), typeof (bool), typeof (ImportFormatMode));
                 }
             }
@@ -502,7 +502,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Lists", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_Lists",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "get_Lists",
                         typeof (ListCollection));
                 }
             }
@@ -513,7 +513,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_NodeChangingCallback", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_NodeChangingCallback",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "get_NodeChangingCallback",
                         typeof (INodeChangingCallback));
                 }
             }
@@ -524,7 +524,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_NodeChangingCallback", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "set_NodeChangingCallback",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "set_NodeChangingCallback",
                         typeof (void), typeof (INodeChangingCallback));
                 }
             }
@@ -535,7 +535,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_PageColor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_PageColor", typeof (Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "get_PageColor", typeof (Color));
                 }
             }
 
@@ -545,7 +545,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_PageColor", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "set_PageColor", typeof (void),
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "set_PageColor", typeof (void),
                         typeof (Color));
                 }
             }
@@ -556,7 +556,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Styles", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_Styles",
+                    ShimRuntime.SetShimPublicInstance(value, typeof (DocumentBase), null, "get_Styles",
                         typeof (StyleCollection));
                 }
             }
@@ -569,7 +569,7 @@ namespace Aspose.Words.Fakes
                 {
                     // The delegate's first argument is the receiver, and the empty Type array
                     // still marks a target with no parameters.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_x01d8b78e1a402cbd",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "get_x01d8b78e1a402cbd",
                         typeof (Node), new Type[0]);
                 }
             }
@@ -580,7 +580,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x0ba7c95e7dd1304b", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "x0ba7c95e7dd1304b",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "x0ba7c95e7dd1304b",
                         typeof (void), new Type[0]);
                 }
             }
@@ -591,7 +591,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_x19fe9dfc9a096408", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_x19fe9dfc9a096408",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "get_x19fe9dfc9a096408",
                         typeof (int), new Type[0]);
                 }
             }
@@ -602,7 +602,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x49f94af7002e0485", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "x49f94af7002e0485", typeof (void),
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "x49f94af7002e0485", typeof (void),
                         typeof (int));
                 }
             }
@@ -613,7 +613,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_x8513e2047b99ae50", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "get_x8513e2047b99ae50",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "get_x8513e2047b99ae50",
                         typeof (VariableCollection), new Type[0]);
                 }
             }
@@ -624,7 +624,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x8ef8795c4475a0e3", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "x8ef8795c4475a0e3", typeof (int),
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "x8ef8795c4475a0e3", typeof (int),
                         new Type[0]);
                 }
             }
@@ -635,7 +635,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x9d5c03f243a200e9", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "x9d5c03f243a200e9",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "x9d5c03f243a200e9",
                         typeof (void), typeof (NodeChangingArgs));
                 }
             }
@@ -650,7 +650,7 @@ namespace Aspose.Words.Fakes
                     // The delegate carries DocumentBase as its first type argument, but only the
                     // four declared parameter types are listed here. The receiver is never part of
                     // the Type list.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "xaa5995fb46863e53",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "xaa5995fb46863e53",
                         typeof (NodeChangingArgs), typeof (Node), typeof (Node), typeof (Node), typeof (NodeChangingAction));
                 }
             }
@@ -661,7 +661,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xc726a4cdc433ae49", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "xc726a4cdc433ae49",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "xc726a4cdc433ae49",
                         typeof (int), new Type[0]);
                 }
             }
@@ -672,7 +672,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xea94cc1c9383f0e6", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "xea94cc1c9383f0e6",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "xea94cc1c9383f0e6",
                         typeof (void), typeof (NodeChangingArgs));
                 }
             }
@@ -685,7 +685,7 @@ namespace Aspose.Words.Fakes
                 {
                     // The receiver is the delegate's first DocumentBase argument, and the listed
                     // typeof(DocumentBase) is the method's own parameter.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "xed3f721ecbd3cb87",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "xed3f721ecbd3cb87",
                         typeof (void), typeof (DocumentBase));
                 }
             }
@@ -696,7 +696,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xffc75a489655380b", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof (DocumentBase), null, "xffc75a489655380b",
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof (DocumentBase), null, "xffc75a489655380b",
                         typeof (void), typeof (Shape));
                 }
             }

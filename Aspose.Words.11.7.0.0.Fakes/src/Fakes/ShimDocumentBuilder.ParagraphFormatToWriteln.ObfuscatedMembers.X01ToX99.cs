@@ -25,7 +25,7 @@ namespace Aspose.Words.Fakes
                 // DocumentBuilder as its first argument. Passing this.Instance limits the
                 // replacement to that one builder object, so other builders keep running the real
                 // getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.ParagraphFormat>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "get_ParagraphFormat", typeof(global::Aspose.Words.ParagraphFormat), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.ParagraphFormat>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "get_ParagraphFormat", typeof(global::Aspose.Words.ParagraphFormat), new System.Type[0]);
             }
         }
         
@@ -39,7 +39,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PopFont", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "PopFont", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "PopFont", typeof(void), new System.Type[0]);
             }
         }
         
@@ -52,7 +52,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PushFont", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "PushFont", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "PushFont", typeof(void), new System.Type[0]);
             }
         }
         
@@ -64,7 +64,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowFormat", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Tables.RowFormat>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "get_RowFormat", typeof(global::Aspose.Words.Tables.RowFormat), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Tables.RowFormat>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "get_RowFormat", typeof(global::Aspose.Words.Tables.RowFormat), new System.Type[0]);
             }
         }
         
@@ -77,7 +77,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StartBookmark", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string, global::Aspose.Words.BookmarkStart>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "StartBookmark", typeof(global::Aspose.Words.BookmarkStart), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string, global::Aspose.Words.BookmarkStart>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "StartBookmark", typeof(global::Aspose.Words.BookmarkStart), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -91,7 +91,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StartTable", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Tables.Table>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "StartTable", typeof(global::Aspose.Words.Tables.Table), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Tables.Table>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "StartTable", typeof(global::Aspose.Words.Tables.Table), new System.Type[0]);
             }
         }
         
@@ -104,7 +104,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Underline", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Underline>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "get_Underline", typeof(global::Aspose.Words.Underline), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Underline>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "get_Underline", typeof(global::Aspose.Words.Underline), new System.Type[0]);
             }
         }
         
@@ -116,7 +116,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Underline", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Underline>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "set_Underline", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Underline>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "set_Underline", typeof(void), new System.Type[] {
                         typeof(global::Aspose.Words.Underline)});
             }
         }
@@ -130,7 +130,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Write", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "Write", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "Write", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -145,7 +145,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Writeln", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "Writeln", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "Writeln", typeof(void), new System.Type[0]);
             }
         }
         
@@ -158,7 +158,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Writeln", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "Writeln", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "Writeln", typeof(void), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -176,7 +176,7 @@ namespace Aspose.Words.Fakes
                 // Registers through SetShimNonPublicInstance instead of SetShimPublicInstance,
                 // because this target is not public. The flag value 36 in the attribute is the one
                 // used for non-public members here, while public members use 20.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, global::Aspose.Words.StoryType, int, int>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, global::Aspose.Words.StoryType, int, int>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
                         typeof(int),
                         typeof(global::Aspose.Words.StoryType),
                         typeof(int),
@@ -193,7 +193,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x01b2723108ff3dfe", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Paragraph, int>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Paragraph, int>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
                         typeof(global::Aspose.Words.Paragraph),
                         typeof(int)});
             }
@@ -208,7 +208,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x01b2723108ff3dfe", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Paragraph, global::Aspose.Words.Node>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Paragraph, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
                         typeof(global::Aspose.Words.Paragraph),
                         typeof(global::Aspose.Words.Node)});
             }
@@ -223,7 +223,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x01b2723108ff3dfe", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Section, global::Aspose.Words.StoryType, int, int>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Section, global::Aspose.Words.StoryType, int, int>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
                         typeof(global::Aspose.Words.Section),
                         typeof(global::Aspose.Words.StoryType),
                         typeof(int),
@@ -239,7 +239,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x01b2723108ff3dfe", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Story, int, int>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Story, int, int>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x01b2723108ff3dfe", typeof(void), new System.Type[] {
                         typeof(global::Aspose.Words.Story),
                         typeof(int),
                         typeof(int)});
@@ -255,7 +255,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x043911e06761033b", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x043911e06761033b", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x043911e06761033b", typeof(void), new System.Type[0]);
             }
         }
         
@@ -268,7 +268,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0792239c9312065a", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, bool, bool>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x0792239c9312065a", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, bool, bool>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x0792239c9312065a", typeof(bool), new System.Type[] {
                         typeof(bool)});
             }
         }
@@ -281,7 +281,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x09376e92b9e1f394", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x09376e92b9e1f394", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x09376e92b9e1f394", typeof(void), new System.Type[] {
                         typeof(int),
                         typeof(object)});
             }
@@ -295,7 +295,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x111a0f8160906fa7", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string, global::Aspose.Words.Run>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x111a0f8160906fa7", typeof(global::Aspose.Words.Run), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, string, global::Aspose.Words.Run>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x111a0f8160906fa7", typeof(global::Aspose.Words.Run), new System.Type[] {
                         typeof(string)});
             }
         }
@@ -310,7 +310,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x175b9f6288698c0f", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x175b9f6288698c0f", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x175b9f6288698c0f", typeof(object), new System.Type[] {
                         typeof(int)});
             }
         }
@@ -320,7 +320,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x27adc70014c00091", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x27adc70014c00091", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x27adc70014c00091", typeof(object), new System.Type[] {
                         typeof(int)});
             }
         }
@@ -330,7 +330,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2ac4ffc6691ec3ea", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x2ac4ffc6691ec3ea", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x2ac4ffc6691ec3ea", typeof(void), new System.Type[0]);
             }
         }
         
@@ -339,7 +339,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x38350614ed832813", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x38350614ed832813", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x38350614ed832813", typeof(object), new System.Type[] {
                         typeof(int)});
             }
         }
@@ -349,7 +349,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3ed91c4f1eb96524", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x3ed91c4f1eb96524", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x3ed91c4f1eb96524", typeof(void), new System.Type[0]);
             }
         }
         
@@ -361,7 +361,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x421182dbe4852822", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.SectionStart>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x421182dbe4852822", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.SectionStart>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x421182dbe4852822", typeof(void), new System.Type[] {
                         typeof(global::Aspose.Words.SectionStart)});
             }
         }
@@ -371,7 +371,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4c76b6f836b082bc", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x4c76b6f836b082bc", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x4c76b6f836b082bc", typeof(void), new System.Type[0]);
             }
         }
         
@@ -384,7 +384,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4fe6838d3feb674b", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Node, global::Aspose.Words.Fields.FormField>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x4fe6838d3feb674b", typeof(global::Aspose.Words.Fields.FormField), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Node, global::Aspose.Words.Fields.FormField>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x4fe6838d3feb674b", typeof(global::Aspose.Words.Fields.FormField), new System.Type[] {
                         typeof(global::Aspose.Words.Node)});
             }
         }
@@ -397,7 +397,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x65899751d73722fd", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, bool>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x65899751d73722fd", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, bool>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x65899751d73722fd", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -406,7 +406,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x69045f836de92891", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x69045f836de92891", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x69045f836de92891", typeof(void), new System.Type[0]);
             }
         }
         
@@ -418,7 +418,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8d879f7e82ddb431", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Fields.FieldType, global::Aspose.Words.Fields.FieldSeparator>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x8d879f7e82ddb431", typeof(global::Aspose.Words.Fields.FieldSeparator), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, global::Aspose.Words.Fields.FieldType, global::Aspose.Words.Fields.FieldSeparator>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x8d879f7e82ddb431", typeof(global::Aspose.Words.Fields.FieldSeparator), new System.Type[] {
                         typeof(global::Aspose.Words.Fields.FieldType)});
             }
         }
@@ -428,7 +428,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x93e461c176ca1e50", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x93e461c176ca1e50", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x93e461c176ca1e50", typeof(object), new System.Type[] {
                         typeof(int)});
             }
         }
@@ -438,7 +438,7 @@ namespace Aspose.Words.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x9859e656c862dafa", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x9859e656c862dafa", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x9859e656c862dafa", typeof(object), new System.Type[] {
                         typeof(int)});
             }
         }
@@ -455,7 +455,7 @@ namespace Aspose.Words.Fakes
                 // The second and third parameters are registered as by-ref types, so this shim
                 // only matches an overload whose last two parameters are ref or out. The delegate
                 // must assign both out values before returning, as C# requires for out parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, int, object>(value))), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x9939815f86bdcfc3", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.DocumentBuilder, int, int, object>(value), typeof(global::Aspose.Words.DocumentBuilder), this.Instance, "x9939815f86bdcfc3", typeof(void), new System.Type[] {
                         typeof(int),
                         typeof(int).MakeByRefType(),
                         typeof(object).MakeByRefType()});

@@ -56,7 +56,7 @@ Behavior = ShimBehaviors.NotImplemented;
             {
 // The behaviour is tied to the type and no instance is passed. It covers every DocumentVisitor,
 // whichever shim object or static call set it.
-ShimBehaviors.AttachToType(((System.Type)(typeof(DocumentVisitor))), value);
+ShimBehaviors.AttachToType(typeof(DocumentVisitor), value);
             }
         }
         
@@ -75,7 +75,7 @@ ShimBehaviors.AttachToType(((System.Type)(typeof(DocumentVisitor))), value);
 // built while the context is open. That includes derived visitors, because their constructors call
 // this one. The delegate receives the new object, so it is the point to wrap the object in a
 // ShimDocumentVisitor and set per-instance callbacks before any traversal starts.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, ".ctor", typeof(void));
+ShimRuntime.SetShimNonPublicInstance(value, typeof(DocumentVisitor), null, ".ctor", typeof(void));
             }
         }
         
@@ -94,7 +94,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Document
 // this.Instance limits the detour to the wrapped visitor, and every other visitor keeps the real
 // method. The type list gives the return type first and then the parameter type, and with the name
 // it selects the overload.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, AbsolutePositionTab, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitAbsolutePositionTab", typeof(VisitorAction), typeof(AbsolutePositionTab));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, AbsolutePositionTab, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitAbsolutePositionTab", typeof(VisitorAction), typeof(AbsolutePositionTab));
             }
         }
         
@@ -109,7 +109,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Setting only this one leaves VisitBodyStart running the real code on the same visitor. A test
 // that counts visits must shim both to see matched pairs.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Body, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitBodyEnd", typeof(VisitorAction), typeof(Body));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Body, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitBodyEnd", typeof(VisitorAction), typeof(Body));
             }
         }
         
@@ -123,7 +123,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The VisitorAction the delegate returns goes back to the traversal in place of the real method's
 // result. The test, not the library, then decides how the walk proceeds from this node.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Body, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitBodyStart", typeof(VisitorAction), typeof(Body));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Body, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitBodyStart", typeof(VisitorAction), typeof(Body));
             }
         }
         
@@ -139,7 +139,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Assigning again replaces the earlier delegate for this instance. The last assignment made before
 // the traversal is the one that runs.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, BookmarkEnd, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitBookmarkEnd", typeof(VisitorAction), typeof(BookmarkEnd));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, BookmarkEnd, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitBookmarkEnd", typeof(VisitorAction), typeof(BookmarkEnd));
             }
         }
         
@@ -153,7 +153,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // BookmarkStart also has one callback. Shimming only one of the two bookmark types leaves the
 // other on the real method.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, BookmarkStart, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitBookmarkStart", typeof(VisitorAction), typeof(BookmarkStart));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, BookmarkStart, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitBookmarkStart", typeof(VisitorAction), typeof(BookmarkStart));
             }
         }
         
@@ -168,7 +168,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
 // BuildingBlock lives in Aspose.Words.BuildingBlocks, which name lookup from inside
 // Aspose.Words.Fakes does not reach. Both the delegate type and the typeof therefore spell the
 // namespace out. Types placed directly in Aspose.Words, such as Body, need no prefix.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.BuildingBlock, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitBuildingBlockEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.BuildingBlock, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitBuildingBlockEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
             }
         }
         
@@ -182,7 +182,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The Uncurrify type arguments must match the property's delegate exactly: DocumentVisitor, then
 // the node type, then VisitorAction. Any other order does not compile.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.BuildingBlock, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitBuildingBlockStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.BuildingBlock, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitBuildingBlockStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
             }
         }
         
@@ -195,7 +195,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Cell is qualified with Aspose.Words.Tables for the same lookup reason as BuildingBlock.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Cell, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCellEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Cell, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCellEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
             }
         }
         
@@ -209,7 +209,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Cell Start and End are separate members here too. A delegate on one leaves the other on the real
 // method for this visitor.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Cell, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCellStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Cell, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCellStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
             }
         }
         
@@ -223,7 +223,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Comment has a Start and End pair, while CommentRangeStart and CommentRangeEnd are distinct node
 // types with one callback each. Shimming the comment callbacks does not touch its range markers.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Comment, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCommentEnd", typeof(VisitorAction), typeof(Comment));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Comment, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCommentEnd", typeof(VisitorAction), typeof(Comment));
             }
         }
         
@@ -236,7 +236,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // One callback for the whole CommentRangeEnd node, with no Start or End split of its own.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, CommentRangeEnd, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCommentRangeEnd", typeof(VisitorAction), typeof(CommentRangeEnd));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, CommentRangeEnd, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCommentRangeEnd", typeof(VisitorAction), typeof(CommentRangeEnd));
             }
         }
         
@@ -249,7 +249,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Pairs with the CommentRangeEnd entry above. A test that tracks comment ranges sets both.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, CommentRangeStart, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCommentRangeStart", typeof(VisitorAction), typeof(CommentRangeStart));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, CommentRangeStart, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCommentRangeStart", typeof(VisitorAction), typeof(CommentRangeStart));
             }
         }
         
@@ -263,7 +263,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The Comment passed in is the node being visited. The visitor is not passed, because Uncurrify
 // dropped it and this.Instance already fixes which visitor is meant.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Comment, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCommentStart", typeof(VisitorAction), typeof(Comment));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Comment, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCommentStart", typeof(VisitorAction), typeof(Comment));
             }
         }
         
@@ -277,7 +277,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Aspose.Words.Markup is written out in full. The SmartTag and StructuredDocumentTag entries below
 // follow the same rule.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.CustomXmlMarkup, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCustomXmlMarkupEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.CustomXmlMarkup, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCustomXmlMarkupEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
             }
         }
         
@@ -291,7 +291,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Setting Start without End leaves unbalanced fakes. A test that keeps a depth counter in its
 // delegates must shim both.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.CustomXmlMarkup, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitCustomXmlMarkupStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.CustomXmlMarkup, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitCustomXmlMarkupStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
             }
         }
         
@@ -305,7 +305,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Only the wrapped visitor sees this delegate. Another visitor walking the same Document runs the
 // real VisitDocumentEnd.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Document, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitDocumentEnd", typeof(VisitorAction), typeof(Document));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Document, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitDocumentEnd", typeof(VisitorAction), typeof(Document));
             }
         }
         
@@ -319,7 +319,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // This is usually the first callback a test sees for a document. Its returned VisitorAction is
 // handed back to the traversal like the real result.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Document, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitDocumentStart", typeof(VisitorAction), typeof(Document));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Document, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitDocumentStart", typeof(VisitorAction), typeof(Document));
             }
         }
         
@@ -333,7 +333,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // DrawingML has a single callback, not a Start/End pair. The type is qualified with
 // Aspose.Words.Drawing.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.DrawingML, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitDrawingML", typeof(VisitorAction), typeof(Aspose.Words.Drawing.DrawingML));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.DrawingML, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitDrawingML", typeof(VisitorAction), typeof(Aspose.Words.Drawing.DrawingML));
             }
         }
         
@@ -347,7 +347,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // FieldStart, FieldSeparator and FieldEnd are three node types in Aspose.Words.Fields, each with
 // its own callback. Faking a whole field means setting all three.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FieldEnd, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitFieldEnd", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldEnd));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FieldEnd, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitFieldEnd", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldEnd));
             }
         }
         
@@ -361,7 +361,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The separator callback is independent of the start and end ones. Leaving it unset sends it to
 // the real method or to the type's behaviour.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FieldSeparator, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitFieldSeparator", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldSeparator));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FieldSeparator, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitFieldSeparator", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldSeparator));
             }
         }
         
@@ -375,7 +375,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Same shape as the other field entries: one node type in, one VisitorAction out, scoped to
 // this.Instance.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FieldStart, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitFieldStart", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldStart));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FieldStart, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitFieldStart", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldStart));
             }
         }
         
@@ -389,7 +389,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Footnote has a Start and End pair on one type, unlike the field markers, which are separate
 // types.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Footnote, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitFootnoteEnd", typeof(VisitorAction), typeof(Footnote));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Footnote, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitFootnoteEnd", typeof(VisitorAction), typeof(Footnote));
             }
         }
         
@@ -403,7 +403,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The Start delegate does not run the End delegate. Each fires only when the traversal calls its
 // own member.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Footnote, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitFootnoteStart", typeof(VisitorAction), typeof(Footnote));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Footnote, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitFootnoteStart", typeof(VisitorAction), typeof(Footnote));
             }
         }
         
@@ -417,7 +417,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // FormField is also in Aspose.Words.Fields but has a single callback. It is separate from the
 // FieldStart, FieldSeparator and FieldEnd entries.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FormField, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitFormField", typeof(VisitorAction), typeof(Aspose.Words.Fields.FormField));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Fields.FormField, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitFormField", typeof(VisitorAction), typeof(Aspose.Words.Fields.FormField));
             }
         }
         
@@ -430,7 +430,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // GlossaryDocument is qualified with Aspose.Words.BuildingBlocks, like BuildingBlock.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.GlossaryDocument, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitGlossaryDocumentEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.GlossaryDocument, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitGlossaryDocumentEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
             }
         }
         
@@ -443,7 +443,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Start and End for the glossary are set independently, as with every paired callback here.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.GlossaryDocument, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitGlossaryDocumentStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.BuildingBlocks.GlossaryDocument, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitGlossaryDocumentStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
             }
         }
         
@@ -457,7 +457,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // GroupShape and Shape each have their own Start and End callbacks. Shimming the group callbacks
 // leaves VisitShapeStart and VisitShapeEnd untouched.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.GroupShape, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitGroupShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.GroupShape, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitGroupShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
             }
         }
         
@@ -471,7 +471,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Aspose.Words.Drawing is written out because this file imports only System and the Fakes
 // namespaces.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.GroupShape, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitGroupShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.GroupShape, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitGroupShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
             }
         }
         
@@ -484,7 +484,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // HeaderFooter is found without a prefix through the enclosing Aspose.Words namespace.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, HeaderFooter, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitHeaderFooterEnd", typeof(VisitorAction), typeof(HeaderFooter));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, HeaderFooter, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitHeaderFooterEnd", typeof(VisitorAction), typeof(HeaderFooter));
             }
         }
         
@@ -498,7 +498,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The delegate replaces the real VisitHeaderFooterStart for this visitor only, and it keeps doing
 // so until it is reassigned or the context is disposed.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, HeaderFooter, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitHeaderFooterStart", typeof(VisitorAction), typeof(HeaderFooter));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, HeaderFooter, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitHeaderFooterStart", typeof(VisitorAction), typeof(HeaderFooter));
             }
         }
         
@@ -513,7 +513,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
 // OfficeMath must stay fully qualified. A shorter Math.OfficeMath would bind Math to System.Math,
 // because the using System directive inside this namespace is searched before the enclosing
 // Aspose.Words namespace.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Math.OfficeMath, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitOfficeMathEnd", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Math.OfficeMath, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitOfficeMathEnd", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
             }
         }
         
@@ -526,7 +526,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Same qualification rule as the End entry above, for the same reason.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Math.OfficeMath, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitOfficeMathStart", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Math.OfficeMath, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitOfficeMathStart", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
             }
         }
         
@@ -540,7 +540,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Paragraph resolves through the enclosing Aspose.Words namespace. The string "VisitParagraphEnd"
 // still has to match the library member exactly.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Paragraph, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitParagraphEnd", typeof(VisitorAction), typeof(Paragraph));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Paragraph, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitParagraphEnd", typeof(VisitorAction), typeof(Paragraph));
             }
         }
         
@@ -554,7 +554,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The Start and End delegates for a paragraph are stored apart. Replacing one does not clear the
 // other.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Paragraph, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitParagraphStart", typeof(VisitorAction), typeof(Paragraph));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Paragraph, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitParagraphStart", typeof(VisitorAction), typeof(Paragraph));
             }
         }
         
@@ -568,7 +568,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Row, Cell and Table are separate members. Shimming the row callbacks leaves the cell and table
 // callbacks on the real code.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Row, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitRowEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Row, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitRowEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
             }
         }
         
@@ -582,7 +582,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // The row Start delegate gets only the Row. Any state it needs about the visitor must be captured
 // by the test's closure.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Row, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitRowStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Row, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitRowStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
             }
         }
         
@@ -595,7 +595,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Run has a single callback. A test counting text nodes sets only this one.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Run, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitRun", typeof(VisitorAction), typeof(Run));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Run, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitRun", typeof(VisitorAction), typeof(Run));
             }
         }
         
@@ -607,7 +607,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             [ShimMethodAttribute("VisitSectionEnd", 20)]
             set
             {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Section, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitSectionEnd", typeof(VisitorAction), typeof(Section));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Section, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitSectionEnd", typeof(VisitorAction), typeof(Section));
             }
         }
         
@@ -620,7 +620,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // The VisitorAction returned here is what the traversal receives for the section start.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Section, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitSectionStart", typeof(VisitorAction), typeof(Section));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Section, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitSectionStart", typeof(VisitorAction), typeof(Section));
             }
         }
         
@@ -634,7 +634,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Shape callbacks apply to shapes whether or not they sit in a group. The group's own callbacks
 // are set separately.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.Shape, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.Shape, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
             }
         }
         
@@ -647,7 +647,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Qualified with Aspose.Words.Drawing, like GroupShape and DrawingML.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.Shape, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Drawing.Shape, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
             }
         }
         
@@ -660,7 +660,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // SmartTag is qualified with Aspose.Words.Markup.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.SmartTag, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitSmartTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.SmartTag, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitSmartTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
             }
         }
         
@@ -673,7 +673,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Start and End for smart tags are registered as two delegates under two member names.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.SmartTag, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitSmartTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.SmartTag, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitSmartTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
             }
         }
         
@@ -686,7 +686,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // SpecialChar has a single callback and needs no prefix, since it sits directly in Aspose.Words.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, SpecialChar, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitSpecialChar", typeof(VisitorAction), typeof(SpecialChar));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, SpecialChar, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitSpecialChar", typeof(VisitorAction), typeof(SpecialChar));
             }
         }
         
@@ -700,7 +700,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // StructuredDocumentTag is qualified with Aspose.Words.Markup, the same as CustomXmlMarkup and
 // SmartTag.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.StructuredDocumentTag, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitStructuredDocumentTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.StructuredDocumentTag, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitStructuredDocumentTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
             }
         }
         
@@ -713,7 +713,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Paired with the End entry above. Setting only one of them leaves the other on the real method.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.StructuredDocumentTag, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitStructuredDocumentTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Markup.StructuredDocumentTag, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitStructuredDocumentTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
             }
         }
         
@@ -726,7 +726,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // SubDocument has a single callback and sits directly in Aspose.Words.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, SubDocument, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitSubDocument", typeof(VisitorAction), typeof(SubDocument));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, SubDocument, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitSubDocument", typeof(VisitorAction), typeof(SubDocument));
             }
         }
         
@@ -740,7 +740,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             {
 // Table, Row and Cell each have their own Start and End pair. A test that fakes a full table walk
 // needs all six to see every table callback.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Table, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitTableEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Table, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitTableEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
             }
         }
         
@@ -753,7 +753,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
             set
             {
 // Qualified with Aspose.Words.Tables, like Row and Cell.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Table, VisitorAction>(value))), typeof(DocumentVisitor), this.Instance, "VisitTableStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
+ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, Aspose.Words.Tables.Table, VisitorAction>(value), typeof(DocumentVisitor), this.Instance, "VisitTableStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
             }
         }
         
@@ -768,7 +768,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<D
 // get_x0ee6e13d00a3931f is reached through the non-public setter and the value 36. The delegate
 // takes no argument because Uncurrify drops the visitor. The bool it returns replaces that
 // member's result for this visitor only.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, bool>(value))), typeof(DocumentVisitor), this.Instance, "get_x0ee6e13d00a3931f", typeof(bool));
+ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, bool>(value), typeof(DocumentVisitor), this.Instance, "get_x0ee6e13d00a3931f", typeof(bool));
             }
         }
         
@@ -783,7 +783,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrif
 // The delegate runs instead of x45277e5380a187db on this visitor, so that member's own work does
 // not happen while the shim is set. The void return type must still appear in the type list for
 // the lookup.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor>(value))), typeof(DocumentVisitor), this.Instance, "x45277e5380a187db", typeof(void));
+ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor>(value), typeof(DocumentVisitor), this.Instance, "x45277e5380a187db", typeof(void));
             }
         }
         
@@ -797,7 +797,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrif
             {
 // Same shape as InternalActionA: no parameters, a void return, non-public, and scoped to
 // this.Instance.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor>(value))), typeof(DocumentVisitor), this.Instance, "x75be698bf0c3a5c5", typeof(void));
+ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor>(value), typeof(DocumentVisitor), this.Instance, "x75be698bf0c3a5c5", typeof(void));
             }
         }
         
@@ -811,7 +811,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrif
             {
 // Same pattern as InternalFlagAGet, but for get_x991897f13cf6aadc. Each bool getter needs its own
 // delegate.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<DocumentVisitor, bool>(value))), typeof(DocumentVisitor), this.Instance, "get_x991897f13cf6aadc", typeof(bool));
+ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DocumentVisitor, bool>(value), typeof(DocumentVisitor), this.Instance, "get_x991897f13cf6aadc", typeof(bool));
             }
         }
         
@@ -833,7 +833,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrif
                 {
 // There is no Uncurrify here, because the delegate already has the visitor-first shape the runtime
 // calls. Type-wide delegates stay in force until the ShimsContext is disposed.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitAbsolutePositionTab", typeof(VisitorAction), typeof(AbsolutePositionTab));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitAbsolutePositionTab", typeof(VisitorAction), typeof(AbsolutePositionTab));
                 }
             }
             
@@ -847,7 +847,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // Body Start and End are still two members at this level. Setting one type-wide leaves the other
 // unchanged.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitBodyEnd", typeof(VisitorAction), typeof(Body));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitBodyEnd", typeof(VisitorAction), typeof(Body));
                 }
             }
             
@@ -859,7 +859,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitBodyStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitBodyStart", typeof(VisitorAction), typeof(Body));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitBodyStart", typeof(VisitorAction), typeof(Body));
                 }
             }
             
@@ -873,7 +873,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // The name string and the type list must match the per-instance entry for the same callback,
 // because both describe one library member.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitBookmarkEnd", typeof(VisitorAction), typeof(BookmarkEnd));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitBookmarkEnd", typeof(VisitorAction), typeof(BookmarkEnd));
                 }
             }
             
@@ -885,7 +885,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitBookmarkStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitBookmarkStart", typeof(VisitorAction), typeof(BookmarkStart));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitBookmarkStart", typeof(VisitorAction), typeof(BookmarkStart));
                 }
             }
             
@@ -898,7 +898,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 set
                 {
 // Same full qualification of Aspose.Words.BuildingBlocks as in the per-instance entry.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitBuildingBlockEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitBuildingBlockEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
                 }
             }
             
@@ -910,7 +910,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitBuildingBlockStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitBuildingBlockStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitBuildingBlockStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.BuildingBlock));
                 }
             }
             
@@ -922,7 +922,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCellEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCellEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCellEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
                 }
             }
             
@@ -934,7 +934,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCellStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCellStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCellStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Cell));
                 }
             }
             
@@ -947,7 +947,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 set
                 {
 // Comment range markers have their own entries below and are not affected by this one.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCommentEnd", typeof(VisitorAction), typeof(Comment));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCommentEnd", typeof(VisitorAction), typeof(Comment));
                 }
             }
             
@@ -959,7 +959,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCommentRangeEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCommentRangeEnd", typeof(VisitorAction), typeof(CommentRangeEnd));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCommentRangeEnd", typeof(VisitorAction), typeof(CommentRangeEnd));
                 }
             }
             
@@ -971,7 +971,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCommentRangeStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCommentRangeStart", typeof(VisitorAction), typeof(CommentRangeStart));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCommentRangeStart", typeof(VisitorAction), typeof(CommentRangeStart));
                 }
             }
             
@@ -983,7 +983,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCommentStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCommentStart", typeof(VisitorAction), typeof(Comment));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCommentStart", typeof(VisitorAction), typeof(Comment));
                 }
             }
             
@@ -995,7 +995,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCustomXmlMarkupEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCustomXmlMarkupEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCustomXmlMarkupEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
                 }
             }
             
@@ -1007,7 +1007,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitCustomXmlMarkupStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitCustomXmlMarkupStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitCustomXmlMarkupStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.CustomXmlMarkup));
                 }
             }
             
@@ -1021,7 +1021,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // A handler set here sees every visitor reaching the end of a document. It can use the first
 // argument to act on a chosen visitor only.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitDocumentEnd", typeof(VisitorAction), typeof(Document));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitDocumentEnd", typeof(VisitorAction), typeof(Document));
                 }
             }
             
@@ -1033,7 +1033,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitDocumentStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitDocumentStart", typeof(VisitorAction), typeof(Document));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitDocumentStart", typeof(VisitorAction), typeof(Document));
                 }
             }
             
@@ -1045,7 +1045,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitDrawingML", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitDrawingML", typeof(VisitorAction), typeof(Aspose.Words.Drawing.DrawingML));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitDrawingML", typeof(VisitorAction), typeof(Aspose.Words.Drawing.DrawingML));
                 }
             }
             
@@ -1059,7 +1059,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // The three field markers are three type-wide entries. A handler for all of a field's callbacks
 // must be set on each.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitFieldEnd", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldEnd));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitFieldEnd", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldEnd));
                 }
             }
             
@@ -1071,7 +1071,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitFieldSeparator", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitFieldSeparator", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldSeparator));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitFieldSeparator", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldSeparator));
                 }
             }
             
@@ -1083,7 +1083,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitFieldStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitFieldStart", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldStart));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitFieldStart", typeof(VisitorAction), typeof(Aspose.Words.Fields.FieldStart));
                 }
             }
             
@@ -1095,7 +1095,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitFootnoteEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitFootnoteEnd", typeof(VisitorAction), typeof(Footnote));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitFootnoteEnd", typeof(VisitorAction), typeof(Footnote));
                 }
             }
             
@@ -1107,7 +1107,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitFootnoteStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitFootnoteStart", typeof(VisitorAction), typeof(Footnote));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitFootnoteStart", typeof(VisitorAction), typeof(Footnote));
                 }
             }
             
@@ -1119,7 +1119,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitFormField", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitFormField", typeof(VisitorAction), typeof(Aspose.Words.Fields.FormField));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitFormField", typeof(VisitorAction), typeof(Aspose.Words.Fields.FormField));
                 }
             }
             
@@ -1131,7 +1131,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitGlossaryDocumentEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitGlossaryDocumentEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitGlossaryDocumentEnd", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
                 }
             }
             
@@ -1143,7 +1143,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitGlossaryDocumentStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitGlossaryDocumentStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitGlossaryDocumentStart", typeof(VisitorAction), typeof(Aspose.Words.BuildingBlocks.GlossaryDocument));
                 }
             }
             
@@ -1155,7 +1155,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitGroupShapeEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitGroupShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitGroupShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
                 }
             }
             
@@ -1167,7 +1167,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitGroupShapeStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitGroupShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitGroupShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.GroupShape));
                 }
             }
             
@@ -1179,7 +1179,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitHeaderFooterEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitHeaderFooterEnd", typeof(VisitorAction), typeof(HeaderFooter));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitHeaderFooterEnd", typeof(VisitorAction), typeof(HeaderFooter));
                 }
             }
             
@@ -1191,7 +1191,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitHeaderFooterStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitHeaderFooterStart", typeof(VisitorAction), typeof(HeaderFooter));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitHeaderFooterStart", typeof(VisitorAction), typeof(HeaderFooter));
                 }
             }
             
@@ -1205,7 +1205,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // The full Aspose.Words.Math prefix is needed here for the same System.Math reason as in the
 // per-instance entry.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitOfficeMathEnd", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitOfficeMathEnd", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
                 }
             }
             
@@ -1217,7 +1217,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitOfficeMathStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitOfficeMathStart", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitOfficeMathStart", typeof(VisitorAction), typeof(Aspose.Words.Math.OfficeMath));
                 }
             }
             
@@ -1229,7 +1229,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitParagraphEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitParagraphEnd", typeof(VisitorAction), typeof(Paragraph));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitParagraphEnd", typeof(VisitorAction), typeof(Paragraph));
                 }
             }
             
@@ -1241,7 +1241,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitParagraphStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitParagraphStart", typeof(VisitorAction), typeof(Paragraph));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitParagraphStart", typeof(VisitorAction), typeof(Paragraph));
                 }
             }
             
@@ -1253,7 +1253,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitRowEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitRowEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitRowEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
                 }
             }
             
@@ -1265,7 +1265,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitRowStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitRowStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitRowStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Row));
                 }
             }
             
@@ -1279,7 +1279,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // This runs for every visitor's VisitRun, including visitors the test did not create itself, while
 // the context is open.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitRun", typeof(VisitorAction), typeof(Run));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitRun", typeof(VisitorAction), typeof(Run));
                 }
             }
             
@@ -1291,7 +1291,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitSectionEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitSectionEnd", typeof(VisitorAction), typeof(Section));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitSectionEnd", typeof(VisitorAction), typeof(Section));
                 }
             }
             
@@ -1303,7 +1303,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitSectionStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitSectionStart", typeof(VisitorAction), typeof(Section));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitSectionStart", typeof(VisitorAction), typeof(Section));
                 }
             }
             
@@ -1315,7 +1315,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitShapeEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitShapeEnd", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
                 }
             }
             
@@ -1327,7 +1327,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitShapeStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitShapeStart", typeof(VisitorAction), typeof(Aspose.Words.Drawing.Shape));
                 }
             }
             
@@ -1339,7 +1339,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitSmartTagEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitSmartTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitSmartTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
                 }
             }
             
@@ -1351,7 +1351,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitSmartTagStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitSmartTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitSmartTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.SmartTag));
                 }
             }
             
@@ -1363,7 +1363,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitSpecialChar", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitSpecialChar", typeof(VisitorAction), typeof(SpecialChar));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitSpecialChar", typeof(VisitorAction), typeof(SpecialChar));
                 }
             }
             
@@ -1375,7 +1375,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitStructuredDocumentTagEnd", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitStructuredDocumentTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitStructuredDocumentTagEnd", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
                 }
             }
             
@@ -1387,7 +1387,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitStructuredDocumentTagStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitStructuredDocumentTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitStructuredDocumentTagStart", typeof(VisitorAction), typeof(Aspose.Words.Markup.StructuredDocumentTag));
                 }
             }
             
@@ -1399,7 +1399,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitSubDocument", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitSubDocument", typeof(VisitorAction), typeof(SubDocument));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitSubDocument", typeof(VisitorAction), typeof(SubDocument));
                 }
             }
             
@@ -1412,7 +1412,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 set
                 {
 // Table, Row and Cell are set separately here as well.
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitTableEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitTableEnd", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
                 }
             }
             
@@ -1424,7 +1424,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 [ShimMethodAttribute("VisitTableStart", 20)]
                 set
                 {
-ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "VisitTableStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
+ShimRuntime.SetShimPublicInstance(value, typeof(DocumentVisitor), null, "VisitTableStart", typeof(VisitorAction), typeof(Aspose.Words.Tables.Table));
                 }
             }
             
@@ -1438,7 +1438,7 @@ ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(DocumentVis
                 {
 // The type-wide form of InternalFlagAGet takes the visitor and returns bool. Unlike the
 // per-instance form, it has no Uncurrify, since no instance is fixed.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "get_x0ee6e13d00a3931f", typeof(bool));
+ShimRuntime.SetShimNonPublicInstance(value, typeof(DocumentVisitor), null, "get_x0ee6e13d00a3931f", typeof(bool));
                 }
             }
             
@@ -1452,7 +1452,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Document
                 {
 // It takes the visitor and returns nothing. It replaces x45277e5380a187db on every visitor in the
 // context.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "x45277e5380a187db", typeof(void));
+ShimRuntime.SetShimNonPublicInstance(value, typeof(DocumentVisitor), null, "x45277e5380a187db", typeof(void));
                 }
             }
             
@@ -1466,7 +1466,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Document
                 {
 // Same as InternalActionA but for x75be698bf0c3a5c5. Both use the non-public setter with a void
 // return type.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "x75be698bf0c3a5c5", typeof(void));
+ShimRuntime.SetShimNonPublicInstance(value, typeof(DocumentVisitor), null, "x75be698bf0c3a5c5", typeof(void));
                 }
             }
             
@@ -1480,7 +1480,7 @@ ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Document
                 {
 // It takes the visitor and returns the bool that stands in for get_x991897f13cf6aadc on every
 // visitor.
-ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(DocumentVisitor), null, "get_x991897f13cf6aadc", typeof(bool));
+ShimRuntime.SetShimNonPublicInstance(value, typeof(DocumentVisitor), null, "get_x991897f13cf6aadc", typeof(bool));
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace Aspose.Words.Fakes
                 // string>, the shape the runtime calls with the receiving object first. Passing
                 // base.Instance ties the detour to that one object, so other LoadOptions instances
                 // keep the library's own getter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, string>())), typeof(LoadOptions), base.Instance, "get_BaseUri", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, string>(), typeof(LoadOptions), base.Instance, "get_BaseUri", typeof(string));
             }
         }
         
@@ -57,7 +57,7 @@ namespace Aspose.Words.Fakes
                 // The trailing types are the return type followed by the parameter types. Here
                 // typeof(void) plus typeof(string) selects the one-argument setter; together with
                 // the name, this list must match the member exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, string>())), typeof(LoadOptions), base.Instance, "set_BaseUri", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, string>(), typeof(LoadOptions), base.Instance, "set_BaseUri", typeof(void), typeof(string));
             }
         }
         
@@ -99,7 +99,7 @@ namespace Aspose.Words.Fakes
                 // object that does not exist yet. It therefore covers every LoadOptions built with
                 // no arguments, and the delegate gets the object under construction as its only
                 // parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, ".ctor", typeof(void));
             }
         }
         
@@ -113,7 +113,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, ".ctor", typeof(void), typeof(LoadFormat), typeof(string), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, ".ctor", typeof(void), typeof(LoadFormat), typeof(string), typeof(string));
             }
         }
         
@@ -124,7 +124,7 @@ namespace Aspose.Words.Fakes
             {
                 // The single string type selects the one-string constructor; the list must name
                 // that overload's parameters exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, ".ctor", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, ".ctor", typeof(void), typeof(string));
             }
         }
         
@@ -135,7 +135,7 @@ namespace Aspose.Words.Fakes
             {
                 // Encoding here is System.Text.Encoding, the property's declared type, which is
                 // part of how the getter is matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, System.Text.Encoding>())), typeof(LoadOptions), base.Instance, "get_Encoding", typeof(Encoding));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, System.Text.Encoding>(), typeof(LoadOptions), base.Instance, "get_Encoding", typeof(Encoding));
             }
         }
         
@@ -144,7 +144,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_Encoding", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, System.Text.Encoding>())), typeof(LoadOptions), base.Instance, "set_Encoding", typeof(void), typeof(Encoding));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, System.Text.Encoding>(), typeof(LoadOptions), base.Instance, "set_Encoding", typeof(void), typeof(Encoding));
             }
         }
         
@@ -153,7 +153,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_LoadFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, LoadFormat>())), typeof(LoadOptions), base.Instance, "get_LoadFormat", typeof(LoadFormat));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, LoadFormat>(), typeof(LoadOptions), base.Instance, "get_LoadFormat", typeof(LoadFormat));
             }
         }
         
@@ -162,7 +162,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_LoadFormat", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, LoadFormat>())), typeof(LoadOptions), base.Instance, "set_LoadFormat", typeof(void), typeof(LoadFormat));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, LoadFormat>(), typeof(LoadOptions), base.Instance, "set_LoadFormat", typeof(void), typeof(LoadFormat));
             }
         }
         
@@ -171,7 +171,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Password", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, string>())), typeof(LoadOptions), base.Instance, "get_Password", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, string>(), typeof(LoadOptions), base.Instance, "get_Password", typeof(string));
             }
         }
         
@@ -180,7 +180,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_Password", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, string>())), typeof(LoadOptions), base.Instance, "set_Password", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, string>(), typeof(LoadOptions), base.Instance, "set_Password", typeof(void), typeof(string));
             }
         }
         
@@ -189,7 +189,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_PreserveIncludePictureField", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, bool>())), typeof(LoadOptions), base.Instance, "get_PreserveIncludePictureField", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, bool>(), typeof(LoadOptions), base.Instance, "get_PreserveIncludePictureField", typeof(bool));
             }
         }
         
@@ -198,7 +198,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_PreserveIncludePictureField", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, bool>())), typeof(LoadOptions), base.Instance, "set_PreserveIncludePictureField", typeof(void), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, bool>(), typeof(LoadOptions), base.Instance, "set_PreserveIncludePictureField", typeof(void), typeof(bool));
             }
         }
         
@@ -207,7 +207,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_ResourceLoadingCallback", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, global::Aspose.Words.Loading.IResourceLoadingCallback>())), typeof(LoadOptions), base.Instance, "get_ResourceLoadingCallback", typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, global::Aspose.Words.Loading.IResourceLoadingCallback>(), typeof(LoadOptions), base.Instance, "get_ResourceLoadingCallback", typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
             }
         }
         
@@ -216,7 +216,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_ResourceLoadingCallback", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, global::Aspose.Words.Loading.IResourceLoadingCallback>())), typeof(LoadOptions), base.Instance, "set_ResourceLoadingCallback", typeof(void), typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, global::Aspose.Words.Loading.IResourceLoadingCallback>(), typeof(LoadOptions), base.Instance, "set_ResourceLoadingCallback", typeof(void), typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
             }
         }
         
@@ -225,7 +225,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_WarningCallback", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, IWarningCallback>())), typeof(LoadOptions), base.Instance, "get_WarningCallback", typeof(IWarningCallback));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, IWarningCallback>(), typeof(LoadOptions), base.Instance, "get_WarningCallback", typeof(IWarningCallback));
             }
         }
         
@@ -234,7 +234,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_WarningCallback", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, IWarningCallback>())), typeof(LoadOptions), base.Instance, "set_WarningCallback", typeof(void), typeof(IWarningCallback));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<LoadOptions, IWarningCallback>(), typeof(LoadOptions), base.Instance, "set_WarningCallback", typeof(void), typeof(IWarningCallback));
             }
         }
         
@@ -250,7 +250,7 @@ namespace Aspose.Words.Fakes
             {
                 // The non-public variant of the runtime call is needed here because the target
                 // member is not public; the public members use SetShimPublicInstance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value.Uncurrify<LoadOptions, LoadOptions>())), typeof(LoadOptions), base.Instance, "x8b61531c8ea35b85", typeof(LoadOptions));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<LoadOptions, LoadOptions>(), typeof(LoadOptions), base.Instance, "x8b61531c8ea35b85", typeof(LoadOptions));
             }
         }
         
@@ -268,7 +268,7 @@ namespace Aspose.Words.Fakes
                 {
                     // A null instance is what makes this detour apply to all objects rather than
                     // one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_BaseUri", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_BaseUri", typeof(string));
                 }
             }
             
@@ -277,7 +277,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_BaseUri", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_BaseUri", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_BaseUri", typeof(void), typeof(string));
                 }
             }
             
@@ -286,7 +286,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Encoding", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_Encoding", typeof(Encoding));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_Encoding", typeof(Encoding));
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_Encoding", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_Encoding", typeof(void), typeof(Encoding));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_Encoding", typeof(void), typeof(Encoding));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_LoadFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_LoadFormat", typeof(LoadFormat));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_LoadFormat", typeof(LoadFormat));
                 }
             }
             
@@ -313,7 +313,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_LoadFormat", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_LoadFormat", typeof(void), typeof(LoadFormat));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_LoadFormat", typeof(void), typeof(LoadFormat));
                 }
             }
             
@@ -322,7 +322,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Password", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_Password", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_Password", typeof(string));
                 }
             }
             
@@ -331,7 +331,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_Password", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_Password", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_Password", typeof(void), typeof(string));
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_PreserveIncludePictureField", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_PreserveIncludePictureField", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_PreserveIncludePictureField", typeof(bool));
                 }
             }
             
@@ -349,7 +349,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_PreserveIncludePictureField", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_PreserveIncludePictureField", typeof(void), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_PreserveIncludePictureField", typeof(void), typeof(bool));
                 }
             }
             
@@ -358,7 +358,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_ResourceLoadingCallback", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_ResourceLoadingCallback", typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_ResourceLoadingCallback", typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
                 }
             }
             
@@ -367,7 +367,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_ResourceLoadingCallback", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_ResourceLoadingCallback", typeof(void), typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_ResourceLoadingCallback", typeof(void), typeof(global::Aspose.Words.Loading.IResourceLoadingCallback));
                 }
             }
             
@@ -376,7 +376,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_WarningCallback", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "get_WarningCallback", typeof(IWarningCallback));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "get_WarningCallback", typeof(IWarningCallback));
                 }
             }
             
@@ -385,7 +385,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_WarningCallback", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "set_WarningCallback", typeof(void), typeof(IWarningCallback));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(LoadOptions), null, "set_WarningCallback", typeof(void), typeof(IWarningCallback));
                 }
             }
             
@@ -399,7 +399,7 @@ namespace Aspose.Words.Fakes
                 {
                     // As with the per-object Clone shim, the name string and the non-public flag
                     // have to match the library member exactly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(LoadOptions), null, "x8b61531c8ea35b85", typeof(LoadOptions));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(LoadOptions), null, "x8b61531c8ea35b85", typeof(LoadOptions));
                 }
             }
         }

@@ -69,7 +69,7 @@ namespace Aspose.Words.Fakes
         /// </summary>
         public ShimParagraphCollection Bind(INodeCollection target)
         {
-            if ((object)target == null)
+            if (target == null)
             {
                 throw new System.ArgumentNullException("target");
             }

@@ -75,7 +75,7 @@ namespace Aspose.Words.Fakes
                     // Uncurrify wraps the parameterless delegate in one that takes the Range
                     // receiver first, which is the shape the runtime calls. The test's delegate
                     // itself is given no Range.
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, BookmarkCollection>()));
+                    Delegate @delegate = value.Uncurrify<Range, BookmarkCollection>();
                     // Passing this.Instance limits the detour to the wrapped Range. The type list
                     // starts with the return type, and it must match the real signature for the
                     // member to be found.
@@ -95,7 +95,7 @@ namespace Aspose.Words.Fakes
                 // This is static and bound with a null instance, so the detour runs for every
                 // Range built through this constructor. Its delegate already takes the Range
                 // first, so it needs no Uncurrify.
-                Delegate @delegate = ((Delegate)(value));
+                Delegate @delegate = value;
                 ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(Range), null, ".ctor", typeof(void), typeof(Node));
             }
         }
@@ -107,7 +107,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range>()));
+                    Delegate @delegate = value.Uncurrify<Range>();
                     // Delete takes no arguments, so the list holds only its void return type.
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Delete", typeof(void));
                 }
@@ -121,7 +121,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, Aspose.Words.Fields.FormFieldCollection>()));
+                    Delegate @delegate = value.Uncurrify<Range, Aspose.Words.Fields.FormFieldCollection>();
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "get_FormFields", typeof(Aspose.Words.Fields.FormFieldCollection));
                 }
             }
@@ -137,7 +137,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, System.Text.RegularExpressions.Regex, IReplacingCallback, bool, int>()));
+                    Delegate @delegate = value.Uncurrify<Range, System.Text.RegularExpressions.Regex, IReplacingCallback, bool, int>();
                     // The return type int comes first, then Regex, IReplacingCallback and bool in
                     // declaration order.
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Replace", typeof(int), typeof(System.Text.RegularExpressions.Regex), typeof(IReplacingCallback), typeof(bool));
@@ -152,7 +152,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, System.Text.RegularExpressions.Regex, string, int>()));
+                    Delegate @delegate = value.Uncurrify<Range, System.Text.RegularExpressions.Regex, string, int>();
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Replace", typeof(int), typeof(System.Text.RegularExpressions.Regex), typeof(string));
                 }
             }
@@ -165,7 +165,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, string, string, bool, bool, int>()));
+                    Delegate @delegate = value.Uncurrify<Range, string, string, bool, bool, int>();
                     // This list is int, string, string, bool, bool: five types for a delegate with
                     // four inputs and one result.
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Replace", typeof(int), typeof(string), typeof(string), typeof(bool), typeof(bool));
@@ -180,7 +180,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, string>()));
+                    Delegate @delegate = value.Uncurrify<Range, string>();
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "get_Text", typeof(string));
                 }
             }
@@ -193,7 +193,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range>()));
+                    Delegate @delegate = value.Uncurrify<Range>();
                     ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "UpdateFields", typeof(void));
                 }
             }
@@ -208,7 +208,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = ((Delegate)(value.Uncurrify<Range, ArrayList>()));
+                    Delegate @delegate = value.Uncurrify<Range, ArrayList>();
                     ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(Range), this.Instance, "x157b3e02606f681a", typeof(ArrayList));
                 }
             }

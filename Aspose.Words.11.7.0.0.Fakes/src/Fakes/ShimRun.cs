@@ -86,7 +86,7 @@ namespace Aspose.Words.Fakes
                     // the called Run as its first argument. The types after the name are the
                     // return type and then the parameter types in order. They must match Accept
                     // exactly, or no member is detoured.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
                 }
             }
             
@@ -100,7 +100,7 @@ namespace Aspose.Words.Fakes
                 {
                     // This registers only GetText. The Text getter is detoured separately through
                     // TextGet.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "GetText", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, "GetText", typeof(string));
                 }
             }
             
@@ -114,7 +114,7 @@ namespace Aspose.Words.Fakes
                 {
                     // A property getter is detoured under its accessor name, get_NodeType, not
                     // under the property name.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "get_NodeType", typeof(global::Aspose.Words.NodeType));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, "get_NodeType", typeof(global::Aspose.Words.NodeType));
                 }
             }
             
@@ -128,7 +128,7 @@ namespace Aspose.Words.Fakes
                 {
                     // This shims only the getter. Code that assigns Text still reaches the real
                     // setter unless TextSetString is also set.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "get_Text", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, "get_Text", typeof(string));
                 }
             }
             
@@ -142,7 +142,7 @@ namespace Aspose.Words.Fakes
                 {
                     // The return type is void because set_Text returns nothing. The single string
                     // parameter is the assigned value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "set_Text", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, "set_Text", typeof(void), typeof(string));
                 }
             }
             
@@ -159,7 +159,7 @@ namespace Aspose.Words.Fakes
                     // The int parameter type selects this method by its signature. The delegate's
                     // first argument is the called Run, and its last type parameter is the Run it
                     // returns.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "x4a406570a6226227", typeof(global::Aspose.Words.Run), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Run), null, "x4a406570a6226227", typeof(global::Aspose.Words.Run), typeof(int));
                 }
             }
             
@@ -173,7 +173,7 @@ namespace Aspose.Words.Fakes
                 {
                     // Parameter types are listed in the order of the target signature: int, int,
                     // bool. Listing them in another order would look up a different signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "x4ede2f7ca43a1460", typeof(global::Aspose.Words.Run), typeof(int), typeof(int), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Run), null, "x4ede2f7ca43a1460", typeof(global::Aspose.Words.Run), typeof(int), typeof(int), typeof(bool));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Aspose.Words.Fakes
                 {
                     // The non-public getter is named get_ plus the property name. Only its bool
                     // return type follows, since a getter takes no parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "get_xadc83cc585a89881", typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Run), null, "get_xadc83cc585a89881", typeof(bool));
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Aspose.Words.Fakes
                 {
                     // This has the same signature as x4a406570a6226227, int in and Run out, so
                     // only the name string tells the two detours apart.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, "xd0d7979207229aff", typeof(global::Aspose.Words.Run), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Run), null, "xd0d7979207229aff", typeof(global::Aspose.Words.Run), typeof(int));
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace Aspose.Words.Fakes
                 // Passing this.Instance limits the detour to the Run this shim wraps, and other
                 // instances keep their behaviour. Uncurrify adapts the delegate, which has no Run
                 // parameter, to the form the runtime registers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
             }
         }
         
@@ -247,7 +247,7 @@ namespace Aspose.Words.Fakes
             {
                 // Both constructors share the name .ctor, so the parameter type list is what picks
                 // the DocumentBase-only one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, ".ctor", typeof(void), typeof(global::Aspose.Words.DocumentBase));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, ".ctor", typeof(void), typeof(global::Aspose.Words.DocumentBase));
             }
         }
         
@@ -268,7 +268,7 @@ namespace Aspose.Words.Fakes
             {
                 // This differs from ConstructorDocumentBase only by the extra string type. With
                 // the same type list, both setters would replace the same constructor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), null, ".ctor", typeof(void), typeof(global::Aspose.Words.DocumentBase), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Run), null, ".ctor", typeof(void), typeof(global::Aspose.Words.DocumentBase), typeof(string));
             }
         }
         
@@ -289,7 +289,7 @@ namespace Aspose.Words.Fakes
             {
                 // This is bound to this.Instance, so GetText on any other Run is unaffected by the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "GetText", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "GetText", typeof(string));
             }
         }
         
@@ -308,7 +308,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_NodeType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType));
             }
         }
         
@@ -332,7 +332,7 @@ namespace Aspose.Words.Fakes
                 // A type initializer runs at most once per application domain. This must therefore
                 // be set before Run's initializer has run, or the delegate never runs. No instance
                 // or parameter types are passed, since .cctor takes none and returns void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(((global::System.Delegate)(value)), typeof(global::Aspose.Words.Run), ".cctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Run), ".cctor", typeof(void));
             }
         }
         
@@ -353,7 +353,7 @@ namespace Aspose.Words.Fakes
             {
                 // This shims only reads of Text on this Run. Writes go through TextSetString, or
                 // through the real setter if that is not set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "get_Text", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "get_Text", typeof(string));
             }
         }
         
@@ -372,7 +372,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_Text", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "set_Text", typeof(void), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "set_Text", typeof(void), typeof(string));
             }
         }
         
@@ -393,7 +393,7 @@ namespace Aspose.Words.Fakes
             {
                 // This non-public member is bound to one instance, hence SetShimNonPublicInstance
                 // with this.Instance. The delegate takes only the int and returns the Run.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "x4a406570a6226227", typeof(global::Aspose.Words.Run), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "x4a406570a6226227", typeof(global::Aspose.Words.Run), typeof(int));
             }
         }
         
@@ -414,7 +414,7 @@ namespace Aspose.Words.Fakes
             {
                 // The delegate's three inputs arrive in the order int, int, bool, matching the
                 // types listed here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "x4ede2f7ca43a1460", typeof(global::Aspose.Words.Run), typeof(int), typeof(int), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "x4ede2f7ca43a1460", typeof(global::Aspose.Words.Run), typeof(int), typeof(int), typeof(bool));
             }
         }
         
@@ -435,7 +435,7 @@ namespace Aspose.Words.Fakes
             {
                 // This applies to this Run only. The delegate's bool result becomes the value the
                 // non-public getter returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "get_xadc83cc585a89881", typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "get_xadc83cc585a89881", typeof(bool));
             }
         }
         
@@ -456,7 +456,7 @@ namespace Aspose.Words.Fakes
             {
                 // Like x4a406570a6226227Int32, the signature is int to Run, so only the name
                 // string differs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.Run), this.Instance, "xd0d7979207229aff", typeof(global::Aspose.Words.Run), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.Run), this.Instance, "xd0d7979207229aff", typeof(global::Aspose.Words.Run), typeof(int));
             }
         }
     }

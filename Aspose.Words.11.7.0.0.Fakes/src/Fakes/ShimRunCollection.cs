@@ -80,7 +80,7 @@ namespace Aspose.Words.Fakes
                 {
                     // With a null instance, every RunCollection's indexer is replaced. The
                     // delegate gets the collection and the int index and returns the Run.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.RunCollection), null, "get_Item", typeof(global::Aspose.Words.Run), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.RunCollection), null, "get_Item", typeof(global::Aspose.Words.Run), typeof(int));
                 }
             }
         }
@@ -105,7 +105,7 @@ namespace Aspose.Words.Fakes
                 // This is static and registered with a null instance because the collection does
                 // not exist yet. The delegate receives the collection under construction and the
                 // CompositeNode argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Aspose.Words.RunCollection), null, ".ctor", typeof(void), typeof(global::Aspose.Words.CompositeNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.RunCollection), null, ".ctor", typeof(void), typeof(global::Aspose.Words.CompositeNode));
             }
         }
         
@@ -126,7 +126,7 @@ namespace Aspose.Words.Fakes
             {
                 // This is scoped through this.Instance to the collection this shim wraps, so
                 // indexer reads on other collections are not affected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(@value.Uncurrify())), typeof(global::Aspose.Words.RunCollection), this.Instance, "get_Item", typeof(global::Aspose.Words.Run), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@value.Uncurrify(), typeof(global::Aspose.Words.RunCollection), this.Instance, "get_Item", typeof(global::Aspose.Words.Run), typeof(int));
             }
         }
         

@@ -32,7 +32,7 @@ namespace Aspose.Words.Fakes
                 // that takes the Section as its first argument. That is the shape the runtime
                 // calls with. Passing Instance limits the detour to the one wrapped object, so
                 // other Section objects keep their own behaviour.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.DocumentVisitor, bool>(value), typeof(global::Aspose.Words.Section), (object) Instance, "Accept", typeof(bool), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.DocumentVisitor, bool>(value), typeof(global::Aspose.Words.Section), Instance, "Accept", typeof(bool), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.DocumentVisitor)
                 });
@@ -49,7 +49,7 @@ namespace Aspose.Words.Fakes
             {
                 // The delegate's single argument is srcSection. The receiver is supplied by
                 // Uncurrify, so a test delegate must not declare it.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "AppendContent", typeof(void), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "AppendContent", typeof(void), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.Section)
                 });
@@ -133,7 +133,7 @@ namespace Aspose.Words.Fakes
             {
                 // An empty type array identifies the getter, which takes no arguments. Body is
                 // passed as the return type so the lookup matches the accessor's signature.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Body>(value), typeof(global::Aspose.Words.Section), (object) Instance, "get_Body", typeof(global::Aspose.Words.Body), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Body>(value), typeof(global::Aspose.Words.Section), Instance, "get_Body", typeof(global::Aspose.Words.Body), new global::System.Type[0]);
             }
         }
         
@@ -145,7 +145,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("ClearContent", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "ClearContent", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "ClearContent", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -157,7 +157,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("ClearHeadersFooters", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "ClearHeadersFooters", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "ClearHeadersFooters", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -171,7 +171,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("Clone", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "Clone", typeof(global::Aspose.Words.Section), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "Clone", typeof(global::Aspose.Words.Section), new global::System.Type[0]);
             }
         }
         
@@ -189,7 +189,7 @@ namespace Aspose.Words.Fakes
                 // Node return type. Clone() is found by an empty array and a Section return. Both
                 // must match the real signature, or the lookup finds the other overload or
                 // nothing.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.Section), (object) Instance, "Clone", typeof(global::Aspose.Words.Node), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.Section), Instance, "Clone", typeof(global::Aspose.Words.Node), new global::System.Type[]
                 {
                     typeof(bool)
                 });
@@ -210,7 +210,7 @@ namespace Aspose.Words.Fakes
                 // This is registered with a null instance and without Uncurrify. The delegate
                 // receives the Section under construction first and the DocumentBase argument
                 // second.
-                ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, ".ctor", typeof(void), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, ".ctor", typeof(void), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.DocumentBase)
                 });
@@ -225,7 +225,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("DeleteHeaderFooterShapes", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "DeleteHeaderFooterShapes", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "DeleteHeaderFooterShapes", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -237,7 +237,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("EnsureMinimum", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "EnsureMinimum", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "EnsureMinimum", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -251,7 +251,7 @@ namespace Aspose.Words.Fakes
             {
                 // The registered return type must be HeaderFooterCollection, the declared type of
                 // the property, for the accessor to be found.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.HeaderFooterCollection>(value), typeof(global::Aspose.Words.Section), (object) Instance, "get_HeadersFooters", typeof(global::Aspose.Words.HeaderFooterCollection), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.HeaderFooterCollection>(value), typeof(global::Aspose.Words.Section), Instance, "get_HeadersFooters", typeof(global::Aspose.Words.HeaderFooterCollection), new global::System.Type[0]);
             }
         }
         
@@ -263,7 +263,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_NodeType", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.NodeType>(value), typeof(global::Aspose.Words.Section), (object) Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.NodeType>(value), typeof(global::Aspose.Words.Section), Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType), new global::System.Type[0]);
             }
         }
         
@@ -275,7 +275,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_PageSetup", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.PageSetup>(value), typeof(global::Aspose.Words.Section), (object) Instance, "get_PageSetup", typeof(global::Aspose.Words.PageSetup), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.PageSetup>(value), typeof(global::Aspose.Words.Section), Instance, "get_PageSetup", typeof(global::Aspose.Words.PageSetup), new global::System.Type[0]);
             }
         }
         
@@ -289,7 +289,7 @@ namespace Aspose.Words.Fakes
             {
                 // This mirrors AppendContent. The name string and the one-element type array are
                 // the only things distinguishing the two registrations.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "PrependContent", typeof(void), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "PrependContent", typeof(void), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.Section)
                 });
@@ -304,7 +304,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_ProtectedForForms", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), (object) Instance, "get_ProtectedForForms", typeof(bool), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), Instance, "get_ProtectedForForms", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -320,7 +320,7 @@ namespace Aspose.Words.Fakes
             {
                 // The argument order inside Uncurrify is receiver first, then the bool value,
                 // matching the accessor's one parameter.
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), (object) Instance, "set_ProtectedForForms", typeof(void), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), Instance, "set_ProtectedForForms", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)
                 });
@@ -339,7 +339,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x2449520719b1e37e", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Section), (object) Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Section), Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.DocumentVisitor)
                 });
@@ -354,7 +354,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x3bbb475596fa1de1", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Section), (object) Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Section), Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.DocumentVisitor)
                 });
@@ -371,7 +371,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x3be9b7b90db67467", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, int, object>(value), typeof(global::Aspose.Words.Section), (object) Instance, "x3be9b7b90db67467", typeof(object), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, int, object>(value), typeof(global::Aspose.Words.Section), Instance, "x3be9b7b90db67467", typeof(object), new global::System.Type[]
                 {
                     typeof(int)
                 });
@@ -388,7 +388,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_x59fc5ceeaaccb880", 36)]
             set
             {
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), (object) Instance, "get_x59fc5ceeaaccb880", typeof(bool), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), Instance, "get_x59fc5ceeaaccb880", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -405,7 +405,7 @@ namespace Aspose.Words.Fakes
             {
                 // After Uncurrify, the runtime delegate takes three arguments: the receiver
                 // Section, the srcSection argument, then the bool.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), (object) Instance, "x5c752e32f2d4a6b2", typeof(void), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Section, bool>(value), typeof(global::Aspose.Words.Section), Instance, "x5c752e32f2d4a6b2", typeof(void), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.Section),
                     typeof(bool)
@@ -424,7 +424,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x6e641a758e328481", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), (object) Instance, "x6e641a758e328481", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section>(value), typeof(global::Aspose.Words.Section), Instance, "x6e641a758e328481", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -438,7 +438,7 @@ namespace Aspose.Words.Fakes
             {
                 // This member takes a Node and returns bool. It is found through the non-public
                 // lookup, so the flag must stay 36.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Node, bool>(value), typeof(global::Aspose.Words.Section), (object) Instance, "x8a4414b7d9d4073f", typeof(bool), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.Node, bool>(value), typeof(global::Aspose.Words.Section), Instance, "x8a4414b7d9d4073f", typeof(bool), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.Node)
                 });
@@ -455,7 +455,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xa2dc0badd30e7585", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, int, object>(value), typeof(global::Aspose.Words.Section), (object) Instance, "xa2dc0badd30e7585", typeof(void), new global::System.Type[]
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, int, object>(value), typeof(global::Aspose.Words.Section), Instance, "xa2dc0badd30e7585", typeof(void), new global::System.Type[]
                 {
                     typeof(int),
                     typeof(object)
@@ -473,7 +473,7 @@ namespace Aspose.Words.Fakes
             {
                 // This registration must keep its exact name string. The signature alone cannot
                 // separate it from x3be9b7b90db67467.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, int, object>(value), typeof(global::Aspose.Words.Section), (object) Instance, "xa8520499885dda4d", typeof(object), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, int, object>(value), typeof(global::Aspose.Words.Section), Instance, "xa8520499885dda4d", typeof(object), new global::System.Type[]
                 {
                     typeof(int)
                 });
@@ -490,7 +490,7 @@ namespace Aspose.Words.Fakes
             {
                 // The return type passed here is Story and the single parameter is StoryType. Both
                 // must match the member's declared signature for the non-public lookup to find it.
-                ShimRuntime.SetShimNonPublicInstance((Delegate) FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.StoryType, global::Aspose.Words.Story>(value), typeof(global::Aspose.Words.Section), (object) Instance, "xe5cdc2a3cec80364", typeof(global::Aspose.Words.Story), new global::System.Type[]
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Section, global::Aspose.Words.StoryType, global::Aspose.Words.Story>(value), typeof(global::Aspose.Words.Section), Instance, "xe5cdc2a3cec80364", typeof(global::Aspose.Words.Story), new global::System.Type[]
                 {
                     typeof(global::Aspose.Words.StoryType)
                 });
@@ -529,7 +529,7 @@ namespace Aspose.Words.Fakes
                     // Passing null as the instance registers the detour for every Section. The
                     // delegate is stored as given, and it already takes the receiver as its first
                     // parameter, so no Uncurrify step is needed.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "Accept", typeof(bool), new global::System.Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "Accept", typeof(bool), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.DocumentVisitor)
                     });
@@ -544,7 +544,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("AppendContent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "AppendContent", typeof(void), new global::System.Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "AppendContent", typeof(void), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.Section)
                     });
@@ -559,7 +559,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Body", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "get_Body", typeof(global::Aspose.Words.Body), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "get_Body", typeof(global::Aspose.Words.Body), new global::System.Type[0]);
                 }
             }
             
@@ -571,7 +571,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("ClearContent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "ClearContent", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "ClearContent", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -583,7 +583,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("ClearHeadersFooters", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "ClearHeadersFooters", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "ClearHeadersFooters", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -595,7 +595,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("Clone", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "Clone", typeof(global::Aspose.Words.Section), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "Clone", typeof(global::Aspose.Words.Section), new global::System.Type[0]);
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("Clone", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "Clone", typeof(global::Aspose.Words.Node), new global::System.Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "Clone", typeof(global::Aspose.Words.Node), new global::System.Type[]
                     {
                         typeof(bool)
                     });
@@ -624,7 +624,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("DeleteHeaderFooterShapes", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "DeleteHeaderFooterShapes", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "DeleteHeaderFooterShapes", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -636,7 +636,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("EnsureMinimum", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "EnsureMinimum", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "EnsureMinimum", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -648,7 +648,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_HeadersFooters", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "get_HeadersFooters", typeof(global::Aspose.Words.HeaderFooterCollection), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "get_HeadersFooters", typeof(global::Aspose.Words.HeaderFooterCollection), new global::System.Type[0]);
                 }
             }
             
@@ -660,7 +660,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_NodeType", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "get_NodeType", typeof(global::Aspose.Words.NodeType), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "get_NodeType", typeof(global::Aspose.Words.NodeType), new global::System.Type[0]);
                 }
             }
             
@@ -672,7 +672,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_PageSetup", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "get_PageSetup", typeof(global::Aspose.Words.PageSetup), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "get_PageSetup", typeof(global::Aspose.Words.PageSetup), new global::System.Type[0]);
                 }
             }
             
@@ -684,7 +684,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("PrependContent", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "PrependContent", typeof(void), new global::System.Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "PrependContent", typeof(void), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.Section)
                     });
@@ -699,7 +699,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_ProtectedForForms", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "get_ProtectedForForms", typeof(bool), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "get_ProtectedForForms", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -711,7 +711,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_ProtectedForForms", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "set_ProtectedForForms", typeof(void), new global::System.Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "set_ProtectedForForms", typeof(void), new global::System.Type[]
                     {
                         typeof(bool)
                     });
@@ -726,7 +726,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x2449520719b1e37e", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.DocumentVisitor)
                     });
@@ -741,7 +741,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x3bbb475596fa1de1", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.DocumentVisitor)
                     });
@@ -756,7 +756,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x3be9b7b90db67467", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "x3be9b7b90db67467", typeof(object), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "x3be9b7b90db67467", typeof(object), new global::System.Type[]
                     {
                         typeof(int)
                     });
@@ -773,7 +773,7 @@ namespace Aspose.Words.Fakes
                 {
                     // This getter has no parameters, so the delegate takes only the receiver and
                     // returns the bool the real accessor would return.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "get_x59fc5ceeaaccb880", typeof(bool), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "get_x59fc5ceeaaccb880", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -787,7 +787,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x5c752e32f2d4a6b2", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "x5c752e32f2d4a6b2", typeof(void), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "x5c752e32f2d4a6b2", typeof(void), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.Section),
                         typeof(bool)
@@ -805,7 +805,7 @@ namespace Aspose.Words.Fakes
                 {
                     // The delegate receives only the receiver, because the member takes no
                     // arguments and returns nothing.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "x6e641a758e328481", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "x6e641a758e328481", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -817,7 +817,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x8a4414b7d9d4073f", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "x8a4414b7d9d4073f", typeof(bool), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "x8a4414b7d9d4073f", typeof(bool), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.Node)
                     });
@@ -834,7 +834,7 @@ namespace Aspose.Words.Fakes
                 {
                     // In this shared form the delegate takes the receiver, then the int, then the
                     // object. This is the order the per-instance version reaches after Uncurrify.
-                    ShimRuntime.SetShimPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "xa2dc0badd30e7585", typeof(void), new global::System.Type[]
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Section), null, "xa2dc0badd30e7585", typeof(void), new global::System.Type[]
                     {
                         typeof(int),
                         typeof(object)
@@ -850,7 +850,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xa8520499885dda4d", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "xa8520499885dda4d", typeof(object), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "xa8520499885dda4d", typeof(object), new global::System.Type[]
                     {
                         typeof(int)
                     });
@@ -865,7 +865,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xe5cdc2a3cec80364", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate) value, typeof(global::Aspose.Words.Section), (object) null, "xe5cdc2a3cec80364", typeof(global::Aspose.Words.Story), new global::System.Type[]
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Section), null, "xe5cdc2a3cec80364", typeof(global::Aspose.Words.Story), new global::System.Type[]
                     {
                         typeof(global::Aspose.Words.StoryType)
                     });

@@ -83,7 +83,7 @@ namespace Aspose.Words.Fakes
                 // The instance argument is null, so this replaces the constructor for every
                 // WarningInfoCollection created afterwards. The delegate receives the object being
                 // constructed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(".ctor"), (System.Type)typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, ".ctor", typeof(void));
             }
         }
         
@@ -157,7 +157,7 @@ namespace Aspose.Words.Fakes
                 // first argument.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clear", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(@"Clear"), (System.Type)typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, @"Clear", typeof(void));
                 }
             }
             
@@ -168,7 +168,7 @@ namespace Aspose.Words.Fakes
                 set {
                     // This applies to every instance. The delegate receives the collection whose
                     // Count is being read.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(@"get_Count"), (System.Type)typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, @"get_Count", typeof(int));
                 }
             }
             
@@ -179,7 +179,7 @@ namespace Aspose.Words.Fakes
                 set {
                     // Every enumeration of any WarningInfoCollection goes through this delegate
                     // once it is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(@"GetEnumerator"), (System.Type)typeof(global::System.Collections.IEnumerator));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, @"GetEnumerator", typeof(global::System.Collections.IEnumerator));
                 }
             }
             
@@ -190,7 +190,7 @@ namespace Aspose.Words.Fakes
                 set {
                     // The delegate receives the collection and then the int index, matching the
                     // single int in the parameter-type list.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(@"get_Item"), (System.Type)typeof(global::Aspose.Words.WarningInfo), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, @"get_Item", typeof(global::Aspose.Words.WarningInfo), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -203,7 +203,7 @@ namespace Aspose.Words.Fakes
                 set {
                     // This replaces Warning for all instances. The collection comes first, then
                     // the WarningInfo.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(@"Warning"), (System.Type)typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, @"Warning", typeof(void), new System.Type[] {
                             typeof(global::Aspose.Words.WarningInfo)});
                 }
             }
@@ -216,7 +216,7 @@ namespace Aspose.Words.Fakes
                 set {
                     // The non-public method is replaced for every instance. The delegate gets the
                     // collection, then the WarningSource and the string, and returns bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)(value), (System.Type)(typeof(global::Aspose.Words.WarningInfoCollection)), (object)(null), (string)(@"x263d579af1d0d43f"), (System.Type)typeof(bool), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.WarningInfoCollection), null, @"x263d579af1d0d43f", typeof(bool), new System.Type[] {
                             typeof(global::Aspose.Words.WarningSource),
                             typeof(string)});
                 }

@@ -77,7 +77,7 @@ namespace Aspose.Words.Fakes
             get {
                 // The observer is told about the call before any handler runs. Calls are recorded
                 // even when IsCompositeGet overrides the result.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // The property is bound against Node, the type passed here, and that same type
                     // is reported to the observer.
@@ -94,7 +94,7 @@ namespace Aspose.Words.Fakes
                     return base.IsComposite;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior fallback = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior fallback = this.InstanceBehavior;
                     // The fallback looks up the result by the getter's name "get_IsComposite".
                     return fallback.Result<global::Aspose.Words.Fakes.StubCommentRangeEnd, bool>(this, "get_IsComposite");
                 }
@@ -104,7 +104,7 @@ namespace Aspose.Words.Fakes
         /// <summary>Sets the implementation of the <see cref="P:Aspose.Words.CommentRangeEnd.NodeType()"/> method in a stub.</summary>
         public override global::Aspose.Words.NodeType NodeType {
             get {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // Unlike IsComposite, NodeType is bound and reported against CommentRangeEnd.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType> bound = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>), this, typeof(global::Aspose.Words.CommentRangeEnd), "NodeType", true, typeof(global::Aspose.Words.NodeType))));
@@ -118,7 +118,7 @@ namespace Aspose.Words.Fakes
                     return base.NodeType;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior fallback = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior fallback = this.InstanceBehavior;
                     // The fallback is used only when NodeTypeGet is null and CallBase is false.
                     return fallback.Result<global::Aspose.Words.Fakes.StubCommentRangeEnd, global::Aspose.Words.NodeType>(this, "get_NodeType");
                 }

@@ -101,7 +101,7 @@ namespace Aspose.Words.Fakes
             {
                 // The observer is told of the call before any answer is chosen, so it records the
                 // call even when a delegate or the base supplies the value.
-                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     // This call is recorded against Node, the type that declares IsComposite.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> valueDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::Aspose.Words.Node), "IsComposite", true, typeof(global::System.Boolean));
@@ -114,9 +114,9 @@ namespace Aspose.Words.Fakes
                     return hook();
                 if (this.___callBase)
                     return base.IsComposite;
-                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 // The getter name identifies the member to the behavior, which supplies the value.
-                return behavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::System.Boolean>((global::Aspose.Words.Fakes.StubCommentRangeStart)this, "get_IsComposite");
+                return behavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::System.Boolean>(this, "get_IsComposite");
             }
         }
 
@@ -127,7 +127,7 @@ namespace Aspose.Words.Fakes
         {
             get
             {
-                var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null) {
                     // Unlike IsComposite, this call is recorded against CommentRangeStart.
                     global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType> valueDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>), this, typeof(global::Aspose.Words.CommentRangeStart), "NodeType", true, typeof(global::Aspose.Words.NodeType));
@@ -139,8 +139,8 @@ namespace Aspose.Words.Fakes
                     return hook();
                 if (this.___callBase)
                     return base.NodeType;
-                var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return behavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::Aspose.Words.NodeType>((global::Aspose.Words.Fakes.StubCommentRangeStart)this, "get_NodeType");
+                var behavior = this.InstanceBehavior;
+                return behavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::Aspose.Words.NodeType>(this, "get_NodeType");
             }
         }
     }

@@ -69,8 +69,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         get
         {
             // Returns the field when it is set, otherwise whatever StubBehaviors.GetValueOrCurrent
-            // yields. The Visit overrides read it through the IStub interface on every unhooked,
-            // non-CallBase call and use it without a null check.
+            // yields. The Visit overrides read it on every unhooked, non-CallBase call and use it
+            // without a null check.
             return global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
         }
         set
@@ -108,14 +108,14 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // then the base class if CallBase is set, then InstanceBehavior. The observer step comes
         // first so that each call is recorded whichever of the later three answers it, including
         // calls that then throw.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         // The observer is optional. With none set on the stub or supplied by the getter's
         // fallback, the call goes unrecorded and dispatch carries on. The delegate given to Enter
         // is bound to this override, not to the hook, so the observer always sees the
         // DocumentVisitor member that was called. The tab is passed boxed as object, null
         // included, because the stub never checks it.
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.AbsolutePositionTab, global::Aspose.Words.VisitorAction>(this.VisitAbsolutePositionTab), ((global::System.Object)(tab)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.AbsolutePositionTab, global::Aspose.Words.VisitorAction>(this.VisitAbsolutePositionTab), tab);
         // The field is copied to a local before the null test so a hook cleared by another thread
         // between the test and the call cannot raise a NullReferenceException. Assigning null to
         // the public field restores the later fallbacks.
@@ -129,13 +129,13 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // implementation; false falls through to the behavior.
         if (this.___callBase)
             return base.VisitAbsolutePositionTab(tab);
-        // Read through the IStub interface on each call, so a behavior replaced mid-traversal
-        // applies to the next unhooked visit.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        // Read on each call, so a behavior replaced mid-traversal applies to the next unhooked
+        // visit.
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // This string is the only name the behavior receives for the member, so it is kept equal
         // to the override's name. The value returned is whatever the behavior produces for a
         // VisitorAction result.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitAbsolutePositionTab")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitAbsolutePositionTab");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBodyEnd(Body body)</summary>
@@ -145,9 +145,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // VisitBodyEnd and VisitBodyStart have separate hooks and separate observer records.
         // Hooking the start of a body leaves its end on the CallBase or behavior path.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Body, global::Aspose.Words.VisitorAction>(this.VisitBodyEnd), ((global::System.Object)(body)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Body, global::Aspose.Words.VisitorAction>(this.VisitBodyEnd), body);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Body, global::Aspose.Words.VisitorAction> hook = this.VisitBodyEndBody;
         if (hook != null)
             return hook(body);
@@ -155,8 +155,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // is shared by every override, so it cannot be turned on for body ends alone.
         if (this.___callBase)
             return base.VisitBodyEnd(body);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBodyStart(Body body)</summary>
@@ -166,9 +166,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Observed before dispatch, so the observer sees VisitBodyStart even when the hook answers
         // at once.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Body, global::Aspose.Words.VisitorAction>(this.VisitBodyStart), ((global::System.Object)(body)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Body, global::Aspose.Words.VisitorAction>(this.VisitBodyStart), body);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Body, global::Aspose.Words.VisitorAction> hook = this.VisitBodyStartBody;
         // Whatever the hook returns is what the caller gets for this body. The stub applies no
         // check to the VisitorAction value.
@@ -176,8 +176,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(body);
         if (this.___callBase)
             return base.VisitBodyStart(body);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBookmarkEnd(BookmarkEnd bookmarkEnd)</summary>
@@ -187,18 +187,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The bookmark end is handed to the observer as an object. A null bookmarkEnd is recorded
         // and passed on like any other value.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BookmarkEnd, global::Aspose.Words.VisitorAction>(this.VisitBookmarkEnd), ((global::System.Object)(bookmarkEnd)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BookmarkEnd, global::Aspose.Words.VisitorAction>(this.VisitBookmarkEnd), bookmarkEnd);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BookmarkEnd, global::Aspose.Words.VisitorAction> hook = this.VisitBookmarkEndBookmarkEnd;
         if (hook != null)
             return hook(bookmarkEnd);
         if (this.___callBase)
             return base.VisitBookmarkEnd(bookmarkEnd);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior is asked for a result under the name "VisitBookmarkEnd". Renaming the
         // override without changing this string would leave the behavior reporting the old name.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBookmarkStart(BookmarkStart bookmarkStart)</summary>
@@ -208,9 +208,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The observer records the call even when CallBase later sends it to the base class, so
         // observer counts include base-handled visits.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BookmarkStart, global::Aspose.Words.VisitorAction>(this.VisitBookmarkStart), ((global::System.Object)(bookmarkStart)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BookmarkStart, global::Aspose.Words.VisitorAction>(this.VisitBookmarkStart), bookmarkStart);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BookmarkStart, global::Aspose.Words.VisitorAction> hook = this.VisitBookmarkStartBookmarkStart;
         if (hook != null)
             return hook(bookmarkStart);
@@ -218,8 +218,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // the caller passed is handed to the base class.
         if (this.___callBase)
             return base.VisitBookmarkStart(bookmarkStart);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBuildingBlockEnd(BuildingBlock block)</summary>
@@ -229,9 +229,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The hook field name is the method name followed by the parameter type name:
         // VisitBuildingBlockEnd(BuildingBlock) gives VisitBuildingBlockEndBuildingBlock.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.BuildingBlock, global::Aspose.Words.VisitorAction>(this.VisitBuildingBlockEnd), ((global::System.Object)(block)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.BuildingBlock, global::Aspose.Words.VisitorAction>(this.VisitBuildingBlockEnd), block);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.BuildingBlock, global::Aspose.Words.VisitorAction> hook = this.VisitBuildingBlockEndBuildingBlock;
         // The building block goes to the hook unchanged. Any change the hook makes to it is seen
         // by the caller's later visits.
@@ -239,8 +239,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(block);
         if (this.___callBase)
             return base.VisitBuildingBlockEnd(block);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBuildingBlockStart(BuildingBlock block)</summary>
@@ -250,9 +250,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // typeof(DocumentVisitor), not the stub type, is reported to the observer as the declaring
         // type, matching the member that this override replaces.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.BuildingBlock, global::Aspose.Words.VisitorAction>(this.VisitBuildingBlockStart), ((global::System.Object)(block)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.BuildingBlock, global::Aspose.Words.VisitorAction>(this.VisitBuildingBlockStart), block);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.BuildingBlock, global::Aspose.Words.VisitorAction> hook = this.VisitBuildingBlockStartBuildingBlock;
         // A hook here answers only building-block starts. Its end counterpart needs
         // VisitBuildingBlockEndBuildingBlock set separately.
@@ -260,8 +260,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(block);
         if (this.___callBase)
             return base.VisitBuildingBlockStart(block);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCellEnd(Cell cell)</summary>
@@ -271,9 +271,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Observer first, then hook, then CallBase, then behavior; moving the observer call below
         // the hook would drop hooked cell ends from the record.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.VisitorAction>(this.VisitCellEnd), ((global::System.Object)(cell)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.VisitorAction>(this.VisitCellEnd), cell);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.VisitorAction> hook = this.VisitCellEndCell;
         if (hook != null)
             return hook(cell);
@@ -281,8 +281,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // answers and the base class is never called.
         if (this.___callBase)
             return base.VisitCellEnd(cell);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCellStart(Cell cell)</summary>
@@ -292,9 +292,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The Enter delegate points at VisitCellStart on this instance. Building the delegate does
         // not invoke the method, so no second dispatch happens here.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.VisitorAction>(this.VisitCellStart), ((global::System.Object)(cell)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.VisitorAction>(this.VisitCellStart), cell);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.VisitorAction> hook = this.VisitCellStartCell;
         // The hook runs on the caller's thread, in the caller's traversal. Blocking or throwing in
         // it stops the walk at this cell.
@@ -302,8 +302,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(cell);
         if (this.___callBase)
             return base.VisitCellStart(cell);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentEnd(Comment comment)</summary>
@@ -313,18 +313,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The comment node is passed to the observer boxed as object; the observer receives the
         // same reference the caller passed.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Comment, global::Aspose.Words.VisitorAction>(this.VisitCommentEnd), ((global::System.Object)(comment)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Comment, global::Aspose.Words.VisitorAction>(this.VisitCommentEnd), comment);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Comment, global::Aspose.Words.VisitorAction> hook = this.VisitCommentEndComment;
         if (hook != null)
             return hook(comment);
         if (this.___callBase)
             return base.VisitCommentEnd(comment);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Used only when neither a hook nor CallBase applies. The behavior gets this stub instance
         // and the member name, not the comment itself.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentRangeEnd(CommentRangeEnd commentRangeEnd)</summary>
@@ -334,9 +334,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Comment range ends are observed separately from comment starts and ends; a test counting
         // comments must hook or observe all of these members it cares about.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.CommentRangeEnd, global::Aspose.Words.VisitorAction>(this.VisitCommentRangeEnd), ((global::System.Object)(commentRangeEnd)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.CommentRangeEnd, global::Aspose.Words.VisitorAction>(this.VisitCommentRangeEnd), commentRangeEnd);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.CommentRangeEnd, global::Aspose.Words.VisitorAction> hook = this.VisitCommentRangeEndCommentRangeEnd;
         if (hook != null)
             return hook(commentRangeEnd);
@@ -344,8 +344,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // step changes it.
         if (this.___callBase)
             return base.VisitCommentRangeEnd(commentRangeEnd);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentRangeStart(CommentRangeStart commentRangeStart)</summary>
@@ -355,9 +355,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Recorded before the hook runs, so an assertion on observed calls holds even for a hook
         // that throws.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.CommentRangeStart, global::Aspose.Words.VisitorAction>(this.VisitCommentRangeStart), ((global::System.Object)(commentRangeStart)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.CommentRangeStart, global::Aspose.Words.VisitorAction>(this.VisitCommentRangeStart), commentRangeStart);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.CommentRangeStart, global::Aspose.Words.VisitorAction> hook = this.VisitCommentRangeStartCommentRangeStart;
         // The local copy is invoked, so replacing VisitCommentRangeStartCommentRangeStart from
         // inside the hook affects only the next call, not this one.
@@ -365,8 +365,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(commentRangeStart);
         if (this.___callBase)
             return base.VisitCommentRangeStart(commentRangeStart);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentStart(Comment comment)</summary>
@@ -376,18 +376,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // VisitCommentStart and VisitCommentEnd share the Comment parameter type but not the hook.
         // VisitCommentStartComment answers only this member.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Comment, global::Aspose.Words.VisitorAction>(this.VisitCommentStart), ((global::System.Object)(comment)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Comment, global::Aspose.Words.VisitorAction>(this.VisitCommentStart), comment);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Comment, global::Aspose.Words.VisitorAction> hook = this.VisitCommentStartComment;
         if (hook != null)
             return hook(comment);
         if (this.___callBase)
             return base.VisitCommentStart(comment);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Reached when no hook is set and CallBase is false, which is the state of a newly
         // constructed stub.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentStart")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCustomXmlMarkupEnd(CustomXmlMarkup customXmlMarkup)</summary>
@@ -397,9 +397,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Custom XML markup ends are recorded under VisitCustomXmlMarkupEnd. An observer that
         // groups by member can tell them apart from starts through the delegate it receives.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.CustomXmlMarkup, global::Aspose.Words.VisitorAction>(this.VisitCustomXmlMarkupEnd), ((global::System.Object)(customXmlMarkup)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.CustomXmlMarkup, global::Aspose.Words.VisitorAction>(this.VisitCustomXmlMarkupEnd), customXmlMarkup);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.CustomXmlMarkup, global::Aspose.Words.VisitorAction> hook = this.VisitCustomXmlMarkupEndCustomXmlMarkup;
         if (hook != null)
             return hook(customXmlMarkup);
@@ -407,8 +407,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // base class does the same for every other unhooked member.
         if (this.___callBase)
             return base.VisitCustomXmlMarkupEnd(customXmlMarkup);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCustomXmlMarkupStart(CustomXmlMarkup customXmlMarkup)</summary>
@@ -418,9 +418,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // As in every override, the observer may be null and is then skipped without affecting the
         // result.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.CustomXmlMarkup, global::Aspose.Words.VisitorAction>(this.VisitCustomXmlMarkupStart), ((global::System.Object)(customXmlMarkup)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.CustomXmlMarkup, global::Aspose.Words.VisitorAction>(this.VisitCustomXmlMarkupStart), customXmlMarkup);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.CustomXmlMarkup, global::Aspose.Words.VisitorAction> hook = this.VisitCustomXmlMarkupStartCustomXmlMarkup;
         // A hook set to a lambda that returns a fixed VisitorAction gives every custom XML start
         // the same answer regardless of the node.
@@ -428,8 +428,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(customXmlMarkup);
         if (this.___callBase)
             return base.VisitCustomXmlMarkupStart(customXmlMarkup);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitDocumentEnd(Document doc)</summary>
@@ -439,18 +439,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The document end is observed even when the visit is answered by CallBase or the
         // behavior, so the observer can confirm that a full traversal finished.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Document, global::Aspose.Words.VisitorAction>(this.VisitDocumentEnd), ((global::System.Object)(doc)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Document, global::Aspose.Words.VisitorAction>(this.VisitDocumentEnd), doc);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Document, global::Aspose.Words.VisitorAction> hook = this.VisitDocumentEndDocument;
         if (hook != null)
             return hook(doc);
         if (this.___callBase)
             return base.VisitDocumentEnd(doc);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        // Cast to VisitorAction from the behavior's result for this member name. The stub does not
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        // The behavior's VisitorAction result for this member name is returned. The stub does not
         // inspect which VisitorAction comes back.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitDocumentStart(Document doc)</summary>
@@ -460,9 +460,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The document start is normally the first visit of a traversal, but the stub does not
         // enforce that; the observer records calls in whatever order they arrive.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Document, global::Aspose.Words.VisitorAction>(this.VisitDocumentStart), ((global::System.Object)(doc)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Document, global::Aspose.Words.VisitorAction>(this.VisitDocumentStart), doc);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Document, global::Aspose.Words.VisitorAction> hook = this.VisitDocumentStartDocument;
         // With VisitDocumentStartDocument set, neither CallBase nor the behavior is consulted for
         // document starts.
@@ -470,8 +470,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(doc);
         if (this.___callBase)
             return base.VisitDocumentStart(doc);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitDrawingML(DrawingML drawingML)</summary>
@@ -480,17 +480,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitDrawingML(global::Aspose.Words.Drawing.DrawingML drawingML)
     {
         // DrawingML has one visit member, with no start/end pair, so a single hook covers it.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.VisitorAction>(this.VisitDrawingML), ((global::System.Object)(drawingML)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.VisitorAction>(this.VisitDrawingML), drawingML);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.VisitorAction> hook = this.VisitDrawingMLDrawingML;
         if (hook != null)
             return hook(drawingML);
         if (this.___callBase)
             return base.VisitDrawingML(drawingML);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The member name string "VisitDrawingML" is passed as written, including its letter case.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDrawingML")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDrawingML");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFieldEnd(FieldEnd fieldEnd)</summary>
@@ -500,9 +500,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The field end is observed independently of the matching field start and separator;
         // nothing ties the three calls together in this stub.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldEnd, global::Aspose.Words.VisitorAction>(this.VisitFieldEnd), ((global::System.Object)(fieldEnd)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldEnd, global::Aspose.Words.VisitorAction>(this.VisitFieldEnd), fieldEnd);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldEnd, global::Aspose.Words.VisitorAction> hook = this.VisitFieldEndFieldEnd;
         if (hook != null)
             return hook(fieldEnd);
@@ -510,8 +510,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // set; the base result is returned unchanged.
         if (this.___callBase)
             return base.VisitFieldEnd(fieldEnd);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFieldSeparator(FieldSeparator fieldSeparator)</summary>
@@ -521,9 +521,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Field separators have one member and one hook. The observer sees the separator object
         // itself as the argument.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldSeparator, global::Aspose.Words.VisitorAction>(this.VisitFieldSeparator), ((global::System.Object)(fieldSeparator)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldSeparator, global::Aspose.Words.VisitorAction>(this.VisitFieldSeparator), fieldSeparator);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldSeparator, global::Aspose.Words.VisitorAction> hook = this.VisitFieldSeparatorFieldSeparator;
         // Assigning null to VisitFieldSeparatorFieldSeparator between calls switches separators
         // back to CallBase or behavior for the next one.
@@ -531,8 +531,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(fieldSeparator);
         if (this.___callBase)
             return base.VisitFieldSeparator(fieldSeparator);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldSeparator")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldSeparator");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFieldStart(FieldStart fieldStart)</summary>
@@ -542,9 +542,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Observed before dispatch; a test can check that a field start was visited even if the
         // hook returns an action that ends the walk.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldStart, global::Aspose.Words.VisitorAction>(this.VisitFieldStart), ((global::System.Object)(fieldStart)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldStart, global::Aspose.Words.VisitorAction>(this.VisitFieldStart), fieldStart);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FieldStart, global::Aspose.Words.VisitorAction> hook = this.VisitFieldStartFieldStart;
         if (hook != null)
             return hook(fieldStart);
@@ -552,8 +552,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // passed, not a copy made by the stub.
         if (this.___callBase)
             return base.VisitFieldStart(fieldStart);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFootnoteEnd(Footnote footnote)</summary>
@@ -563,18 +563,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Footnote starts and ends reach the observer as two distinct members, so one footnote
         // produces two observed calls when both are visited.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Footnote, global::Aspose.Words.VisitorAction>(this.VisitFootnoteEnd), ((global::System.Object)(footnote)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Footnote, global::Aspose.Words.VisitorAction>(this.VisitFootnoteEnd), footnote);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Footnote, global::Aspose.Words.VisitorAction> hook = this.VisitFootnoteEndFootnote;
         if (hook != null)
             return hook(footnote);
         if (this.___callBase)
             return base.VisitFootnoteEnd(footnote);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        // The behavior's answer for "VisitFootnoteEnd" is cast to VisitorAction and returned
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        // The behavior's VisitorAction answer for "VisitFootnoteEnd" is returned
         // without further checks.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFootnoteStart(Footnote footnote)</summary>
@@ -584,9 +584,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The observer's record includes the footnote argument, so a test can match each observed
         // call to its node.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Footnote, global::Aspose.Words.VisitorAction>(this.VisitFootnoteStart), ((global::System.Object)(footnote)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Footnote, global::Aspose.Words.VisitorAction>(this.VisitFootnoteStart), footnote);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Footnote, global::Aspose.Words.VisitorAction> hook = this.VisitFootnoteStartFootnote;
         // A hook here does not affect VisitFootnoteEnd; each side of the pair falls back on its
         // own.
@@ -594,8 +594,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(footnote);
         if (this.___callBase)
             return base.VisitFootnoteStart(footnote);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFormField(FormField formField)</summary>
@@ -605,17 +605,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Form fields have one member with no start/end pair; the observer sees one call per
         // visited form field.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FormField, global::Aspose.Words.VisitorAction>(this.VisitFormField), ((global::System.Object)(formField)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FormField, global::Aspose.Words.VisitorAction>(this.VisitFormField), formField);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fields.FormField, global::Aspose.Words.VisitorAction> hook = this.VisitFormFieldFormField;
         if (hook != null)
             return hook(formField);
         // The base implementation runs only with CallBase true and VisitFormFieldFormField unset.
         if (this.___callBase)
             return base.VisitFormField(formField);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFormField")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFormField");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGlossaryDocumentEnd(GlossaryDocument glossary)</summary>
@@ -625,18 +625,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Glossary document ends are observed like any other node; the stub does not distinguish
         // glossary from main-document traversal.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.GlossaryDocument, global::Aspose.Words.VisitorAction>(this.VisitGlossaryDocumentEnd), ((global::System.Object)(glossary)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.GlossaryDocument, global::Aspose.Words.VisitorAction>(this.VisitGlossaryDocumentEnd), glossary);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.GlossaryDocument, global::Aspose.Words.VisitorAction> hook = this.VisitGlossaryDocumentEndGlossaryDocument;
         if (hook != null)
             return hook(glossary);
         if (this.___callBase)
             return base.VisitGlossaryDocumentEnd(glossary);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior receives the stub and the name "VisitGlossaryDocumentEnd", not the glossary
         // object.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGlossaryDocumentStart(GlossaryDocument glossary)</summary>
@@ -646,9 +646,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // As with every override, the observer call happens before the hook check and its outcome
         // does not change which path answers.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.GlossaryDocument, global::Aspose.Words.VisitorAction>(this.VisitGlossaryDocumentStart), ((global::System.Object)(glossary)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.GlossaryDocument, global::Aspose.Words.VisitorAction>(this.VisitGlossaryDocumentStart), glossary);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.BuildingBlocks.GlossaryDocument, global::Aspose.Words.VisitorAction> hook = this.VisitGlossaryDocumentStartGlossaryDocument;
         // The glossary goes to the hook as passed, null included; the stub performs no null check
         // on it.
@@ -656,8 +656,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(glossary);
         if (this.___callBase)
             return base.VisitGlossaryDocumentStart(glossary);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGroupShapeEnd(GroupShape groupShape)</summary>
@@ -667,9 +667,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Group shape ends are observed separately from the shapes inside them; nested shape
         // visits appear between the group's start and end only if the caller visits in that order.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.VisitorAction>(this.VisitGroupShapeEnd), ((global::System.Object)(groupShape)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.VisitorAction>(this.VisitGroupShapeEnd), groupShape);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.VisitorAction> hook = this.VisitGroupShapeEndGroupShape;
         if (hook != null)
             return hook(groupShape);
@@ -677,8 +677,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // other unhooked member.
         if (this.___callBase)
             return base.VisitGroupShapeEnd(groupShape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGroupShapeStart(GroupShape groupShape)</summary>
@@ -688,9 +688,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The delegate handed to Enter is built fresh on each call; an observer comparing
         // delegates should compare their target method rather than delegate identity.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.VisitorAction>(this.VisitGroupShapeStart), ((global::System.Object)(groupShape)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.VisitorAction>(this.VisitGroupShapeStart), groupShape);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.VisitorAction> hook = this.VisitGroupShapeStartGroupShape;
         // With VisitGroupShapeStartGroupShape set, the group shape's start is answered only by
         // that hook.
@@ -698,8 +698,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(groupShape);
         if (this.___callBase)
             return base.VisitGroupShapeStart(groupShape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitHeaderFooterEnd(HeaderFooter headerFooter)</summary>
@@ -709,9 +709,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Headers and footers share one member pair, so the observer cannot tell a header from a
         // footer by member alone; the argument must be inspected.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.HeaderFooter, global::Aspose.Words.VisitorAction>(this.VisitHeaderFooterEnd), ((global::System.Object)(headerFooter)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.HeaderFooter, global::Aspose.Words.VisitorAction>(this.VisitHeaderFooterEnd), headerFooter);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.HeaderFooter, global::Aspose.Words.VisitorAction> hook = this.VisitHeaderFooterEndHeaderFooter;
         if (hook != null)
             return hook(headerFooter);
@@ -719,8 +719,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // observer made to it is visible there.
         if (this.___callBase)
             return base.VisitHeaderFooterEnd(headerFooter);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitHeaderFooterStart(HeaderFooter headerFooter)</summary>
@@ -729,9 +729,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitHeaderFooterStart(global::Aspose.Words.HeaderFooter headerFooter)
     {
         // Recorded before dispatch, like every other visit.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.HeaderFooter, global::Aspose.Words.VisitorAction>(this.VisitHeaderFooterStart), ((global::System.Object)(headerFooter)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.HeaderFooter, global::Aspose.Words.VisitorAction>(this.VisitHeaderFooterStart), headerFooter);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.HeaderFooter, global::Aspose.Words.VisitorAction> hook = this.VisitHeaderFooterStartHeaderFooter;
         // The hook's VisitorAction is returned as is; a hook returning different actions per node
         // can steer the caller through headers and footers selectively.
@@ -739,8 +739,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(headerFooter);
         if (this.___callBase)
             return base.VisitHeaderFooterStart(headerFooter);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitOfficeMathEnd(OfficeMath officeMath)</summary>
@@ -749,18 +749,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitOfficeMathEnd(global::Aspose.Words.Math.OfficeMath officeMath)
     {
         // OfficeMath ends are observed as their own member, separate from OfficeMath starts.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Math.OfficeMath, global::Aspose.Words.VisitorAction>(this.VisitOfficeMathEnd), ((global::System.Object)(officeMath)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Math.OfficeMath, global::Aspose.Words.VisitorAction>(this.VisitOfficeMathEnd), officeMath);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Math.OfficeMath, global::Aspose.Words.VisitorAction> hook = this.VisitOfficeMathEndOfficeMath;
         if (hook != null)
             return hook(officeMath);
         if (this.___callBase)
             return base.VisitOfficeMathEnd(officeMath);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Reached with no hook and CallBase false; the behavior's result stands in for the
         // OfficeMath end visit.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitOfficeMathStart(OfficeMath officeMath)</summary>
@@ -770,9 +770,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // The officeMath argument is boxed to object for the observer; it is a reference type, so
         // the observer sees the same instance.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Math.OfficeMath, global::Aspose.Words.VisitorAction>(this.VisitOfficeMathStart), ((global::System.Object)(officeMath)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Math.OfficeMath, global::Aspose.Words.VisitorAction>(this.VisitOfficeMathStart), officeMath);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Math.OfficeMath, global::Aspose.Words.VisitorAction> hook = this.VisitOfficeMathStartOfficeMath;
         if (hook != null)
             return hook(officeMath);
@@ -780,8 +780,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // VisitOfficeMathStartOfficeMath is null.
         if (this.___callBase)
             return base.VisitOfficeMathStart(officeMath);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitParagraphEnd(Paragraph paragraph)</summary>
@@ -791,17 +791,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Paragraph ends reach the observer even when handled by the base class, so a count of
         // observed paragraph ends includes every path.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Paragraph, global::Aspose.Words.VisitorAction>(this.VisitParagraphEnd), ((global::System.Object)(paragraph)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Paragraph, global::Aspose.Words.VisitorAction>(this.VisitParagraphEnd), paragraph);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Paragraph, global::Aspose.Words.VisitorAction> hook = this.VisitParagraphEndParagraph;
         if (hook != null)
             return hook(paragraph);
         if (this.___callBase)
             return base.VisitParagraphEnd(paragraph);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Used only when neither VisitParagraphEndParagraph nor CallBase applies.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitParagraphStart(Paragraph paragraph)</summary>
@@ -811,9 +811,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Paragraph starts and ends are independent members here; hooking one leaves the other on
         // the fallback path.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Paragraph, global::Aspose.Words.VisitorAction>(this.VisitParagraphStart), ((global::System.Object)(paragraph)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Paragraph, global::Aspose.Words.VisitorAction>(this.VisitParagraphStart), paragraph);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Paragraph, global::Aspose.Words.VisitorAction> hook = this.VisitParagraphStartParagraph;
         // An exception from the paragraph hook propagates out of this override after the observer
         // has recorded the call.
@@ -821,8 +821,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(paragraph);
         if (this.___callBase)
             return base.VisitParagraphStart(paragraph);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitRowEnd(Row row)</summary>
@@ -831,9 +831,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitRowEnd(global::Aspose.Words.Tables.Row row)
     {
         // Row ends are observed per row; the stub keeps no count or nesting of its own.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.VisitorAction>(this.VisitRowEnd), ((global::System.Object)(row)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.VisitorAction>(this.VisitRowEnd), row);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.VisitorAction> hook = this.VisitRowEndRow;
         if (hook != null)
             return hook(row);
@@ -841,8 +841,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // present.
         if (this.___callBase)
             return base.VisitRowEnd(row);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitRowStart(Row row)</summary>
@@ -851,17 +851,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitRowStart(global::Aspose.Words.Tables.Row row)
     {
         // Observer first, then hook, then CallBase, then behavior, as in every override.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.VisitorAction>(this.VisitRowStart), ((global::System.Object)(row)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.VisitorAction>(this.VisitRowStart), row);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.VisitorAction> hook = this.VisitRowStartRow;
         // The row start hook runs once per call; the stub neither caches nor repeats its result.
         if (hook != null)
             return hook(row);
         if (this.___callBase)
             return base.VisitRowStart(row);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitRun(Run run)</summary>
@@ -870,9 +870,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitRun(global::Aspose.Words.Run run)
     {
         // The run is passed boxed as object to the observer, null included.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Run, global::Aspose.Words.VisitorAction>(this.VisitRun), ((global::System.Object)(run)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Run, global::Aspose.Words.VisitorAction>(this.VisitRun), run);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Run, global::Aspose.Words.VisitorAction> hook = this.VisitRunRun;
         // A hook that calls this.VisitRun re-enters this override: the observer records a second
         // call and the same hook runs again, so the hook must stop recursing itself.
@@ -880,8 +880,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(run);
         if (this.___callBase)
             return base.VisitRun(run);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRun")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRun");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSectionEnd(Section section)</summary>
@@ -891,18 +891,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Section ends are observed under their own member; a section's start and end appear as
         // two entries.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Section, global::Aspose.Words.VisitorAction>(this.VisitSectionEnd), ((global::System.Object)(section)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Section, global::Aspose.Words.VisitorAction>(this.VisitSectionEnd), section);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Section, global::Aspose.Words.VisitorAction> hook = this.VisitSectionEndSection;
         if (hook != null)
             return hook(section);
         if (this.___callBase)
             return base.VisitSectionEnd(section);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior answers under the name "VisitSectionEnd" when no hook is set and CallBase
         // is false.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSectionStart(Section section)</summary>
@@ -912,9 +912,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Recorded before any of the three answering paths, so the observer sees every section
         // start.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Section, global::Aspose.Words.VisitorAction>(this.VisitSectionStart), ((global::System.Object)(section)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Section, global::Aspose.Words.VisitorAction>(this.VisitSectionStart), section);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Section, global::Aspose.Words.VisitorAction> hook = this.VisitSectionStartSection;
         if (hook != null)
             return hook(section);
@@ -922,8 +922,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // null.
         if (this.___callBase)
             return base.VisitSectionStart(section);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitShapeEnd(Shape shape)</summary>
@@ -933,17 +933,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Shape ends are observed separately from group shape ends; the two use different members
         // and hooks.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.Shape, global::Aspose.Words.VisitorAction>(this.VisitShapeEnd), ((global::System.Object)(shape)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.Shape, global::Aspose.Words.VisitorAction>(this.VisitShapeEnd), shape);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.Shape, global::Aspose.Words.VisitorAction> hook = this.VisitShapeEndShape;
         if (hook != null)
             return hook(shape);
         // CallBase applies to shape ends only after the hook check finds VisitShapeEndShape null.
         if (this.___callBase)
             return base.VisitShapeEnd(shape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitShapeStart(Shape shape)</summary>
@@ -952,17 +952,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitShapeStart(global::Aspose.Words.Drawing.Shape shape)
     {
         // The shape is passed to the observer as the same reference the caller supplied.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.Shape, global::Aspose.Words.VisitorAction>(this.VisitShapeStart), ((global::System.Object)(shape)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.Shape, global::Aspose.Words.VisitorAction>(this.VisitShapeStart), shape);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.Shape, global::Aspose.Words.VisitorAction> hook = this.VisitShapeStartShape;
         // With a hook set, its VisitorAction for this shape goes straight back to the caller.
         if (hook != null)
             return hook(shape);
         if (this.___callBase)
             return base.VisitShapeStart(shape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSmartTagEnd(SmartTag smartTag)</summary>
@@ -971,18 +971,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitSmartTagEnd(global::Aspose.Words.Markup.SmartTag smartTag)
     {
         // Smart tag ends are observed as their own member, apart from smart tag starts.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.SmartTag, global::Aspose.Words.VisitorAction>(this.VisitSmartTagEnd), ((global::System.Object)(smartTag)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.SmartTag, global::Aspose.Words.VisitorAction>(this.VisitSmartTagEnd), smartTag);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.SmartTag, global::Aspose.Words.VisitorAction> hook = this.VisitSmartTagEndSmartTag;
         if (hook != null)
             return hook(smartTag);
         if (this.___callBase)
             return base.VisitSmartTagEnd(smartTag);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        // The cast result of the behavior is returned as the visit's action; the stub adds no
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        // The behavior's result is returned as the visit's action; the stub adds no
         // default of its own.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSmartTagStart(SmartTag smartTag)</summary>
@@ -991,17 +991,17 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitSmartTagStart(global::Aspose.Words.Markup.SmartTag smartTag)
     {
         // As in the other overrides, a null observer is skipped without changing the result.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.SmartTag, global::Aspose.Words.VisitorAction>(this.VisitSmartTagStart), ((global::System.Object)(smartTag)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.SmartTag, global::Aspose.Words.VisitorAction>(this.VisitSmartTagStart), smartTag);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.SmartTag, global::Aspose.Words.VisitorAction> hook = this.VisitSmartTagStartSmartTag;
         if (hook != null)
             return hook(smartTag);
         // The smart tag goes to the base class only when no hook is set and CallBase is true.
         if (this.___callBase)
             return base.VisitSmartTagStart(smartTag);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSpecialChar(SpecialChar specialChar)</summary>
@@ -1011,9 +1011,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Special characters have one member with no start/end pair; each visited character
         // produces one observed call.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SpecialChar, global::Aspose.Words.VisitorAction>(this.VisitSpecialChar), ((global::System.Object)(specialChar)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SpecialChar, global::Aspose.Words.VisitorAction>(this.VisitSpecialChar), specialChar);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SpecialChar, global::Aspose.Words.VisitorAction> hook = this.VisitSpecialCharSpecialChar;
         // The hook receives the SpecialChar as passed; returning different actions per node lets a
         // test steer which characters the caller continues past.
@@ -1021,8 +1021,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(specialChar);
         if (this.___callBase)
             return base.VisitSpecialChar(specialChar);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSpecialChar")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSpecialChar");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitStructuredDocumentTagEnd(StructuredDocumentTag sdt)</summary>
@@ -1032,18 +1032,18 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Structured document tag ends are observed separately from their starts; the parameter is
         // named sdt in both.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.StructuredDocumentTag, global::Aspose.Words.VisitorAction>(this.VisitStructuredDocumentTagEnd), ((global::System.Object)(sdt)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.StructuredDocumentTag, global::Aspose.Words.VisitorAction>(this.VisitStructuredDocumentTagEnd), sdt);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.StructuredDocumentTag, global::Aspose.Words.VisitorAction> hook = this.VisitStructuredDocumentTagEndStructuredDocumentTag;
         if (hook != null)
             return hook(sdt);
         if (this.___callBase)
             return base.VisitStructuredDocumentTagEnd(sdt);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The member name passed to the behavior is the full "VisitStructuredDocumentTagEnd",
         // matching the override.
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagEnd")));
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitStructuredDocumentTagStart(StructuredDocumentTag sdt)</summary>
@@ -1052,9 +1052,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitStructuredDocumentTagStart(global::Aspose.Words.Markup.StructuredDocumentTag sdt)
     {
         // Observed before dispatch, so the observer records the tag start even if the hook throws.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.StructuredDocumentTag, global::Aspose.Words.VisitorAction>(this.VisitStructuredDocumentTagStart), ((global::System.Object)(sdt)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.StructuredDocumentTag, global::Aspose.Words.VisitorAction>(this.VisitStructuredDocumentTagStart), sdt);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Markup.StructuredDocumentTag, global::Aspose.Words.VisitorAction> hook = this.VisitStructuredDocumentTagStartStructuredDocumentTag;
         if (hook != null)
             return hook(sdt);
@@ -1062,8 +1062,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // VisitStructuredDocumentTagStartStructuredDocumentTag is found null.
         if (this.___callBase)
             return base.VisitStructuredDocumentTagStart(sdt);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSubDocument(SubDocument subDocument)</summary>
@@ -1072,9 +1072,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     public override global::Aspose.Words.VisitorAction VisitSubDocument(global::Aspose.Words.SubDocument subDocument)
     {
         // Sub-documents have one member; the observer sees one call per visited sub-document.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SubDocument, global::Aspose.Words.VisitorAction>(this.VisitSubDocument), ((global::System.Object)(subDocument)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SubDocument, global::Aspose.Words.VisitorAction>(this.VisitSubDocument), subDocument);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SubDocument, global::Aspose.Words.VisitorAction> hook = this.VisitSubDocumentSubDocument;
         // The hook's result is returned unchanged; the stub does not decide whether the caller
         // descends any further.
@@ -1082,8 +1082,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(subDocument);
         if (this.___callBase)
             return base.VisitSubDocument(subDocument);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSubDocument")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSubDocument");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitTableEnd(Table table)</summary>
@@ -1093,9 +1093,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Table ends are observed as their own member; nested tables give nested start and end
         // entries in the order the caller visits them.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.VisitorAction>(this.VisitTableEnd), ((global::System.Object)(table)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.VisitorAction>(this.VisitTableEnd), table);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.VisitorAction> hook = this.VisitTableEndTable;
         if (hook != null)
             return hook(table);
@@ -1103,8 +1103,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // object.
         if (this.___callBase)
             return base.VisitTableEnd(table);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableEnd")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitTableStart(Table table)</summary>
@@ -1114,9 +1114,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
     {
         // Observer first, then hook, then CallBase, then behavior, as in every override of this
         // stub.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
         if (observer != null)
-            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.VisitorAction>(this.VisitTableStart), ((global::System.Object)(table)));
+            observer.Enter(typeof(global::Aspose.Words.DocumentVisitor), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.VisitorAction>(this.VisitTableStart), table);
         global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.VisitorAction> hook = this.VisitTableStartTable;
         // A table start hook does not cover rows or cells inside the table; those members need
         // their own hooks.
@@ -1124,8 +1124,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(table);
         if (this.___callBase)
             return base.VisitTableStart(table);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-        return ((global::Aspose.Words.VisitorAction)(instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableStart")));
+        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
+        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableStart");
     }
 }
 }

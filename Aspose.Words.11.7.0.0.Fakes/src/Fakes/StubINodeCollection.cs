@@ -58,7 +58,7 @@ namespace Aspose.Words.Fakes
                 {
                     // A property getter cannot be turned into a delegate with method-group syntax,
                     // so the runtime binds one for the observer to receive.
-                    inst = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), ((object)(this)), typeof(INodeCollection), "Count", true, typeof(int))));
+                    inst = ((FakesDelegates.Func<int>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(INodeCollection), "Count", true, typeof(int))));
                     observer.Enter(typeof(INodeCollection), inst);
                 }
                 FakesDelegates.Func<int> handler = this.CountGet;
@@ -83,7 +83,7 @@ namespace Aspose.Words.Fakes
                 {
                     // The indexer is bound the same way, and the observer also receives the
                     // requested index.
-                    inst = ((FakesDelegates.Func<int, Node>)(StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, Node>), ((object)(this)), typeof(INodeCollection), "Item", true, typeof(Node), typeof(int))));
+                    inst = ((FakesDelegates.Func<int, Node>)(StubRuntime.BindIndexer(typeof(FakesDelegates.Func<int, Node>), this, typeof(INodeCollection), "Item", true, typeof(Node), typeof(int))));
                     observer.Enter(typeof(INodeCollection), inst, index);
                 }
                 FakesDelegates.Func<int, Node> handler = this.ItemGetInt32;

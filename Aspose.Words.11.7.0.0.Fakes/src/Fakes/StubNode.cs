@@ -60,7 +60,7 @@ namespace Aspose.Words.Fakes
         /// </summary>
         public override bool Accept(DocumentVisitor visitor)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             FakesDelegates.Func<DocumentVisitor, bool> inst;
             if ((observer != null))
             {
@@ -74,7 +74,7 @@ namespace Aspose.Words.Fakes
             {
                 return handler(visitor);
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior b = this.InstanceBehavior;
             return b.Result<StubNode, bool>(this, "Accept");
         }
         
@@ -97,7 +97,7 @@ namespace Aspose.Words.Fakes
         /// </summary>
         public override Node Clone(bool isCloneChildren)
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             FakesDelegates.Func<bool, Node> inst;
             if ((observer != null))
             {
@@ -114,7 +114,7 @@ namespace Aspose.Words.Fakes
                 // isCloneChildren is forwarded unchanged to the real clone.
                 return base.Clone(isCloneChildren);
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior b = this.InstanceBehavior;
             return b.Result<StubNode, Node>(this, "Clone");
         }
         
@@ -123,7 +123,7 @@ namespace Aspose.Words.Fakes
         /// </summary>
         public override string GetText()
         {
-            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            IStubObserver observer = this.InstanceObserver;
             FakesDelegates.Func<string> inst;
             if ((observer != null))
             {
@@ -139,7 +139,7 @@ namespace Aspose.Words.Fakes
             {
                 return base.GetText();
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior b = this.InstanceBehavior;
             return b.Result<StubNode, string>(this, "GetText");
         }
         
@@ -177,13 +177,13 @@ namespace Aspose.Words.Fakes
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 FakesDelegates.Func<bool> inst;
                 if ((observer != null))
                 {
                     // Property getters have no method-group form, so the runtime binds a delegate
                     // for the observer.
-                    inst = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), ((object)(this)), typeof(Node), "IsComposite", true, typeof(bool))));
+                    inst = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Node), "IsComposite", true, typeof(bool))));
                     observer.Enter(typeof(Node), inst);
                 }
                 FakesDelegates.Func<bool> handler = this.IsCompositeGet;
@@ -196,7 +196,7 @@ namespace Aspose.Words.Fakes
                 {
                     return base.IsComposite;
                 }
-                IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior b = this.InstanceBehavior;
                 return b.Result<StubNode, bool>(this, "get_IsComposite");
             }
         }
@@ -209,11 +209,11 @@ namespace Aspose.Words.Fakes
         {
             get
             {
-                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                IStubObserver observer = this.InstanceObserver;
                 FakesDelegates.Func<NodeType> inst;
                 if ((observer != null))
                 {
-                    inst = ((FakesDelegates.Func<NodeType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<NodeType>), ((object)(this)), typeof(Node), "NodeType", true, typeof(NodeType))));
+                    inst = ((FakesDelegates.Func<NodeType>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<NodeType>), this, typeof(Node), "NodeType", true, typeof(NodeType))));
                     observer.Enter(typeof(Node), inst);
                 }
                 FakesDelegates.Func<NodeType> handler = this.NodeTypeGet;
@@ -221,7 +221,7 @@ namespace Aspose.Words.Fakes
                 {
                     return handler();
                 }
-                IStubBehavior b = ((IStub)(this)).InstanceBehavior;
+                IStubBehavior b = this.InstanceBehavior;
                 return b.Result<StubNode, NodeType>(this, "get_NodeType");
             }
         }

@@ -105,15 +105,15 @@ namespace Aspose.Words.Fakes
             {
                 // The observer is told of the call before any delegate runs, so the call is
                 // recorded even when a delegate replaces the result.
-                IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<bool> onEnter;
-                if ((object)stubObserver != null)
+                if (stubObserver != null)
                 {
                     onEnter = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Node), "IsComposite", true, typeof(bool));
                     stubObserver.Enter(typeof(Node), onEnter);
                 }
                 FakesDelegates.Func<bool> isCompositeGet = this.IsCompositeGet;
-                if ((object)isCompositeGet != null)
+                if (isCompositeGet != null)
                 {
                     return isCompositeGet();
                 }
@@ -123,7 +123,7 @@ namespace Aspose.Words.Fakes
                 {
                     return base.IsComposite;
                 }
-                IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior stubBehavior = this.InstanceBehavior;
                 // Reached only when there is no delegate and CallBase is false. The behavior
                 // decides the result, keyed by the getter's name.
                 return stubBehavior.Result<StubRun, bool>(this, "get_IsComposite");
@@ -135,15 +135,15 @@ namespace Aspose.Words.Fakes
         {
             get
             {
-                IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
+                IStubObserver stubObserver = this.InstanceObserver;
                 FakesDelegates.Func<Aspose.Words.NodeType> onEnter;
-                if ((object)stubObserver != null)
+                if (stubObserver != null)
                 {
                     onEnter = (FakesDelegates.Func<Aspose.Words.NodeType>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Aspose.Words.NodeType>), this, typeof(Aspose.Words.Run), "NodeType", true, typeof(Aspose.Words.NodeType));
                     stubObserver.Enter(typeof(Aspose.Words.Run), onEnter);
                 }
                 FakesDelegates.Func<Aspose.Words.NodeType> nodeTypeGet = this.NodeTypeGet;
-                if ((object)nodeTypeGet != null)
+                if (nodeTypeGet != null)
                 {
                     return nodeTypeGet();
                 }
@@ -151,7 +151,7 @@ namespace Aspose.Words.Fakes
                 {
                     return base.NodeType;
                 }
-                IStubBehavior stubBehavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior stubBehavior = this.InstanceBehavior;
                 return stubBehavior.Result<StubRun, Aspose.Words.NodeType>(this, "get_NodeType");
             }
         }

@@ -64,9 +64,9 @@ namespace Aspose.Words.BuildingBlocks.Fakes
         /// <param name="target">The target instance that this shim should shim.</param>
         public ShimBuildingBlockCollection Bind(global::Aspose.Words.INodeCollection target)
         {
-            // Casting to object makes this a plain reference comparison, so no equality operator
-            // of the target's type takes part.
-            if ((object)target == null)
+            // The target is an interface, so this is a plain reference comparison and no equality
+            // operator of the target's type takes part.
+            if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
             }

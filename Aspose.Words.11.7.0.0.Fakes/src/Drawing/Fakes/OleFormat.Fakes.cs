@@ -64,7 +64,7 @@ namespace Aspose.Words.Drawing.Fakes
             // parameter, and base.Instance limits the shim to the object given to the constructor.
             // The AllInstances setters pass null there instead.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoUpdate", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "get_AutoUpdate", typeof(bool), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "get_AutoUpdate", typeof(bool), new Type[0]); }
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace Aspose.Words.Drawing.Fakes
             // single parameter. The supplied Action<bool> receives the value the code under test
             // assigns.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoUpdate", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "set_AutoUpdate", typeof(void), new Type[] { typeof(bool) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "set_AutoUpdate", typeof(void), new Type[] { typeof(bool) }); }
         }
 
         /// <summary>提供 <see cref="Aspose.Words.Drawing.OleFormat"/> 将被系统填充的行为</summary>
@@ -125,7 +125,7 @@ namespace Aspose.Words.Drawing.Fakes
             // Guid is passed as the return type, and the parameter list is empty because this
             // replaces a getter. The Func's only generic argument must stay Guid to match it.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Clsid", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, System.Guid>(), typeof(OleFormat), (object)base.Instance, "get_Clsid", typeof(global::System.Guid), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, System.Guid>(), typeof(OleFormat), base.Instance, "get_Clsid", typeof(global::System.Guid), new Type[0]); }
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Aspose.Words.Drawing.Fakes
             // That is the same shape AllInstances.GetOleEntryString passes unchanged. The return
             // type, MemoryStream, goes in its own argument; the parameter list holds only string.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetOleEntry", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, string, System.IO.MemoryStream>(), typeof(OleFormat), (object)base.Instance, "GetOleEntry", typeof(global::System.IO.MemoryStream), new Type[] { typeof(string) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string, System.IO.MemoryStream>(), typeof(OleFormat), base.Instance, "GetOleEntry", typeof(global::System.IO.MemoryStream), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Aspose.Words.Drawing.Fakes
             // The return type passed must be the property's type, string. A different Type here
             // would describe a different member signature from get_IconCaption.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconCaption", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "get_IconCaption", typeof(string), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "get_IconCaption", typeof(string), new Type[0]); }
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace Aspose.Words.Drawing.Fakes
             // Getters always pass an empty parameter list. The returned bool is given only as the
             // return type.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLink", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "get_IsLink", typeof(bool), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "get_IsLink", typeof(bool), new Type[0]); }
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace Aspose.Words.Drawing.Fakes
         public FakesDelegates.Func<global::System.Boolean> IsLockedGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLocked", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "get_IsLocked", typeof(bool), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "get_IsLocked", typeof(bool), new Type[0]); }
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace Aspose.Words.Drawing.Fakes
             // The set_ prefix with a void return and a single bool parameter identifies the
             // IsLocked setter. get_IsLocked is registered separately in IsLockedGet.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsLocked", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "set_IsLocked", typeof(void), new Type[] { typeof(bool) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "set_IsLocked", typeof(void), new Type[] { typeof(bool) }); }
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace Aspose.Words.Drawing.Fakes
             // OleIcon is a bool property, unlike IconCaption, which is a string. The return type
             // passed here and the Func's generic argument must both be bool.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OleIcon", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "get_OleIcon", typeof(bool), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "get_OleIcon", typeof(bool), new Type[0]); }
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace Aspose.Words.Drawing.Fakes
         public FakesDelegates.Func<global::System.String> ProgIdGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProgId", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "get_ProgId", typeof(string), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "get_ProgId", typeof(string), new Type[0]); }
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace Aspose.Words.Drawing.Fakes
             // ProgId setter: the delegate receives the string being assigned, which may be
             // whatever the code under test passes, including null.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProgId", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "set_ProgId", typeof(void), new Type[] { typeof(string) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "set_ProgId", typeof(void), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace Aspose.Words.Drawing.Fakes
             // parameter list is what binds this shim to the Stream overload rather than the string
             // one.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, System.IO.Stream>(), typeof(OleFormat), (object)base.Instance, "Save", typeof(void), new Type[] { typeof(System.IO.Stream) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, System.IO.Stream>(), typeof(OleFormat), base.Instance, "Save", typeof(void), new Type[] { typeof(System.IO.Stream) }); }
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace Aspose.Words.Drawing.Fakes
             // list, a single string here, decides which overload this delegate replaces, so the
             // Type array must stay in step with the delegate's parameter type.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "Save", typeof(void), new Type[] { typeof(string) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "Save", typeof(void), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Aspose.Words.Drawing.Fakes
         public FakesDelegates.Func<global::System.String> SourceFullNameGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceFullName", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "get_SourceFullName", typeof(string), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "get_SourceFullName", typeof(string), new Type[0]); }
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace Aspose.Words.Drawing.Fakes
             // The getter and setter of SourceFullName are separate shims. Setting only this one
             // leaves get_SourceFullName to the type's behaviour or to another shim.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceFullName", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "set_SourceFullName", typeof(void), new Type[] { typeof(string) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "set_SourceFullName", typeof(void), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace Aspose.Words.Drawing.Fakes
         public FakesDelegates.Func<global::System.String> SourceItemGet
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceItem", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "get_SourceItem", typeof(string), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "get_SourceItem", typeof(string), new Type[0]); }
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace Aspose.Words.Drawing.Fakes
             // Like the other setters, this registers a void return with a single string parameter
             // for set_SourceItem.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceItem", 20)]
-            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "set_SourceItem", typeof(void), new Type[] { typeof(string) }); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "set_SourceItem", typeof(void), new Type[] { typeof(string) }); }
         }
 
         /// <summary>
@@ -377,7 +377,7 @@ namespace Aspose.Words.Drawing.Fakes
             // SuggestedExtension has only a getter shim here. No set_SuggestedExtension is
             // registered in this class.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SuggestedExtension", 20)]
-            set { ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify<OleFormat, string>(), typeof(OleFormat), (object)base.Instance, "get_SuggestedExtension", typeof(string), new Type[0]); }
+            set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<OleFormat, string>(), typeof(OleFormat), base.Instance, "get_SuggestedExtension", typeof(string), new Type[0]); }
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace Aspose.Words.Drawing.Fakes
             // attribute and the SetShimNonPublicInstance call carry the same name and must be
             // changed together.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x280d4ad3b0640f9c", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat>(), typeof(OleFormat), (object)base.Instance, "x280d4ad3b0640f9c", typeof(void), new Type[0]); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat>(), typeof(OleFormat), base.Instance, "x280d4ad3b0640f9c", typeof(void), new Type[0]); }
         }
 
         /// <summary>
@@ -401,7 +401,7 @@ namespace Aspose.Words.Drawing.Fakes
             // marked 20 through SetShimPublicInstance. When a member is added or changed, the
             // attribute number and the call must be kept in step.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x31d18bbaf493b1b0", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "get_x31d18bbaf493b1b0", typeof(bool), new Type[0]); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "get_x31d18bbaf493b1b0", typeof(bool), new Type[0]); }
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace Aspose.Words.Drawing.Fakes
             // and no parameters. Only the name string tells them apart, so swapping the strings
             // would swap which property each delegate replaces.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x577033bbed151076", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), (object)base.Instance, "get_x577033bbed151076", typeof(int), new Type[0]); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), base.Instance, "get_x577033bbed151076", typeof(int), new Type[0]); }
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace Aspose.Words.Drawing.Fakes
             // The first Int32 property's setter takes one int and returns void. Its name must pair
             // with the getter's name, with set_ in place of get_.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x577033bbed151076", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), (object)base.Instance, "set_x577033bbed151076", typeof(void), new Type[] { typeof(int) }); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), base.Instance, "set_x577033bbed151076", typeof(void), new Type[] { typeof(int) }); }
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace Aspose.Words.Drawing.Fakes
             // "get_x78871a21d651e673" alone selects this property, and it must match the name in
             // the attribute above.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x78871a21d651e673", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), (object)base.Instance, "get_x78871a21d651e673", typeof(int), new Type[0]); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), base.Instance, "get_x78871a21d651e673", typeof(int), new Type[0]); }
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace Aspose.Words.Drawing.Fakes
             // This is the setter for the second Int32 property. Like the getter, it differs from
             // the first property's setter only in the name string.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x78871a21d651e673", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), (object)base.Instance, "set_x78871a21d651e673", typeof(void), new Type[] { typeof(int) }); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int>(), typeof(OleFormat), base.Instance, "set_x78871a21d651e673", typeof(void), new Type[] { typeof(int) }); }
         }
 
         /// <summary>
@@ -459,7 +459,7 @@ namespace Aspose.Words.Drawing.Fakes
             // order. For example, Uncurrify<OleFormat, int, object> yields a delegate taking
             // (OleFormat, int, object), and the void return is passed separately.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xae20093bed1e48a8", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int, object>(), typeof(OleFormat), (object)base.Instance, "xae20093bed1e48a8", typeof(void), new Type[] { typeof(int), typeof(object) }); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int, object>(), typeof(OleFormat), base.Instance, "xae20093bed1e48a8", typeof(void), new Type[] { typeof(int), typeof(object) }); }
         }
 
         /// <summary>
@@ -470,7 +470,7 @@ namespace Aspose.Words.Drawing.Fakes
             // This is a void method with one bool parameter. Uncurrify<OleFormat, bool> puts the
             // target object before the bool.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xf3959158bd894c23", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), (object)base.Instance, "xf3959158bd894c23", typeof(void), new Type[] { typeof(bool) }); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, bool>(), typeof(OleFormat), base.Instance, "xf3959158bd894c23", typeof(void), new Type[] { typeof(bool) }); }
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace Aspose.Words.Drawing.Fakes
             // parameter. So typeof(object) goes in the return-type slot and only int appears in
             // the parameter list.
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xfe91eeeafcb3026a", 36)]
-            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int, object>(), typeof(OleFormat), (object)base.Instance, "xfe91eeeafcb3026a", typeof(object), new Type[] { typeof(int) }); }
+            set { ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<OleFormat, int, object>(), typeof(OleFormat), base.Instance, "xfe91eeeafcb3026a", typeof(object), new Type[] { typeof(int) }); }
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // than one object. The delegate already takes the OleFormat as its first argument,
                 // so no Uncurrify step is needed.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_AutoUpdate", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_AutoUpdate", typeof(bool), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_AutoUpdate", typeof(bool), new Type[0]); }
             }
 
             /// <summary>
@@ -526,7 +526,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The setter takes the OleFormat first and the assigned bool second. Only the bool
                 // appears in the parameter list, because the instance is not a declared parameter.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoUpdate", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_AutoUpdate", typeof(void), new Type[] { typeof(bool) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "set_AutoUpdate", typeof(void), new Type[] { typeof(bool) }); }
             }
 
             /// <summary>
@@ -542,7 +542,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.Guid> ClsidGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Clsid", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_Clsid", typeof(global::System.Guid), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_Clsid", typeof(global::System.Guid), new Type[0]); }
             }
 
             /// <summary>
@@ -560,7 +560,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The parameter list { string } must match the delegate's middle generic argument,
                 // and MemoryStream is both the return type and the last generic argument.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetOleEntry", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "GetOleEntry", typeof(global::System.IO.MemoryStream), new Type[] { typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "GetOleEntry", typeof(global::System.IO.MemoryStream), new Type[] { typeof(string) }); }
             }
 
             /// <summary>
@@ -576,7 +576,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.String> IconCaptionGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IconCaption", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_IconCaption", typeof(string), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_IconCaption", typeof(string), new Type[0]); }
             }
 
             /// <summary>
@@ -592,7 +592,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.Boolean> IsLinkGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLink", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_IsLink", typeof(bool), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_IsLink", typeof(bool), new Type[0]); }
             }
 
             /// <summary>
@@ -610,7 +610,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // IsLocked has both getter and setter shims. This one replaces only the getter,
                 // across all instances.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLocked", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_IsLocked", typeof(bool), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_IsLocked", typeof(bool), new Type[0]); }
             }
 
             /// <summary>
@@ -626,7 +626,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Action<OleFormat, global::System.Boolean> IsLockedSetBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsLocked", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_IsLocked", typeof(void), new Type[] { typeof(bool) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "set_IsLocked", typeof(void), new Type[] { typeof(bool) }); }
             }
 
             /// <summary>
@@ -642,7 +642,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.Boolean> OleIconGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_OleIcon", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_OleIcon", typeof(bool), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_OleIcon", typeof(bool), new Type[0]); }
             }
 
             /// <summary>
@@ -658,7 +658,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.String> ProgIdGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ProgId", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_ProgId", typeof(string), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_ProgId", typeof(string), new Type[0]); }
             }
 
             /// <summary>
@@ -674,7 +674,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Action<OleFormat, global::System.String> ProgIdSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ProgId", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_ProgId", typeof(void), new Type[] { typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "set_ProgId", typeof(void), new Type[] { typeof(string) }); }
             }
 
             /// <summary>
@@ -692,7 +692,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The Stream entry in the parameter list picks the Stream overload of Save. The
                 // delegate's second generic argument must be Stream to match it.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "Save", typeof(void), new Type[] { typeof(System.IO.Stream) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "Save", typeof(void), new Type[] { typeof(System.IO.Stream) }); }
             }
 
             /// <summary>
@@ -711,7 +711,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // parameter list is the only thing that separates this overload from the Stream
                 // one in SaveStream.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Save", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "Save", typeof(void), new Type[] { typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "Save", typeof(void), new Type[] { typeof(string) }); }
             }
 
             /// <summary>
@@ -727,7 +727,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.String> SourceFullNameGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceFullName", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_SourceFullName", typeof(string), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_SourceFullName", typeof(string), new Type[0]); }
             }
 
             /// <summary>
@@ -743,7 +743,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Action<OleFormat, global::System.String> SourceFullNameSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceFullName", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_SourceFullName", typeof(void), new Type[] { typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "set_SourceFullName", typeof(void), new Type[] { typeof(string) }); }
             }
 
             /// <summary>
@@ -759,7 +759,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.String> SourceItemGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SourceItem", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_SourceItem", typeof(string), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_SourceItem", typeof(string), new Type[0]); }
             }
 
             /// <summary>
@@ -775,7 +775,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Action<OleFormat, global::System.String> SourceItemSetString
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SourceItem", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_SourceItem", typeof(void), new Type[] { typeof(string) }); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "set_SourceItem", typeof(void), new Type[] { typeof(string) }); }
             }
 
             /// <summary>
@@ -791,7 +791,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.String> SuggestedExtensionGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SuggestedExtension", 20)]
-                set { ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_SuggestedExtension", typeof(string), new Type[0]); }
+                set { ShimRuntime.SetShimPublicInstance(value, typeof(OleFormat), null, "get_SuggestedExtension", typeof(string), new Type[0]); }
             }
 
             /// <summary>
@@ -804,7 +804,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // "x280d4ad3b0640f9c" apply across all OleFormat objects. The delegate receives
                 // the affected object as its only argument.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x280d4ad3b0640f9c", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "x280d4ad3b0640f9c", typeof(void), new Type[0]); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "x280d4ad3b0640f9c", typeof(void), new Type[0]); }
             }
 
             /// <summary>
@@ -816,7 +816,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The null instance makes this getter replacement apply to all objects. The bool
                 // return must match the delegate's last generic argument.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x31d18bbaf493b1b0", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_x31d18bbaf493b1b0", typeof(bool), new Type[0]); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "get_x31d18bbaf493b1b0", typeof(bool), new Type[0]); }
             }
 
             /// <summary>
@@ -828,7 +828,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // As with the instance version, only "get_x577033bbed151076" separates this getter
                 // from the second Int32 getter, since both return int and take no parameters.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x577033bbed151076", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_x577033bbed151076", typeof(int), new Type[0]); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "get_x577033bbed151076", typeof(int), new Type[0]); }
             }
 
             /// <summary>
@@ -840,7 +840,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The delegate takes the OleFormat first and the assigned int second. The
                 // parameter list names only the int.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x577033bbed151076", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_x577033bbed151076", typeof(void), new Type[] { typeof(int) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "set_x577033bbed151076", typeof(void), new Type[] { typeof(int) }); }
             }
 
             /// <summary>
@@ -850,7 +850,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Func<OleFormat, global::System.Int32> SecondNonPublicInt32PropertyGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x78871a21d651e673", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "get_x78871a21d651e673", typeof(int), new Type[0]); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "get_x78871a21d651e673", typeof(int), new Type[0]); }
             }
 
             /// <summary>
@@ -860,7 +860,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Action<OleFormat, global::System.Int32> SecondNonPublicInt32PropertySetInt32
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x78871a21d651e673", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "set_x78871a21d651e673", typeof(void), new Type[] { typeof(int) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "set_x78871a21d651e673", typeof(void), new Type[] { typeof(int) }); }
             }
 
             /// <summary>
@@ -872,7 +872,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The Action's parameters after the OleFormat, int then object, must match the
                 // Type array in the same order.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xae20093bed1e48a8", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "xae20093bed1e48a8", typeof(void), new Type[] { typeof(int), typeof(object) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "xae20093bed1e48a8", typeof(void), new Type[] { typeof(int), typeof(object) }); }
             }
 
             /// <summary>
@@ -882,7 +882,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static FakesDelegates.Action<OleFormat, global::System.Boolean> NonPublicMethodBoolean
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xf3959158bd894c23", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "xf3959158bd894c23", typeof(void), new Type[] { typeof(bool) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "xf3959158bd894c23", typeof(void), new Type[] { typeof(bool) }); }
             }
 
             /// <summary>
@@ -894,7 +894,7 @@ namespace Aspose.Words.Drawing.Fakes
                 // The delegate is Func<OleFormat, int, object>. The OleFormat is the target
                 // object, int is the single declared parameter, and object is the return type.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xfe91eeeafcb3026a", 36)]
-                set { ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(OleFormat), (object)null, "xfe91eeeafcb3026a", typeof(object), new Type[] { typeof(int) }); }
+                set { ShimRuntime.SetShimNonPublicInstance(value, typeof(OleFormat), null, "xfe91eeeafcb3026a", typeof(object), new Type[] { typeof(int) }); }
             }
         }
     }

@@ -80,7 +80,7 @@ namespace Aspose.Words.Fonts.Fakes
                 // Constructor is static and passes null as the instance, so the replacement runs
                 // for every FontInfoCollection constructed while shims are active. The delegate
                 // receives the object under construction as its only argument.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, ".ctor", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, ".ctor", typeof(void));
             }
         }
         
@@ -93,7 +93,7 @@ namespace Aspose.Words.Fonts.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, string, bool> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, bool>();
                 // this.Instance limits the replacement to the object this shim wraps. Other
                 // FontInfoCollection instances keep their own behavior.
-                ShimRuntime.SetShimPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "Contains", typeof(bool), typeof(string));
+                ShimRuntime.SetShimPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "Contains", typeof(bool), typeof(string));
             }
         }
         
@@ -105,7 +105,7 @@ namespace Aspose.Words.Fonts.Fakes
             {
                 // Count is a property, so its getter is addressed by the accessor name get_Count
                 // with no parameter types.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int>()), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Count", typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Count", typeof(int));
             }
         }
         
@@ -117,7 +117,7 @@ namespace Aspose.Words.Fonts.Fakes
             {
                 // The return type is the non-generic IEnumerator, matching the GetEnumerator being
                 // replaced.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.IEnumerator>()), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "GetEnumerator", typeof(IEnumerator));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.IEnumerator>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "GetEnumerator", typeof(IEnumerator));
             }
         }
         
@@ -130,7 +130,7 @@ namespace Aspose.Words.Fonts.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, int, Aspose.Words.Fonts.FontInfo> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int, Aspose.Words.Fonts.FontInfo>();
                 // typeof(int) selects the integer-indexed overload of get_Item. The string-indexed
                 // overload is shimmed by the next property.
-                ShimRuntime.SetShimPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(int));
+                ShimRuntime.SetShimPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(int));
             }
         }
         
@@ -145,7 +145,7 @@ namespace Aspose.Words.Fonts.Fakes
                 // parameter type list, here typeof(string), tells the runtime which overload to
                 // detour. A different type would redirect the integer indexer instead, or match no
                 // member.
-                ShimRuntime.SetShimPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(string));
+                ShimRuntime.SetShimPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(string));
             }
         }
         
@@ -163,7 +163,7 @@ namespace Aspose.Words.Fonts.Fakes
                 // Non-public members are registered through SetShimNonPublicInstance. The member
                 // is located by visibility, name, return type and parameter types together, so
                 // each must agree with its declaration.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x04327ff503798cdd", typeof(int), typeof(string));
+                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x04327ff503798cdd", typeof(int), typeof(string));
             }
         }
         
@@ -177,7 +177,7 @@ namespace Aspose.Words.Fonts.Fakes
                 // The return type comes first, then the parameter types in declaration order.
                 // Swapping string and EmbeddedFontStyle would describe a signature different from
                 // the one the delegate is shaped for.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x6501b25762b2024e", typeof(string), typeof(string), typeof(Aspose.Words.Fonts.EmbeddedFontStyle));
+                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x6501b25762b2024e", typeof(string), typeof(string), typeof(Aspose.Words.Fonts.EmbeddedFontStyle));
             }
         }
         
@@ -189,7 +189,7 @@ namespace Aspose.Words.Fonts.Fakes
             {
                 // A parameterless void member: Uncurrify adds only the ignored receiver, and
                 // typeof(void) records that there is no return value.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x7485f4675052e498", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x7485f4675052e498", typeof(void));
             }
         }
         
@@ -200,7 +200,7 @@ namespace Aspose.Words.Fonts.Fakes
             set
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, int, string> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int, string>();
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x7bcd2fb72fb7aae6", typeof(string), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x7bcd2fb72fb7aae6", typeof(string), typeof(int));
             }
         }
         
@@ -212,7 +212,7 @@ namespace Aspose.Words.Fonts.Fakes
             {
                 // The return type is FontInfoCollection itself, so the delegate decides which
                 // collection, possibly a different one, the caller gets back.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x8b61531c8ea35b85", typeof(Aspose.Words.Fonts.FontInfoCollection));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x8b61531c8ea35b85", typeof(Aspose.Words.Fonts.FontInfoCollection));
             }
         }
         
@@ -224,7 +224,7 @@ namespace Aspose.Words.Fonts.Fakes
             {
                 // Same shape as x7485f4675052e498, a parameterless void member. Only the name
                 // keeps the two registrations apart.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xa9d636b00ff486b7", typeof(void));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xa9d636b00ff486b7", typeof(void));
             }
         }
         
@@ -238,7 +238,7 @@ namespace Aspose.Words.Fonts.Fakes
                 // This property and the next one target two overloads of xd5da23b762ce52a2. They
                 // differ by parameter type (FontInfo here, FontInfoCollection below) and by return
                 // type (int versus void), and both must match.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(int), typeof(Aspose.Words.Fonts.FontInfo));
+                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(int), typeof(Aspose.Words.Fonts.FontInfo));
             }
         }
         
@@ -251,7 +251,7 @@ namespace Aspose.Words.Fonts.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection>();
                 // Void overload taking a FontInfoCollection argument. That argument is distinct
                 // from the receiver Uncurrify drops.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(void), typeof(Aspose.Words.Fonts.FontInfoCollection));
+                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(void), typeof(Aspose.Words.Fonts.FontInfoCollection));
             }
         }
         
@@ -264,7 +264,7 @@ namespace Aspose.Words.Fonts.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.ArrayList> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.ArrayList>();
                 // The parameter type is the non-generic ArrayList. A generic list type would not
                 // match this member.
-                ShimRuntime.SetShimNonPublicInstance((Delegate)(indexable), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd606075dbc19647b", typeof(void), typeof(System.Collections.ArrayList));
+                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd606075dbc19647b", typeof(void), typeof(System.Collections.ArrayList));
             }
         }
         
@@ -281,7 +281,7 @@ namespace Aspose.Words.Fonts.Fakes
                     // FontInfoCollection. The delegate already takes the receiver as its first
                     // parameter, so no Uncurrify is needed and the replacement can see which
                     // collection was called.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "Contains", typeof(bool), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "Contains", typeof(bool), typeof(string));
                 }
             }
             
@@ -293,7 +293,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Applies to every instance. The delegate gets the collection and returns the
                     // count to report.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "get_Count", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "get_Count", typeof(int));
                 }
             }
             
@@ -305,7 +305,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Every enumeration of any FontInfoCollection, including a foreach, goes
                     // through this delegate while it is set.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "GetEnumerator", typeof(System.Collections.IEnumerator));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "GetEnumerator", typeof(System.Collections.IEnumerator));
                 }
             }
             
@@ -317,7 +317,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // typeof(int) picks the integer indexer. The string indexer below shares the
                     // name get_Item.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(int));
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // typeof(string) picks the string indexer. Without it, the registration could
                     // not be told apart from the one above.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(string));
                 }
             }
             
@@ -341,7 +341,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Non-public member, so the non-public registration is used even in the
                     // all-instances form.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x04327ff503798cdd", typeof(int), typeof(string));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x04327ff503798cdd", typeof(int), typeof(string));
                 }
             }
             
@@ -353,7 +353,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Return type first, then string and EmbeddedFontStyle in declaration order,
                     // the same as in the per-instance form.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x6501b25762b2024e", typeof(string), typeof(string), typeof(Aspose.Words.Fonts.EmbeddedFontStyle));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x6501b25762b2024e", typeof(string), typeof(string), typeof(Aspose.Words.Fonts.EmbeddedFontStyle));
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Aspose.Words.Fonts.Fakes
                 [ShimMethodAttribute("x7485f4675052e498", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x7485f4675052e498", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x7485f4675052e498", typeof(void));
                 }
             }
             
@@ -373,7 +373,7 @@ namespace Aspose.Words.Fonts.Fakes
                 [ShimMethodAttribute("x7bcd2fb72fb7aae6", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x7bcd2fb72fb7aae6", typeof(string), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x7bcd2fb72fb7aae6", typeof(string), typeof(int));
                 }
             }
             
@@ -385,7 +385,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Returning the receiver from this delegate is allowed. Any FontInfoCollection
                     // can be returned.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x8b61531c8ea35b85", typeof(Aspose.Words.Fonts.FontInfoCollection));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "x8b61531c8ea35b85", typeof(Aspose.Words.Fonts.FontInfoCollection));
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Aspose.Words.Fonts.Fakes
                 [ShimMethodAttribute("xa9d636b00ff486b7", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xa9d636b00ff486b7", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xa9d636b00ff486b7", typeof(void));
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Overload taking FontInfo and returning int. It is distinct from the void
                     // overload below that takes a FontInfoCollection.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xd5da23b762ce52a2", typeof(int), typeof(Aspose.Words.Fonts.FontInfo));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xd5da23b762ce52a2", typeof(int), typeof(Aspose.Words.Fonts.FontInfo));
                 }
             }
             
@@ -419,7 +419,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // Void overload of xd5da23b762ce52a2. The first delegate parameter is the
                     // receiver, the second is the argument.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xd5da23b762ce52a2", typeof(void), typeof(Aspose.Words.Fonts.FontInfoCollection));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xd5da23b762ce52a2", typeof(void), typeof(Aspose.Words.Fonts.FontInfoCollection));
                 }
             }
             
@@ -431,7 +431,7 @@ namespace Aspose.Words.Fonts.Fakes
                 {
                     // The delegate receives the receiver and then the ArrayList argument, in that
                     // order.
-                    ShimRuntime.SetShimNonPublicInstance((Delegate)value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xd606075dbc19647b", typeof(void), typeof(System.Collections.ArrayList));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Fonts.FontInfoCollection), null, "xd606075dbc19647b", typeof(void), typeof(System.Collections.ArrayList));
                 }
             }
         }

@@ -50,7 +50,7 @@ namespace Aspose.Words.Lists.Fakes
                 // ListCollection instances keep their own behaviour. The method name, return type
                 // and parameter type array must together match a real public instance member, or
                 // the registration has no target.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c1e9a412ad8a49e38b3bd59b82788a246_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c1e9a412ad8a49e38b3bd59b82788a246_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(global::Aspose.Words.Lists.List)});
             }
         }
@@ -68,7 +68,7 @@ namespace Aspose.Words.Lists.Fakes
                 // The single ListTemplate entry in this array is what selects this overload over
                 // Add(Style). Changing it to Style would send this property's delegate to the
                 // other overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c7123fda035e40c4a86c38ab897a20a0_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(global::Aspose.Words.Lists.ListTemplate)});
             }
         }
@@ -84,7 +84,7 @@ namespace Aspose.Words.Lists.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_2 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List>(value);
                 // Same name "Add" as AddListTemplate; the Style entry in the parameter array is
                 // the only thing keeping this registration separate from that one.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c7123fda035e40c4a86c38ab897a20a0_2)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_2, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(global::Aspose.Words.Style)});
             }
         }
@@ -146,7 +146,7 @@ namespace Aspose.Words.Lists.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase> c05a1a2660c64ed7aa8e125c2e482b874_1 = value;
                 // The null instance makes this registration type-wide, and void is the return type
                 // given for a constructor. The constructor is registered as a non-public member.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c05a1a2660c64ed7aa8e125c2e482b874_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c05a1a2660c64ed7aa8e125c2e482b874_1, typeof(global::Aspose.Words.Lists.ListCollection), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Aspose.Words.DocumentBase)});
             }
         }
@@ -162,7 +162,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 // The empty Type array selects the getter with no parameters.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Count", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Count", typeof(int), new System.Type[0]);
             }
         }
         
@@ -175,7 +175,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Document", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Document", typeof(global::Aspose.Words.DocumentBase), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Document", typeof(global::Aspose.Words.DocumentBase), new System.Type[0]);
             }
         }
         
@@ -189,7 +189,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, System.Collections.IEnumerator>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "GetEnumerator", typeof(System.Collections.IEnumerator), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, System.Collections.IEnumerator>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "GetEnumerator", typeof(System.Collections.IEnumerator), new System.Type[0]);
             }
         }
         
@@ -203,7 +203,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -218,7 +218,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_2 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_2)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_2, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -233,7 +233,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, int> c9dcb0d1f60a468b860aeaf766524b0b1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c9dcb0d1f60a468b860aeaf766524b0b1_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c9dcb0d1f60a468b860aeaf766524b0b1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -247,7 +247,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x1ba01075584e1248", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x1ba01075584e1248", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x1ba01075584e1248", typeof(int), new System.Type[0]);
             }
         }
         
@@ -260,7 +260,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int> c7e7806087454c60aa201cced15c20d01_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c7e7806087454c60aa201cced15c20d01_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7e7806087454c60aa201cced15c20d01_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
                             typeof(global::Aspose.Words.Drawing.Shape)});
             }
         }
@@ -274,7 +274,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape> c099b4fd23e3457cb7946ec98326eaaa1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c099b4fd23e3457cb7946ec98326eaaa1_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c099b4fd23e3457cb7946ec98326eaaa1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -288,7 +288,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4aa2513168649906", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x4aa2513168649906", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x4aa2513168649906", typeof(int), new System.Type[0]);
             }
         }
         
@@ -304,7 +304,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_3 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_3)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_3, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -319,7 +319,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection> cbbbad72c85f47329dd59d62a532cf851_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(cbbbad72c85f47329dd59d62a532cf851_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(cbbbad72c85f47329dd59d62a532cf851_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
                             typeof(global::Aspose.Words.DocumentBase)});
             }
         }
@@ -334,7 +334,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List> c7bd2935f73b47b698b6af4399cf30fb1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c7bd2935f73b47b698b6af4399cf30fb1_1)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xa22e280934fc3004", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7bd2935f73b47b698b6af4399cf30fb1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xa22e280934fc3004", typeof(void), new System.Type[] {
                             typeof(global::Aspose.Words.Lists.List)});
             }
         }
@@ -348,7 +348,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xb17de0643f715f73", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, System.Collections.Hashtable>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xb17de0643f715f73", typeof(System.Collections.Hashtable), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, System.Collections.Hashtable>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xb17de0643f715f73", typeof(System.Collections.Hashtable), new System.Type[0]);
             }
         }
         
@@ -361,7 +361,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xc40f91140312b303", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, System.Collections.ArrayList>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xc40f91140312b303", typeof(System.Collections.ArrayList), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, System.Collections.ArrayList>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xc40f91140312b303", typeof(System.Collections.ArrayList), new System.Type[0]);
             }
         }
         
@@ -371,7 +371,7 @@ namespace Aspose.Words.Lists.Fakes
             set
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_4 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_4)), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_4, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -384,7 +384,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xddf1da3d36406847", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xddf1da3d36406847", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xddf1da3d36406847", typeof(int), new System.Type[0]);
             }
         }
         
@@ -396,7 +396,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xe10f375b4290d48f", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value))), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xe10f375b4290d48f", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_xe10f375b4290d48f", typeof(int), new System.Type[0]);
             }
         }
         
@@ -419,7 +419,7 @@ namespace Aspose.Words.Lists.Fakes
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List, global::Aspose.Words.Lists.List> c1e9a412ad8a49e38b3bd59b82788a246_1 = value;
                     // A null in the instance position makes this registration type-wide rather
                     // than tied to one object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c1e9a412ad8a49e38b3bd59b82788a246_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c1e9a412ad8a49e38b3bd59b82788a246_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(global::Aspose.Words.Lists.List)});
                 }
             }
@@ -434,7 +434,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.ListTemplate, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c7123fda035e40c4a86c38ab897a20a0_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(global::Aspose.Words.Lists.ListTemplate)});
                 }
             }
@@ -448,7 +448,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_2 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c7123fda035e40c4a86c38ab897a20a0_2)), typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_2, typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(global::Aspose.Words.Style)});
                 }
             }
@@ -462,7 +462,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Count", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Count", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Count", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -471,7 +471,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Document", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Document", typeof(global::Aspose.Words.DocumentBase), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Document", typeof(global::Aspose.Words.DocumentBase), new System.Type[0]);
                 }
             }
             
@@ -484,7 +484,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetEnumerator", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "GetEnumerator", typeof(System.Collections.IEnumerator), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "GetEnumerator", typeof(System.Collections.IEnumerator), new System.Type[0]);
                 }
             }
             
@@ -498,7 +498,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -512,7 +512,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_2 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_2)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_2, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -527,7 +527,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, int> c9dcb0d1f60a468b860aeaf766524b0b1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c9dcb0d1f60a468b860aeaf766524b0b1_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c9dcb0d1f60a468b860aeaf766524b0b1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -537,7 +537,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x1ba01075584e1248", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x1ba01075584e1248", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x1ba01075584e1248", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -547,7 +547,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int> c7e7806087454c60aa201cced15c20d01_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c7e7806087454c60aa201cced15c20d01_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7e7806087454c60aa201cced15c20d01_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
                                 typeof(global::Aspose.Words.Drawing.Shape)});
                 }
             }
@@ -558,7 +558,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape> c099b4fd23e3457cb7946ec98326eaaa1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c099b4fd23e3457cb7946ec98326eaaa1_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c099b4fd23e3457cb7946ec98326eaaa1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -568,7 +568,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4aa2513168649906", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x4aa2513168649906", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x4aa2513168649906", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -578,7 +578,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_3 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_3)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_3, typeof(global::Aspose.Words.Lists.ListCollection), null, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -589,7 +589,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection> cbbbad72c85f47329dd59d62a532cf851_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(cbbbad72c85f47329dd59d62a532cf851_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(cbbbad72c85f47329dd59d62a532cf851_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
                                 typeof(global::Aspose.Words.DocumentBase)});
                 }
             }
@@ -604,7 +604,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List> c7bd2935f73b47b698b6af4399cf30fb1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c7bd2935f73b47b698b6af4399cf30fb1_1)), typeof(global::Aspose.Words.Lists.ListCollection), null, "xa22e280934fc3004", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7bd2935f73b47b698b6af4399cf30fb1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "xa22e280934fc3004", typeof(void), new System.Type[] {
                                 typeof(global::Aspose.Words.Lists.List)});
                 }
             }
@@ -614,7 +614,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xb17de0643f715f73", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xb17de0643f715f73", typeof(System.Collections.Hashtable), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xb17de0643f715f73", typeof(System.Collections.Hashtable), new System.Type[0]);
                 }
             }
             
@@ -623,7 +623,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xc40f91140312b303", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xc40f91140312b303", typeof(System.Collections.ArrayList), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xc40f91140312b303", typeof(System.Collections.ArrayList), new System.Type[0]);
                 }
             }
             
@@ -633,7 +633,7 @@ namespace Aspose.Words.Lists.Fakes
                 set
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_4 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(c6190fb0a161434793a6edfcb8d9569a1_4)), typeof(global::Aspose.Words.Lists.ListCollection), null, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_4, typeof(global::Aspose.Words.Lists.ListCollection), null, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -643,7 +643,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xddf1da3d36406847", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xddf1da3d36406847", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xddf1da3d36406847", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -652,7 +652,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xe10f375b4290d48f", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xe10f375b4290d48f", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_xe10f375b4290d48f", typeof(int), new System.Type[0]);
                 }
             }
         }

@@ -66,7 +66,7 @@ namespace Aspose.Words.Lists.Fakes
                 // receives the new object as its first argument, so it needs no Uncurrify.
                 // genParams lists only the Paragraph parameter, because the object under
                 // construction is implicit.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(action), typeof(global::Aspose.Words.Lists.ListLabel), null, ".ctor", typeof(void), genParams);
+                ShimRuntime.SetShimNonPublicInstance(action, typeof(global::Aspose.Words.Lists.ListLabel), null, ".ctor", typeof(void), genParams);
             }
         }
         
@@ -78,7 +78,7 @@ namespace Aspose.Words.Lists.Fakes
                 // Uncurrify turns the parameterless delegate into one that takes the ListLabel.
                 // base.Instance limits the detour to the single object this shim wraps, so other
                 // instances keep the real getter.
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, global::Aspose.Words.Font>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_Font", typeof(global::Aspose.Words.Font), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, global::Aspose.Words.Font>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_Font", typeof(global::Aspose.Words.Font), new global::System.Type[0]);
             }
         }
         
@@ -87,7 +87,7 @@ namespace Aspose.Words.Lists.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> LabelStringGet {
             [ShimMethodAttribute("get_LabelString", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, string>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_LabelString", typeof(string), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, string>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_LabelString", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -96,7 +96,7 @@ namespace Aspose.Words.Lists.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> LabelValueGet {
             [ShimMethodAttribute("get_LabelValue", 20)]
             set {
-                ShimRuntime.SetShimPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, int>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_LabelValue", typeof(int), new global::System.Type[0]);
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, int>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_LabelValue", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -106,7 +106,7 @@ namespace Aspose.Words.Lists.Fakes
             set {
                 // The type initializer has no instance and no arguments, so the delegate is
                 // registered unchanged under the name ".cctor".
-                ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), ".cctor", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Lists.ListLabel), ".cctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -122,7 +122,7 @@ namespace Aspose.Words.Lists.Fakes
                 genParams = new Type[2];
                 genParams[0] = typeof(int);
                 genParams[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(action), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x09376e92b9e1f394", typeof(void), genParams);
+                ShimRuntime.SetShimNonPublicInstance(action, typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x09376e92b9e1f394", typeof(void), genParams);
             }
         }
         
@@ -133,7 +133,7 @@ namespace Aspose.Words.Lists.Fakes
             set {
                 // Property getters are matched by their accessor name, so "get_" is prefixed to
                 // the property name. The empty Type array selects the overload with no parameters.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, bool>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_x5959bccb67bbf051", typeof(bool), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, bool>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_x5959bccb67bbf051", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -143,7 +143,7 @@ namespace Aspose.Words.Lists.Fakes
             set {
                 // After Uncurrify, a parameterless Action becomes Action<ListLabel>, so a void
                 // method can be replaced for this object only.
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x69045f836de92891", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x69045f836de92891", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Aspose.Words.Lists.Fakes
             set {
                 // This member is static and parameterless, so the delegate needs no conversion,
                 // and the empty Type array selects the overload with no arguments.
-                ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), "x7d385e9911a2de9f", typeof(void), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Lists.ListLabel), "x7d385e9911a2de9f", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -162,7 +162,7 @@ namespace Aspose.Words.Lists.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string[]> x86e38944139b26ceGet {
             [ShimMethodAttribute("get_x86e38944139b26ce", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, string[]>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_x86e38944139b26ce", typeof(string[]), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, string[]>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_x86e38944139b26ce", typeof(string[]), new global::System.Type[0]);
             }
         }
         
@@ -178,7 +178,7 @@ namespace Aspose.Words.Lists.Fakes
                 genParams[0] = typeof(int);
                 // The receiver is supplied through base.Instance, so genParams lists only the
                 // declared int parameter. The return type is passed separately as typeof(object).
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x93e461c176ca1e50", typeof(object), genParams);
+                ShimRuntime.SetShimNonPublicInstance(func, typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x93e461c176ca1e50", typeof(object), genParams);
             }
         }
         
@@ -198,7 +198,7 @@ namespace Aspose.Words.Lists.Fakes
                 // signature, and the method would not be matched.
                 genParams[1] = typeof(int).MakeByRefType();
                 genParams[2] = typeof(object).MakeByRefType();
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(action), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x9939815f86bdcfc3", typeof(void), genParams);
+                ShimRuntime.SetShimNonPublicInstance(action, typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "x9939815f86bdcfc3", typeof(void), genParams);
             }
         }
         
@@ -212,7 +212,7 @@ namespace Aspose.Words.Lists.Fakes
                 Type[] genParams;
                 genParams = new Type[1];
                 genParams[0] = typeof(int);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "xa49e661f5cc91e49", typeof(object), genParams);
+                ShimRuntime.SetShimNonPublicInstance(func, typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "xa49e661f5cc91e49", typeof(object), genParams);
             }
         }
         
@@ -227,7 +227,7 @@ namespace Aspose.Words.Lists.Fakes
                 genParams[0] = typeof(global::Aspose.Words.Lists.ListLevel);
                 // A static method has no receiver, so the delegate is registered as given and no
                 // instance argument is passed.
-                ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), "xa9f4bbe6c3c45958", typeof(bool), genParams);
+                ShimRuntime.SetShimNonPublicStatic(func, typeof(global::Aspose.Words.Lists.ListLabel), "xa9f4bbe6c3c45958", typeof(bool), genParams);
             }
         }
         
@@ -244,7 +244,7 @@ namespace Aspose.Words.Lists.Fakes
                 // swapping them names a different overload.
                 genParams[0] = typeof(object);
                 genParams[1] = typeof(int);
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "xbfb481ef38a88c1f", typeof(object), genParams);
+                ShimRuntime.SetShimNonPublicInstance(func, typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "xbfb481ef38a88c1f", typeof(object), genParams);
             }
         }
         
@@ -259,7 +259,7 @@ namespace Aspose.Words.Lists.Fakes
                 genParams[0] = typeof(global::Aspose.Words.Lists.ListLevel);
                 // There is no Uncurrify here, because a static member has no ListLabel argument to
                 // add.
-                ShimRuntime.SetShimNonPublicStatic((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), "xc0242e835a99b224", typeof(bool), genParams);
+                ShimRuntime.SetShimNonPublicStatic(func, typeof(global::Aspose.Words.Lists.ListLabel), "xc0242e835a99b224", typeof(bool), genParams);
             }
         }
         
@@ -268,7 +268,7 @@ namespace Aspose.Words.Lists.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListTrailingCharacter> xd8359a0ce34a3ba5Get {
             [ShimMethodAttribute("get_xd8359a0ce34a3ba5", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, global::Aspose.Words.Lists.ListTrailingCharacter>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_xd8359a0ce34a3ba5", typeof(global::Aspose.Words.Lists.ListTrailingCharacter), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, global::Aspose.Words.Lists.ListTrailingCharacter>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "get_xd8359a0ce34a3ba5", typeof(global::Aspose.Words.Lists.ListTrailingCharacter), new global::System.Type[0]);
             }
         }
         
@@ -282,7 +282,7 @@ namespace Aspose.Words.Lists.Fakes
             // method is found.
             [ShimMethodAttribute("Aspose.Words.IRunAttrSource.get_xe252973deea04dda", 36)]
             set {
-                ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, int>(value)), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(int), new global::System.Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListLabel, int>(value), typeof(global::Aspose.Words.Lists.ListLabel), base.Instance, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -298,7 +298,7 @@ namespace Aspose.Words.Lists.Fakes
                     // The null instance applies this getter to every ListLabel. The delegate
                     // already takes the ListLabel as its first argument, so it is registered
                     // without Uncurrify.
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "get_Font", typeof(global::Aspose.Words.Font), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "get_Font", typeof(global::Aspose.Words.Font), new global::System.Type[0]);
                 }
             }
             
@@ -308,7 +308,7 @@ namespace Aspose.Words.Lists.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListLabel, string> LabelStringGet {
                 [ShimMethodAttribute("get_LabelString", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "get_LabelString", typeof(string), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "get_LabelString", typeof(string), new global::System.Type[0]);
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Aspose.Words.Lists.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListLabel, int> LabelValueGet {
                 [ShimMethodAttribute("get_LabelValue", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "get_LabelValue", typeof(int), new global::System.Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "get_LabelValue", typeof(int), new global::System.Type[0]);
                 }
             }
             
@@ -336,7 +336,7 @@ namespace Aspose.Words.Lists.Fakes
                     genParams[1] = typeof(object);
                     // Passing null instead of an instance registers the detour for all ListLabel
                     // objects, and each call hands the affected object to the delegate first.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(action), typeof(global::Aspose.Words.Lists.ListLabel), null, "x09376e92b9e1f394", typeof(void), genParams);
+                    ShimRuntime.SetShimNonPublicInstance(action, typeof(global::Aspose.Words.Lists.ListLabel), null, "x09376e92b9e1f394", typeof(void), genParams);
                 }
             }
             
@@ -346,7 +346,7 @@ namespace Aspose.Words.Lists.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListLabel, bool> x5959bccb67bbf051Get {
                 [ShimMethodAttribute("get_x5959bccb67bbf051", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "get_x5959bccb67bbf051", typeof(bool), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "get_x5959bccb67bbf051", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -356,7 +356,7 @@ namespace Aspose.Words.Lists.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListLabel> x69045f836de92891 {
                 [ShimMethodAttribute("x69045f836de92891", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "x69045f836de92891", typeof(void), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "x69045f836de92891", typeof(void), new global::System.Type[0]);
                 }
             }
             
@@ -366,7 +366,7 @@ namespace Aspose.Words.Lists.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListLabel, string[]> x86e38944139b26ceGet {
                 [ShimMethodAttribute("get_x86e38944139b26ce", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "get_x86e38944139b26ce", typeof(string[]), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "get_x86e38944139b26ce", typeof(string[]), new global::System.Type[0]);
                 }
             }
             
@@ -383,7 +383,7 @@ namespace Aspose.Words.Lists.Fakes
                     genParams[0] = typeof(int);
                     // Only the declared int parameter is listed, because the ListLabel receiver is
                     // not part of genParams even though the delegate takes it.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), null, "x93e461c176ca1e50", typeof(object), genParams);
+                    ShimRuntime.SetShimNonPublicInstance(func, typeof(global::Aspose.Words.Lists.ListLabel), null, "x93e461c176ca1e50", typeof(object), genParams);
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Aspose.Words.Lists.Fakes
                     // must stay int, ref int, ref object, and only the last two are by reference.
                     genParams[1] = typeof(int).MakeByRefType();
                     genParams[2] = typeof(object).MakeByRefType();
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(action), typeof(global::Aspose.Words.Lists.ListLabel), null, "x9939815f86bdcfc3", typeof(void), genParams);
+                    ShimRuntime.SetShimNonPublicInstance(action, typeof(global::Aspose.Words.Lists.ListLabel), null, "x9939815f86bdcfc3", typeof(void), genParams);
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Aspose.Words.Lists.Fakes
                     Type[] genParams;
                     genParams = new Type[1];
                     genParams[0] = typeof(int);
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), null, "xa49e661f5cc91e49", typeof(object), genParams);
+                    ShimRuntime.SetShimNonPublicInstance(func, typeof(global::Aspose.Words.Lists.ListLabel), null, "xa49e661f5cc91e49", typeof(object), genParams);
                 }
             }
             
@@ -435,7 +435,7 @@ namespace Aspose.Words.Lists.Fakes
                     genParams[1] = typeof(int);
                     // The object and int order must match the per-instance version, or the two
                     // shims would address different overloads.
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(func), typeof(global::Aspose.Words.Lists.ListLabel), null, "xbfb481ef38a88c1f", typeof(object), genParams);
+                    ShimRuntime.SetShimNonPublicInstance(func, typeof(global::Aspose.Words.Lists.ListLabel), null, "xbfb481ef38a88c1f", typeof(object), genParams);
                 }
             }
             
@@ -445,7 +445,7 @@ namespace Aspose.Words.Lists.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListLabel, global::Aspose.Words.Lists.ListTrailingCharacter> xd8359a0ce34a3ba5Get {
                 [ShimMethodAttribute("get_xd8359a0ce34a3ba5", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "get_xd8359a0ce34a3ba5", typeof(global::Aspose.Words.Lists.ListTrailingCharacter), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "get_xd8359a0ce34a3ba5", typeof(global::Aspose.Words.Lists.ListTrailingCharacter), new global::System.Type[0]);
                 }
             }
             
@@ -458,7 +458,7 @@ namespace Aspose.Words.Lists.Fakes
                 // bare getter name would not match.
                 [ShimMethodAttribute("Aspose.Words.IRunAttrSource.get_xe252973deea04dda", 36)]
                 set {
-                    ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Aspose.Words.Lists.ListLabel), null, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(int), new global::System.Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListLabel), null, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(int), new global::System.Type[0]);
                 }
             }
         }

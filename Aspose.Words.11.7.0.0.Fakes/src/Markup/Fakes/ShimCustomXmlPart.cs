@@ -94,7 +94,7 @@ namespace Aspose.Words.Markup.Fakes
                 // That is why the property is static and the delegate gets the object being built.
                 // It replaces the constructor body, so the object's state is whatever the delegate
                 // sets.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, ".ctor", typeof(void));
             }
         }
         
@@ -182,7 +182,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // The delegate already takes the CustomXmlPart as its first argument, so no
                     // Uncurrify is needed. The null instance applies it to every object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), "Clone", typeof(global::Aspose.Words.Markup.CustomXmlPart));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, "Clone", typeof(global::Aspose.Words.Markup.CustomXmlPart));
                 }
             }
             
@@ -194,7 +194,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("get_Data", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), "get_Data", typeof(byte[]));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, "get_Data", typeof(byte[]));
                 }
             }
             
@@ -207,7 +207,7 @@ namespace Aspose.Words.Markup.Fakes
                 set
                 {
                     // The delegate receives the part and the byte array being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), "set_Data", typeof(void), typeof(byte[]));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, "set_Data", typeof(void), typeof(byte[]));
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("get_Id", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), "get_Id", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, "get_Id", typeof(string));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("set_Id", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), "set_Id", typeof(void), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, "set_Id", typeof(void), typeof(string));
                 }
             }
             
@@ -245,7 +245,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // Every part's Schemas getter goes through this delegate, including parts
                     // created inside the code under test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPart), ((object)(null)), "get_Schemas", typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPart), null, "get_Schemas", typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection));
                 }
             }
         }

@@ -137,7 +137,7 @@ namespace Aspose.Words.Markup.Fakes
                 // The null instance makes this cover every construction of
                 // CustomXmlPartCollection, so it is static and receives the collection being
                 // built.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, ".ctor", typeof(void));
             }
         }
         
@@ -242,7 +242,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // AllInstances delegates take the collection as their first argument, so they
                     // are passed without Uncurrify. The null instance targets every collection.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "Add", typeof(void), typeof(global::Aspose.Words.Markup.CustomXmlPart));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "Add", typeof(void), typeof(global::Aspose.Words.Markup.CustomXmlPart));
                 }
             }
             
@@ -254,7 +254,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("Clear", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "Clear", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "Clear", typeof(void));
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("Clone", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "Clone", typeof(global::Aspose.Words.Markup.CustomXmlPartCollection));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "Clone", typeof(global::Aspose.Words.Markup.CustomXmlPartCollection));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // Every collection reports the delegate's count, including collections created
                     // by the code under test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "get_Count", typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "get_Count", typeof(int));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("GetById", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "GetById", typeof(global::Aspose.Words.Markup.CustomXmlPart), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "GetById", typeof(global::Aspose.Words.Markup.CustomXmlPart), typeof(string));
                 }
             }
             
@@ -306,7 +306,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // Applies to every collection's enumeration at once, while Bind affects only
                     // the one instance it is called on.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "GetEnumerator", typeof(System.Collections.IEnumerator));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "GetEnumerator", typeof(System.Collections.IEnumerator));
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Aspose.Words.Markup.Fakes
                 [ShimMethod("get_Item", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "get_Item", typeof(global::Aspose.Words.Markup.CustomXmlPart), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "get_Item", typeof(global::Aspose.Words.Markup.CustomXmlPart), typeof(int));
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // The delegate receives the collection, then the position, then the part being
                     // assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "set_Item", typeof(void), typeof(int), typeof(global::Aspose.Words.Markup.CustomXmlPart));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "set_Item", typeof(void), typeof(int), typeof(global::Aspose.Words.Markup.CustomXmlPart));
                 }
             }
             
@@ -346,7 +346,7 @@ namespace Aspose.Words.Markup.Fakes
                 {
                     // The delegate receives the collection and the raw index with no range check
                     // beforehand.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), ((object)(null)), "RemoveAt", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlPartCollection), null, "RemoveAt", typeof(void), typeof(int));
                 }
             }
         }

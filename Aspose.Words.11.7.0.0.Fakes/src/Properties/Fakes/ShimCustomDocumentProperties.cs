@@ -38,7 +38,7 @@ namespace Aspose.Words.Properties.Fakes
                 // CustomDocumentProperties as its first argument. Passing Instance limits the
                 // detour to this one object. The Type array picks which of the five Add overloads
                 // is replaced, so it must match the delegate's parameters in order.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<CustomDocumentProperties, string, bool, Aspose.Words.Properties.DocumentProperty>(value))), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomDocumentProperties, string, bool, Aspose.Words.Properties.DocumentProperty>(value), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                             typeof(string),
                             typeof(bool)});
             }
@@ -49,7 +49,7 @@ namespace Aspose.Words.Properties.Fakes
             [ShimMethod("Add", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<CustomDocumentProperties, string, DateTime, Aspose.Words.Properties.DocumentProperty>(value))), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomDocumentProperties, string, DateTime, Aspose.Words.Properties.DocumentProperty>(value), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                             typeof(string),
                             typeof(DateTime)});
             }
@@ -60,7 +60,7 @@ namespace Aspose.Words.Properties.Fakes
             [ShimMethod("Add", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<CustomDocumentProperties, string, double, Aspose.Words.Properties.DocumentProperty>(value))), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomDocumentProperties, string, double, Aspose.Words.Properties.DocumentProperty>(value), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                             typeof(string),
                             typeof(double)});
             }
@@ -71,7 +71,7 @@ namespace Aspose.Words.Properties.Fakes
             [ShimMethod("Add", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<CustomDocumentProperties, string, int, Aspose.Words.Properties.DocumentProperty>(value))), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomDocumentProperties, string, int, Aspose.Words.Properties.DocumentProperty>(value), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                             typeof(string),
                             typeof(int)});
             }
@@ -82,7 +82,7 @@ namespace Aspose.Words.Properties.Fakes
             [ShimMethod("Add", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<CustomDocumentProperties, string, string, Aspose.Words.Properties.DocumentProperty>(value))), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<CustomDocumentProperties, string, string, Aspose.Words.Properties.DocumentProperty>(value), typeof(CustomDocumentProperties), Instance, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                             typeof(string),
                             typeof(string)});
             }
@@ -118,7 +118,7 @@ namespace Aspose.Words.Properties.Fakes
                 // The constructor shim is static and always global, since the instance is null.
                 // The empty Type array selects the parameterless constructor, and the delegate
                 // receives each newly created object.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(CustomDocumentProperties), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -129,7 +129,7 @@ namespace Aspose.Words.Properties.Fakes
             {
                 // Only this instance's xebcf83b00134300b is replaced. The empty Type array matches
                 // the overload with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(FakesExtensions.Uncurrify<CustomDocumentProperties, Aspose.Words.Properties.DocumentPropertyCollection>(value))), typeof(CustomDocumentProperties), Instance, "xebcf83b00134300b", typeof(Aspose.Words.Properties.DocumentPropertyCollection), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<CustomDocumentProperties, Aspose.Words.Properties.DocumentPropertyCollection>(value), typeof(CustomDocumentProperties), Instance, "xebcf83b00134300b", typeof(Aspose.Words.Properties.DocumentPropertyCollection), new Type[0]);
             }
         }
         
@@ -159,7 +159,7 @@ namespace Aspose.Words.Properties.Fakes
                     // A null instance applies the detour to every object of the type. For that
                     // reason the delegate already takes the receiver first and is passed without
                     // Uncurrify.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                                 typeof(string),
                                 typeof(bool)});
                 }
@@ -170,7 +170,7 @@ namespace Aspose.Words.Properties.Fakes
                 [ShimMethod("Add", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                                 typeof(string),
                                 typeof(DateTime)});
                 }
@@ -181,7 +181,7 @@ namespace Aspose.Words.Properties.Fakes
                 [ShimMethod("Add", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                                 typeof(string),
                                 typeof(double)});
                 }
@@ -192,7 +192,7 @@ namespace Aspose.Words.Properties.Fakes
                 [ShimMethod("Add", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                                 typeof(string),
                                 typeof(int)});
                 }
@@ -203,7 +203,7 @@ namespace Aspose.Words.Properties.Fakes
                 [ShimMethod("Add", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(CustomDocumentProperties), null, "Add", typeof(Aspose.Words.Properties.DocumentProperty), new Type[] {
                                 typeof(string),
                                 typeof(string)});
                 }
@@ -214,7 +214,7 @@ namespace Aspose.Words.Properties.Fakes
                 [ShimMethod("xebcf83b00134300b", 36)]
                 set
                 {
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(value)), typeof(CustomDocumentProperties), null, "xebcf83b00134300b", typeof(Aspose.Words.Properties.DocumentPropertyCollection), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(CustomDocumentProperties), null, "xebcf83b00134300b", typeof(Aspose.Words.Properties.DocumentPropertyCollection), new Type[0]);
                 }
             }
         }

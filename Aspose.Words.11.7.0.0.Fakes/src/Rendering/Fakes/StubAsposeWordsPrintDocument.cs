@@ -169,7 +169,7 @@ namespace Aspose.Words.Rendering.Fakes
 
         private void AttachBackingFieldToSite(bool always)
         {
-            IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = this.InstanceBehavior;
             System.ComponentModel.ISite backingField;
             if ((((SiteGet == null) 
                         && (SiteSetISite == null)) 

@@ -73,7 +73,7 @@ namespace Aspose.Words.Reporting.Fakes {
                 // SetShimNonPublicInstance. A null target makes it apply to every construction.
                 // The delegate's first parameter is the object being built, followed by the seven
                 // constructor arguments in order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Aspose.Words.Reporting.FieldMergingArgs), null, ".ctor", typeof(void), typeof(Aspose.Words.Document), typeof(string), typeof(int), typeof(Aspose.Words.Fields.Field), typeof(string), typeof(string), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Reporting.FieldMergingArgs), null, ".ctor", typeof(void), typeof(Aspose.Words.Document), typeof(string), typeof(int), typeof(Aspose.Words.Fields.Field), typeof(string), typeof(string), typeof(object));
             }
         }
         
@@ -89,7 +89,7 @@ namespace Aspose.Words.Reporting.Fakes {
                 // Uncurrify turns the parameterless delegate into one taking the instance first.
                 // Passing this.Instance limits the shim to the wrapped object. Shims act only
                 // inside an open ShimsContext.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Reporting.FieldMergingArgs, string>(value))), typeof(Aspose.Words.Reporting.FieldMergingArgs), this.Instance, "get_Text", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Reporting.FieldMergingArgs, string>(value), typeof(Aspose.Words.Reporting.FieldMergingArgs), this.Instance, "get_Text", typeof(string));
             }
         }
         
@@ -104,7 +104,7 @@ namespace Aspose.Words.Reporting.Fakes {
             set {
                 // The setter delegate sees only the new text; the target object is fixed by
                 // this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Reporting.FieldMergingArgs, string>(value))), typeof(Aspose.Words.Reporting.FieldMergingArgs), this.Instance, "set_Text", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Reporting.FieldMergingArgs, string>(value), typeof(Aspose.Words.Reporting.FieldMergingArgs), this.Instance, "set_Text", typeof(void), typeof(string));
             }
         }
         
@@ -124,7 +124,7 @@ namespace Aspose.Words.Reporting.Fakes {
                 set {
                     // A null target shims get_Text on every instance. The delegate receives each
                     // instance as its first argument, so it can return different text per object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Aspose.Words.Reporting.FieldMergingArgs), null, "get_Text", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Reporting.FieldMergingArgs), null, "get_Text", typeof(string));
                 }
             }
             
@@ -139,7 +139,7 @@ namespace Aspose.Words.Reporting.Fakes {
                 set {
                     // This setter shim likewise applies to all instances; typeof(void) gives the
                     // setter's return type for signature matching.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Aspose.Words.Reporting.FieldMergingArgs), null, "set_Text", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Reporting.FieldMergingArgs), null, "set_Text", typeof(void), typeof(string));
                 }
             }
         }

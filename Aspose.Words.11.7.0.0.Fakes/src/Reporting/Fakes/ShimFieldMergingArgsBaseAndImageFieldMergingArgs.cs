@@ -87,7 +87,7 @@ namespace Aspose.Words.Reporting.Fakes
                 // replaces the constructor body for every FieldMergingArgsBase created while shims
                 // are active. The new object is the hook's first argument. The real body does not
                 // run, so state it would set stays at defaults unless the hook sets it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(hook, targetType, ((object)(null)), methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
             }
         }
         
@@ -180,7 +180,7 @@ namespace Aspose.Words.Reporting.Fakes
                     // A null target registers the hook for every FieldMergingArgsBase. The
                     // delegate already takes the instance as its first argument, so no Uncurrify
                     // step is needed, and the hook can tell instances apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_DocumentFieldName", typeof(string), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_DocumentFieldName", typeof(string), new Type[0]);
                 }
             }
             
@@ -190,7 +190,7 @@ namespace Aspose.Words.Reporting.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Document", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_Document", typeof(Aspose.Words.Document), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_Document", typeof(Aspose.Words.Document), new Type[0]);
                 }
             }
             
@@ -200,7 +200,7 @@ namespace Aspose.Words.Reporting.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Field", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_Field", typeof(Aspose.Words.Fields.Field), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_Field", typeof(Aspose.Words.Fields.Field), new Type[0]);
                 }
             }
             
@@ -210,7 +210,7 @@ namespace Aspose.Words.Reporting.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FieldName", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_FieldName", typeof(string), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_FieldName", typeof(string), new Type[0]);
                 }
             }
             
@@ -220,7 +220,7 @@ namespace Aspose.Words.Reporting.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FieldValue", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_FieldValue", typeof(object), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_FieldValue", typeof(object), new Type[0]);
                 }
             }
             
@@ -230,7 +230,7 @@ namespace Aspose.Words.Reporting.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RecordIndex", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_RecordIndex", typeof(int), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_RecordIndex", typeof(int), new Type[0]);
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Aspose.Words.Reporting.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_TableName", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), ((object)(null)), "get_TableName", typeof(string), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, "get_TableName", typeof(string), new Type[0]);
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace Aspose.Words.Reporting.Fakes
                 // This hook is registered against ImageFieldMergingArgs itself. The constructor
                 // hook on ShimFieldMergingArgsBase targets the base type's constructor, and
                 // setting one does not set the other.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(hook, targetType, ((object)(null)), methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
             }
         }
         
@@ -363,7 +363,7 @@ namespace Aspose.Words.Reporting.Fakes
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(string);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, ((object)(target)), methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, target, methodName, returnType, parameterTypes);
             }
         }
         
@@ -395,7 +395,7 @@ namespace Aspose.Words.Reporting.Fakes
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(System.Drawing.Image);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, ((object)(target)), methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, target, methodName, returnType, parameterTypes);
             }
         }
         
@@ -424,7 +424,7 @@ namespace Aspose.Words.Reporting.Fakes
                 System.Type returnType = typeof(void);
                 System.Type[] parameterTypes = new System.Type[1];
                 parameterTypes[0] = typeof(System.IO.Stream);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, ((object)(target)), methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, target, methodName, returnType, parameterTypes);
             }
         }
         
@@ -441,7 +441,7 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     // The hook gets the instance as its argument, so one delegate can return a
                     // different file name per object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), ((object)(null)), "get_ImageFileName", typeof(string), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, "get_ImageFileName", typeof(string), new Type[0]);
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Aspose.Words.Reporting.Fakes
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(string);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, ((object)(null)), methodName, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -472,7 +472,7 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     // The instance is passed in, so per-object images can be returned from one
                     // delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), ((object)(null)), "get_Image", typeof(System.Drawing.Image), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, "get_Image", typeof(System.Drawing.Image), new Type[0]);
                 }
             }
             
@@ -490,7 +490,7 @@ namespace Aspose.Words.Reporting.Fakes
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(System.Drawing.Image);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, ((object)(null)), methodName, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
                 }
             }
             
@@ -502,7 +502,7 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     // The instance is passed in, so per-object streams can be returned from one
                     // delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), ((object)(null)), "get_ImageStream", typeof(System.IO.Stream), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, "get_ImageStream", typeof(System.IO.Stream), new Type[0]);
                 }
             }
             
@@ -520,7 +520,7 @@ namespace Aspose.Words.Reporting.Fakes
                     System.Type returnType = typeof(void);
                     System.Type[] parameterTypes = new System.Type[1];
                     parameterTypes[0] = typeof(System.IO.Stream);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, ((object)(null)), methodName, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
                 }
             }
         }

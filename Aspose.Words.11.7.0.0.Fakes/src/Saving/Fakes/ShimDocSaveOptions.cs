@@ -94,7 +94,7 @@ namespace Aspose.Words.Saving.Fakes
                  // The target is found by name plus the listed return and parameter types, here
                  // void and SaveFormat. This overload and the parameterless constructor therefore
                  // get separate shims, and the types must match the overload exactly.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocSaveOptions, global::Aspose.Words.SaveFormat>)value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, ".ctor", typeof(void), typeof(global::Aspose.Words.SaveFormat));
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, ".ctor", typeof(void), typeof(global::Aspose.Words.SaveFormat));
             }
         }
 
@@ -207,7 +207,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Password", 20)]
                 set
                 {
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocSaveOptions, string>)value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, "set_Password", typeof(void), typeof(string));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, "set_Password", typeof(void), typeof(string));
                 }
             }
             // Aspose.Words.Saving.DocSaveOptions.SaveFormat.get
@@ -231,7 +231,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SaveFormat", 20)]
                 set
                 {
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocSaveOptions, global::Aspose.Words.SaveFormat>)value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, "set_SaveFormat", typeof(void), typeof(global::Aspose.Words.SaveFormat));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, "set_SaveFormat", typeof(void), typeof(global::Aspose.Words.SaveFormat));
                 }
             }
 
@@ -248,7 +248,7 @@ namespace Aspose.Words.Saving.Fakes
                      // This has the same name and signature as the per-instance
                      // x144c0b7717868eb8SaveFormat registration. Here it covers every object
                      // instead of one.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocSaveOptions, global::Aspose.Words.SaveFormat>)value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, "x144c0b7717868eb8", typeof(void), typeof(global::Aspose.Words.SaveFormat));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.DocSaveOptions), null, "x144c0b7717868eb8", typeof(void), typeof(global::Aspose.Words.SaveFormat));
                 }
             }
 

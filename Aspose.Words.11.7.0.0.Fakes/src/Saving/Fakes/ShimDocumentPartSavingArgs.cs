@@ -78,7 +78,7 @@ namespace Aspose.Words.Saving.Fakes
                  // the new object plus both arguments on every construction. It replaces the real
                  // constructor body, so fields that body would set stay at their defaults unless
                  // the delegate sets them.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocumentPartSavingArgs, global::Aspose.Words.Document, string>)value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, ".ctor", typeof(void), typeof(global::Aspose.Words.Document), typeof(string));
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, ".ctor", typeof(void), typeof(global::Aspose.Words.Document), typeof(string));
             }
         }
 
@@ -249,7 +249,7 @@ namespace Aspose.Words.Saving.Fakes
                      // The registration covers any instance with (instance, string) arguments and
                      // a void return. The real setter does not run for any object while this is
                      // set.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocumentPartSavingArgs, string>)value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "set_DocumentPartFileName", typeof(void), typeof(string));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "set_DocumentPartFileName", typeof(void), typeof(string));
                 }
             }
             // Aspose.Words.Saving.DocumentPartSavingArgs.DocumentPartStream.get
@@ -275,7 +275,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                      // For all instances a stream set here bypasses the real setter. Pair it with
                      // AllInstances.DocumentPartStreamGet when the stream must be read back.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocumentPartSavingArgs, global::System.IO.Stream>)value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "set_DocumentPartStream", typeof(void), typeof(global::System.IO.Stream));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "set_DocumentPartStream", typeof(void), typeof(global::System.IO.Stream));
                 }
             }
             // Aspose.Words.Saving.DocumentPartSavingArgs.KeepDocumentPartStreamOpen.get
@@ -301,7 +301,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_KeepDocumentPartStreamOpen", 20)]
                 set
                 {
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocumentPartSavingArgs, bool>)value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "set_KeepDocumentPartStreamOpen", typeof(void), typeof(bool));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "set_KeepDocumentPartStreamOpen", typeof(void), typeof(bool));
                 }
             }
 
@@ -318,7 +318,7 @@ namespace Aspose.Words.Saving.Fakes
                      // This has the same name and signature as the per-instance
                      // x3477a684b2bbe7b0Get registration, with non-public flag 36. Here it covers
                      // every object instead of one.
-                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Saving.DocumentPartSavingArgs, bool>)value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "get_x3477a684b2bbe7b0", typeof(bool));
+                     global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.DocumentPartSavingArgs), null, "get_x3477a684b2bbe7b0", typeof(bool));
                 }
             }
         }

@@ -73,7 +73,7 @@ namespace Aspose.Words.Saving.Fakes
                 // AttachToType takes the type, not an object, so the behaviour chosen here covers
                 // every SvgSaveOptions instance, including ones the test never sees. It decides
                 // what members without a shim delegate do.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((System.Type)typeof(Aspose.Words.Saving.SvgSaveOptions), value);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(Aspose.Words.Saving.SvgSaveOptions), value);
             }
         }
         
@@ -91,7 +91,7 @@ namespace Aspose.Words.Saving.Fakes
                 // parameterless constructor of every SvgSaveOptions created while the shim is
                 // active. Constructors that take arguments are not covered. The delegate receives
                 // the object being constructed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, ".ctor", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, ".ctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -112,7 +112,7 @@ namespace Aspose.Words.Saving.Fakes
                 // this.Instance limits the detour to that one object. With the parameterless
                 // constructor Instance is null, which is the same value the AllInstances setters
                 // pass.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ExportEmbeddedImages", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ExportEmbeddedImages", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -123,7 +123,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The setter accessor is looked up with a void return and a single bool parameter.
                 // Changing either type would bind to no member.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ExportEmbeddedImages", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ExportEmbeddedImages", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -136,7 +136,7 @@ namespace Aspose.Words.Saving.Fakes
                 // The shim returns whatever the delegate yields. Nothing here holds the int to the
                 // range the real property accepts, so any int, negative or large, reaches the code
                 // under test as given.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_JpegQuality", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_JpegQuality", typeof(int), new System.Type[0]);
             }
         }
         
@@ -148,7 +148,7 @@ namespace Aspose.Words.Saving.Fakes
                 // A setter shim replaces the assignment itself. Unless the delegate keeps the
                 // value, a later read of JpegQuality still comes from the real getter or its own
                 // shim, and the assigned number is lost.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_JpegQuality", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_JpegQuality", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -160,7 +160,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Any MetafileRenderingMode value passes through unchanged, including a number
                 // cast to the enum that names no defined member.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.MetafileRenderingMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_MetafileRenderingMode", typeof(Aspose.Words.Saving.MetafileRenderingMode), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.MetafileRenderingMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_MetafileRenderingMode", typeof(Aspose.Words.Saving.MetafileRenderingMode), new System.Type[0]);
             }
         }
         
@@ -169,7 +169,7 @@ namespace Aspose.Words.Saving.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MetafileRenderingMode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.MetafileRenderingMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_MetafileRenderingMode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.MetafileRenderingMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_MetafileRenderingMode", typeof(void), new System.Type[] {
                             typeof(Aspose.Words.Saving.MetafileRenderingMode)});
             }
         }
@@ -182,7 +182,7 @@ namespace Aspose.Words.Saving.Fakes
                 // PageCount and PageIndex are shimmed separately. A test that fakes one and not
                 // the other mixes a faked value with a real one, so shim both when the pair must
                 // agree.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_PageCount", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_PageCount", typeof(int), new System.Type[0]);
             }
         }
         
@@ -191,7 +191,7 @@ namespace Aspose.Words.Saving.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageCount", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_PageCount", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_PageCount", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -203,7 +203,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The delegate sets the index independently of PageCountGet; no check here relates
                 // the two values.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_PageIndex", typeof(int), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_PageIndex", typeof(int), new System.Type[0]);
             }
         }
         
@@ -214,7 +214,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Assignments to PageIndex on this object go to the delegate only; the real setter
                 // does not run.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_PageIndex", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, int>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_PageIndex", typeof(void), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -225,7 +225,7 @@ namespace Aspose.Words.Saving.Fakes
             set
             {
                 // Null or empty strings returned by the delegate reach the caller unchecked.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ResourcesFolderAlias", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ResourcesFolderAlias", typeof(string), new System.Type[0]);
             }
         }
         
@@ -236,7 +236,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // ResourcesFolderAlias and ResourcesFolder are separate members. Shimming one
                 // leaves the other on its real accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ResourcesFolderAlias", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ResourcesFolderAlias", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -247,7 +247,7 @@ namespace Aspose.Words.Saving.Fakes
             set
             {
                 // As with the alias, a null or empty folder returned here is passed on as is.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ResourcesFolder", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ResourcesFolder", typeof(string), new System.Type[0]);
             }
         }
         
@@ -256,7 +256,7 @@ namespace Aspose.Words.Saving.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResourcesFolder", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ResourcesFolder", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, string>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ResourcesFolder", typeof(void), new System.Type[] {
                             typeof(string)});
             }
         }
@@ -268,7 +268,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The return type is SaveFormat, so the delegate may report a format other than
                 // SVG, and code that reads SaveFormat sees that value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.SaveFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_SaveFormat", typeof(Aspose.Words.SaveFormat), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.SaveFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_SaveFormat", typeof(Aspose.Words.SaveFormat), new System.Type[0]);
             }
         }
         
@@ -279,7 +279,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The real assignment is skipped while this shim is set, so SaveFormatGet keeps
                 // returning its own value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.SaveFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_SaveFormat", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.SaveFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_SaveFormat", typeof(void), new System.Type[] {
                             typeof(Aspose.Words.SaveFormat)});
             }
         }
@@ -291,7 +291,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Only this object's border flag is replaced; other instances keep their real
                 // getter unless AllInstances is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ShowPageBorder", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_ShowPageBorder", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -300,7 +300,7 @@ namespace Aspose.Words.Saving.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowPageBorder", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ShowPageBorder", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_ShowPageBorder", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -312,7 +312,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The return type is SvgTextOutputMode, which belongs to this options type rather
                 // than the shared save options.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.SvgTextOutputMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_TextOutputMode", typeof(Aspose.Words.Saving.SvgTextOutputMode), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.SvgTextOutputMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_TextOutputMode", typeof(Aspose.Words.Saving.SvgTextOutputMode), new System.Type[0]);
             }
         }
         
@@ -321,7 +321,7 @@ namespace Aspose.Words.Saving.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextOutputMode", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.SvgTextOutputMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_TextOutputMode", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.SvgTextOutputMode>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_TextOutputMode", typeof(void), new System.Type[] {
                             typeof(Aspose.Words.Saving.SvgTextOutputMode)});
             }
         }
@@ -333,7 +333,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The member name is passed to the runtime as a string, so it must stay exactly
                 // x515e84b3fc4c5959, and the NumeralFormat return type must match as well.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.NumeralFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_x515e84b3fc4c5959", typeof(Aspose.Words.Saving.NumeralFormat), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.NumeralFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_x515e84b3fc4c5959", typeof(Aspose.Words.Saving.NumeralFormat), new System.Type[0]);
             }
         }
         
@@ -344,7 +344,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The parameter list carries NumeralFormat; the runtime uses it to choose the
                 // setter overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.NumeralFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_x515e84b3fc4c5959", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, Aspose.Words.Saving.NumeralFormat>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "set_x515e84b3fc4c5959", typeof(void), new System.Type[] {
                             typeof(Aspose.Words.Saving.NumeralFormat)});
             }
         }
@@ -357,7 +357,7 @@ namespace Aspose.Words.Saving.Fakes
                 // This accessor is non-public, so it is registered through
                 // SetShimNonPublicInstance, and its attribute number differs from the public
                 // members. Only the getter is shimmed; there is no setter counterpart.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_xda76bf558c43e688", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Saving.SvgSaveOptions, bool>(value), typeof(Aspose.Words.Saving.SvgSaveOptions), this.Instance, "get_xda76bf558c43e688", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -379,7 +379,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The null instance is what makes this registration apply to every object
                     // rather than one.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ExportEmbeddedImages", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ExportEmbeddedImages", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -388,7 +388,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ExportEmbeddedImages", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ExportEmbeddedImages", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ExportEmbeddedImages", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -400,7 +400,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The delegate receives the object, so it can, for example, return 90 for one
                     // instance and 10 for all others.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_JpegQuality", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_JpegQuality", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -411,7 +411,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The receiver comes first and the new value second, matching
                     // Action<SvgSaveOptions, int>.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_JpegQuality", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_JpegQuality", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -421,7 +421,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_MetafileRenderingMode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_MetafileRenderingMode", typeof(Aspose.Words.Saving.MetafileRenderingMode), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_MetafileRenderingMode", typeof(Aspose.Words.Saving.MetafileRenderingMode), new System.Type[0]);
                 }
             }
             
@@ -430,7 +430,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_MetafileRenderingMode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_MetafileRenderingMode", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_MetafileRenderingMode", typeof(void), new System.Type[] {
                                 typeof(Aspose.Words.Saving.MetafileRenderingMode)});
                 }
             }
@@ -442,7 +442,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The same pairing with PageIndex applies here: when a test fakes the page
                     // range for all objects, shim both getters.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_PageCount", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_PageCount", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -451,7 +451,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageCount", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_PageCount", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_PageCount", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -463,7 +463,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // A type-wide page index affects every SvgSaveOptions in the test, including
                     // ones created by the code under test.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_PageIndex", typeof(int), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_PageIndex", typeof(int), new System.Type[0]);
                 }
             }
             
@@ -472,7 +472,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageIndex", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_PageIndex", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_PageIndex", typeof(void), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -484,7 +484,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The returned string is not checked here; null reaches every caller that
                     // reads the alias.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ResourcesFolderAlias", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ResourcesFolderAlias", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -493,7 +493,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResourcesFolderAlias", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ResourcesFolderAlias", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ResourcesFolderAlias", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -505,7 +505,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The delegate sees each receiver, so one folder per object can be returned
                     // from a single delegate.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ResourcesFolder", typeof(string), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ResourcesFolder", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -514,7 +514,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResourcesFolder", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ResourcesFolder", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ResourcesFolder", typeof(void), new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -526,7 +526,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Every instance reports the SaveFormat this delegate returns, whatever it was
                     // built with.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_SaveFormat", typeof(Aspose.Words.SaveFormat), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_SaveFormat", typeof(Aspose.Words.SaveFormat), new System.Type[0]);
                 }
             }
             
@@ -537,7 +537,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The value handed to the delegate is not stored anywhere unless the delegate
                     // stores it.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_SaveFormat", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_SaveFormat", typeof(void), new System.Type[] {
                                 typeof(Aspose.Words.SaveFormat)});
                 }
             }
@@ -547,7 +547,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ShowPageBorder", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ShowPageBorder", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_ShowPageBorder", typeof(bool), new System.Type[0]);
                 }
             }
             
@@ -556,7 +556,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ShowPageBorder", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ShowPageBorder", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_ShowPageBorder", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -568,7 +568,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The return type must stay SvgTextOutputMode, or the type-wide lookup fails
                     // to find the accessor.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_TextOutputMode", typeof(Aspose.Words.Saving.SvgTextOutputMode), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_TextOutputMode", typeof(Aspose.Words.Saving.SvgTextOutputMode), new System.Type[0]);
                 }
             }
             
@@ -577,7 +577,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TextOutputMode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_TextOutputMode", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_TextOutputMode", typeof(void), new System.Type[] {
                                 typeof(Aspose.Words.Saving.SvgTextOutputMode)});
                 }
             }
@@ -589,7 +589,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The name string must match x515e84b3fc4c5959 exactly, as in the per-object
                     // setter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_x515e84b3fc4c5959", typeof(Aspose.Words.Saving.NumeralFormat), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_x515e84b3fc4c5959", typeof(Aspose.Words.Saving.NumeralFormat), new System.Type[0]);
                 }
             }
             
@@ -598,7 +598,7 @@ namespace Aspose.Words.Saving.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x515e84b3fc4c5959", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_x515e84b3fc4c5959", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "set_x515e84b3fc4c5959", typeof(void), new System.Type[] {
                                 typeof(Aspose.Words.Saving.NumeralFormat)});
                 }
             }
@@ -611,7 +611,7 @@ namespace Aspose.Words.Saving.Fakes
                     // This uses the same non-public registration as the per-object getter, but
                     // with a null instance, so it covers every object, and the delegate sees the
                     // receiver.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((System.Delegate)value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_xda76bf558c43e688", typeof(bool), new System.Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Saving.SvgSaveOptions), null, "get_xda76bf558c43e688", typeof(bool), new System.Type[0]);
                 }
             }
         }

@@ -64,7 +64,7 @@ namespace Aspose.Words.Saving.Fakes
                 // accessors below. The empty type list binds only the parameterless constructor.
                 // The delegate receives the object being built and replaces the constructor body
                 // for every new SwfToolTips, since no instance is given.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.SwfToolTips), ((object)(null)), ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.SwfToolTips), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -78,7 +78,7 @@ namespace Aspose.Words.Saving.Fakes
                 // control identifier. Passing this.Instance limits the detour to this one object.
                 // The name "get_Item", the string return type and the single key type must match
                 // the indexer getter exactly, because the target is looked up by them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.SwfToolTips, global::Aspose.Words.Saving.SwfViewerControlIdentifier, string>(value), typeof(global::Aspose.Words.Saving.SwfToolTips), ((object)(this.Instance)), "get_Item", typeof(string), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.SwfToolTips, global::Aspose.Words.Saving.SwfViewerControlIdentifier, string>(value), typeof(global::Aspose.Words.Saving.SwfToolTips), this.Instance, "get_Item", typeof(string), new global::System.Type[] {
                         typeof(global::Aspose.Words.Saving.SwfViewerControlIdentifier)});
             }
         }
@@ -91,7 +91,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The parameter types are listed key first, then value, in the order of the
                 // indexer setter. A different order or type would not match the setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.SwfToolTips, global::Aspose.Words.Saving.SwfViewerControlIdentifier, string>(value), typeof(global::Aspose.Words.Saving.SwfToolTips), ((object)(this.Instance)), "set_Item", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.SwfToolTips, global::Aspose.Words.Saving.SwfViewerControlIdentifier, string>(value), typeof(global::Aspose.Words.Saving.SwfToolTips), this.Instance, "set_Item", typeof(void), new global::System.Type[] {
                         typeof(global::Aspose.Words.Saving.SwfViewerControlIdentifier),
                         typeof(string)});
             }
@@ -111,7 +111,7 @@ namespace Aspose.Words.Saving.Fakes
                     // A null instance applies the detour to every SwfToolTips. The delegate
                     // already takes the receiver as its first parameter, so it is passed through
                     // without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.SwfToolTips), ((object)(null)), "get_Item", typeof(string), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SwfToolTips), null, "get_Item", typeof(string), new global::System.Type[] {
                             typeof(global::Aspose.Words.Saving.SwfViewerControlIdentifier)});
                 }
             }
@@ -124,7 +124,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The delegate replaces the indexer setter for all objects. Its second and
                     // third parameters are the identifier and the text, in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.SwfToolTips), ((object)(null)), "set_Item", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SwfToolTips), null, "set_Item", typeof(void), new global::System.Type[] {
                             typeof(global::Aspose.Words.Saving.SwfViewerControlIdentifier),
                             typeof(string)});
                 }

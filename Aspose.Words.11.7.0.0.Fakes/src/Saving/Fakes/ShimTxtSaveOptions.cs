@@ -65,7 +65,7 @@ namespace Aspose.Words.Saving.Fakes
                 // Unlike SwfToolTips, this constructor is registered as public. The null instance
                 // makes the delegate run in place of the parameterless constructor for every new
                 // TxtSaveOptions. Its argument is the new object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), ".ctor", typeof(void), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -78,7 +78,7 @@ namespace Aspose.Words.Saving.Fakes
                 // Uncurrify adds the TxtSaveOptions receiver in front, so the delegate takes no
                 // arguments. this.Instance confines the detour to one object. Whatever the
                 // delegate returns is what the Encoding getter yields for that object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::System.Text.Encoding>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "get_Encoding", typeof(global::System.Text.Encoding), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::System.Text.Encoding>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "get_Encoding", typeof(global::System.Text.Encoding), new global::System.Type[0]);
             }
         }
         
@@ -91,7 +91,7 @@ namespace Aspose.Words.Saving.Fakes
                 // The delegate replaces the setter body, so the real setter does not run. A later
                 // read of Encoding shows the new value only if the getter is shimmed too or the
                 // delegate stores it somewhere the test reads.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::System.Text.Encoding>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "set_Encoding", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::System.Text.Encoding>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "set_Encoding", typeof(void), new global::System.Type[] {
                         typeof(global::System.Text.Encoding)});
             }
         }
@@ -104,7 +104,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The getter's return type is bool. The delegate must be a Func<bool>, and its
                 // result is what this object reports for ExportHeadersFooters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "get_ExportHeadersFooters", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "get_ExportHeadersFooters", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -116,7 +116,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The bool parameter type has to match the setter's signature for the lookup to
                 // succeed. The delegate receives the value the caller passed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "set_ExportHeadersFooters", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "set_ExportHeadersFooters", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -129,7 +129,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The delegate's string result, whatever it is, becomes this object's
                 // ParagraphBreak.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, string>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "get_ParagraphBreak", typeof(string), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, string>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "get_ParagraphBreak", typeof(string), new global::System.Type[0]);
             }
         }
         
@@ -141,7 +141,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The string a caller assigns reaches the delegate unchanged, and the real setter
                 // does not run.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, string>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "set_ParagraphBreak", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, string>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "set_ParagraphBreak", typeof(void), new global::System.Type[] {
                         typeof(string)});
             }
         }
@@ -154,7 +154,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // This replaces the PreserveTableLayout getter for this object only. Other
                 // TxtSaveOptions objects keep their own behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "get_PreserveTableLayout", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "get_PreserveTableLayout", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -166,7 +166,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Only this object's setter is replaced. The bool passed by the caller is the
                 // delegate's only argument after Uncurrify.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "set_PreserveTableLayout", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "set_PreserveTableLayout", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -179,7 +179,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The return type is the SaveFormat enum, so the delegate returns a SaveFormat and
                 // callers of this object see that value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::Aspose.Words.SaveFormat>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::Aspose.Words.SaveFormat>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[0]);
             }
         }
         
@@ -191,7 +191,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The SaveFormat parameter type is needed to find the setter. The delegate
                 // receives the value being assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::Aspose.Words.SaveFormat>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "set_SaveFormat", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, global::Aspose.Words.SaveFormat>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "set_SaveFormat", typeof(void), new global::System.Type[] {
                         typeof(global::Aspose.Words.SaveFormat)});
             }
         }
@@ -203,7 +203,7 @@ namespace Aspose.Words.Saving.Fakes
             set
             {
                 // The delegate's bool result is what this object reports for SimplifyListLabels.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "get_SimplifyListLabels", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "get_SimplifyListLabels", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -215,7 +215,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The setter body is replaced for this object. The assigned bool is handed to the
                 // delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(this.Instance)), "set_SimplifyListLabels", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Saving.TxtSaveOptions, bool>(value), typeof(global::Aspose.Words.Saving.TxtSaveOptions), this.Instance, "set_SimplifyListLabels", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -234,7 +234,7 @@ namespace Aspose.Words.Saving.Fakes
                     // With a null instance the getter is replaced for every TxtSaveOptions. The
                     // delegate's first parameter is the object being read, so each object can get
                     // its own answer.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "get_Encoding", typeof(global::System.Text.Encoding), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "get_Encoding", typeof(global::System.Text.Encoding), new global::System.Type[0]);
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Applies to all objects. The delegate receives the target object and then the
                     // Encoding being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "set_Encoding", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "set_Encoding", typeof(void), new global::System.Type[] {
                             typeof(global::System.Text.Encoding)});
                 }
             }
@@ -259,7 +259,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Every TxtSaveOptions reports the delegate's result for ExportHeadersFooters.
                     // The object is passed in first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "get_ExportHeadersFooters", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "get_ExportHeadersFooters", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -271,7 +271,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The delegate replaces the setter on all objects and receives the object,
                     // then the bool.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "set_ExportHeadersFooters", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "set_ExportHeadersFooters", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -284,7 +284,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Every object's ParagraphBreak comes from this delegate, which gets the
                     // object being read.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "get_ParagraphBreak", typeof(string), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "get_ParagraphBreak", typeof(string), new global::System.Type[0]);
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Assignments to ParagraphBreak on any object reach the delegate as the object
                     // followed by the string.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "set_ParagraphBreak", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "set_ParagraphBreak", typeof(void), new global::System.Type[] {
                             typeof(string)});
                 }
             }
@@ -309,7 +309,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The PreserveTableLayout getter is replaced type-wide, and the receiving
                     // object is the delegate's argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "get_PreserveTableLayout", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "get_PreserveTableLayout", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The setter is replaced type-wide. The delegate receives the object, then the
                     // bool.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "set_PreserveTableLayout", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "set_PreserveTableLayout", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
@@ -334,7 +334,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Every TxtSaveOptions returns the delegate's SaveFormat. The object is passed
                     // as the first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[0]);
                 }
             }
             
@@ -346,7 +346,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // Assignments of SaveFormat on any object reach the delegate with the object
                     // first.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "set_SaveFormat", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "set_SaveFormat", typeof(void), new global::System.Type[] {
                             typeof(global::Aspose.Words.SaveFormat)});
                 }
             }
@@ -359,7 +359,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // SimplifyListLabels is read through this delegate for all objects, each
                     // passed in as the argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "get_SimplifyListLabels", typeof(bool), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "get_SimplifyListLabels", typeof(bool), new global::System.Type[0]);
                 }
             }
             
@@ -371,7 +371,7 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The setter is replaced on every object. The delegate receives the object,
                     // then the assigned bool.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), ((object)(null)), "set_SimplifyListLabels", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.TxtSaveOptions), null, "set_SimplifyListLabels", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }

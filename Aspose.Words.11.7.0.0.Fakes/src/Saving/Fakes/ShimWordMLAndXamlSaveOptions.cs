@@ -50,7 +50,7 @@ namespace Aspose.Words.Saving.Fakes
 			{ 
 				// The behavior covers every member of this type that has no explicit detour. It is
 				// keyed by the type, so it affects all objects of the type at once.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((global::System.Type)typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), value);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), value);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace Aspose.Words.Saving.Fakes
 				// exists before construction. The delegate receives the new object instead. The
 				// empty type array selects the parameterless constructor, and typeof(void) is its
 				// return type.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), null, ".ctor", (global::System.Type)typeof(void), new global::System.Type[] {  });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), null, ".ctor", typeof(void), new global::System.Type[] {  });
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace Aspose.Words.Saving.Fakes
 					// AllInstances delegates already take the object as their first parameter, so
 					// no Uncurrify is needed. The null instance applies the detour to every object
 					// of the type.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), null, "get_SaveFormat", (global::System.Type)typeof(global::Aspose.Words.SaveFormat), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), null, "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[] {  });
 				}
 			}
 
@@ -123,7 +123,7 @@ namespace Aspose.Words.Saving.Fakes
 				{
 					// The delegate gets the object and the incoming SaveFormat value. The null
 					// instance makes it apply to all objects.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), null, "set_SaveFormat", (global::System.Type)typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.WordML2003SaveOptions), null, "set_SaveFormat", typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
 				}
 			}
 		}
@@ -175,7 +175,7 @@ namespace Aspose.Words.Saving.Fakes
 		{
 			set 
 			{ 
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), value);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), value);
 			}
 		}
 
@@ -187,7 +187,7 @@ namespace Aspose.Words.Saving.Fakes
 			{ 
 				// Like every detour here, this one only takes effect inside an open ShimsContext
 				// and is removed when that context is disposed.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, ".ctor", (global::System.Type)typeof(void), new global::System.Type[] {  });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, ".ctor", typeof(void), new global::System.Type[] {  });
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace Aspose.Words.Saving.Fakes
 				{
 					// The delegate takes the object first and returns the count. Null as the
 					// instance makes every object use it.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_PageCount", (global::System.Type)typeof(int), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_PageCount", typeof(int), new global::System.Type[] {  });
 				}
 			}
 
@@ -320,7 +320,7 @@ namespace Aspose.Words.Saving.Fakes
 				set
 				{
 					// The delegate receives the object and the int being assigned.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_PageCount", (global::System.Type)typeof(void), new global::System.Type[] { typeof(int) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_PageCount", typeof(void), new global::System.Type[] { typeof(int) });
 				}
 			}
 
@@ -332,7 +332,7 @@ namespace Aspose.Words.Saving.Fakes
 				{
 					// The detour applies to all objects; the delegate gets the object whose
 					// PageIndex is read.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_PageIndex", (global::System.Type)typeof(int), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_PageIndex", typeof(int), new global::System.Type[] {  });
 				}
 			}
 
@@ -342,7 +342,7 @@ namespace Aspose.Words.Saving.Fakes
 						[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PageIndex", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_PageIndex", (global::System.Type)typeof(void), new global::System.Type[] { typeof(int) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_PageIndex", typeof(void), new global::System.Type[] { typeof(int) });
 				}
 			}
 
@@ -354,7 +354,7 @@ namespace Aspose.Words.Saving.Fakes
 				{
 					// The detour applies to all objects of this type only; the other save-option
 					// types are registered separately.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_SaveFormat", (global::System.Type)typeof(global::Aspose.Words.SaveFormat), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[] {  });
 				}
 			}
 
@@ -364,7 +364,7 @@ namespace Aspose.Words.Saving.Fakes
 						[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SaveFormat", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_SaveFormat", (global::System.Type)typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_SaveFormat", typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
 				}
 			}
 
@@ -376,7 +376,7 @@ namespace Aspose.Words.Saving.Fakes
 				{
 					// This detours the public getter on every object and returns the NumeralFormat
 					// the delegate chooses.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_x515e84b3fc4c5959", (global::System.Type)typeof(global::Aspose.Words.Saving.NumeralFormat), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_x515e84b3fc4c5959", typeof(global::Aspose.Words.Saving.NumeralFormat), new global::System.Type[] {  });
 				}
 			}
 
@@ -387,7 +387,7 @@ namespace Aspose.Words.Saving.Fakes
 				set
 				{
 					// The delegate gets the object and the NumeralFormat being assigned.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_x515e84b3fc4c5959", (global::System.Type)typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.Saving.NumeralFormat) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "set_x515e84b3fc4c5959", typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.Saving.NumeralFormat) });
 				}
 			}
 
@@ -402,7 +402,7 @@ namespace Aspose.Words.Saving.Fakes
 					// A null instance applies this detour to the non-public getter of every object
 					// of the type, not just one. The delegate receives each object as its first
 					// argument.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_xda76bf558c43e688", (global::System.Type)typeof(bool), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFixedSaveOptions), null, "get_xda76bf558c43e688", typeof(bool), new global::System.Type[] {  });
 				}
 			}
 		}
@@ -457,7 +457,7 @@ namespace Aspose.Words.Saving.Fakes
 			set 
 			{ 
 				// Attaching by type affects every object of this type that has no explicit detour.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType((global::System.Type)typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), value);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.AttachToType(typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), value);
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace Aspose.Words.Saving.Fakes
 			{ 
 				// The null instance is used because construction has no object yet. The empty type
 				// array picks the parameterless constructor.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), null, ".ctor", (global::System.Type)typeof(void), new global::System.Type[] {  });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), null, ".ctor", typeof(void), new global::System.Type[] {  });
 			}
 		}
 
@@ -509,7 +509,7 @@ namespace Aspose.Words.Saving.Fakes
 				{
 					// The delegate takes the object as its first parameter, and null as the
 					// instance applies it to all objects.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), null, "get_SaveFormat", (global::System.Type)typeof(global::Aspose.Words.SaveFormat), new global::System.Type[] {  });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), null, "get_SaveFormat", typeof(global::Aspose.Words.SaveFormat), new global::System.Type[] {  });
 				}
 			}
 
@@ -520,7 +520,7 @@ namespace Aspose.Words.Saving.Fakes
 				set
 				{
 					// The delegate receives each object and the SaveFormat being assigned.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)value, (global::System.Type)typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), null, "set_SaveFormat", (global::System.Type)typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.XamlFlowSaveOptions), null, "set_SaveFormat", typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
 				}
 			}
 		}

@@ -89,14 +89,14 @@ namespace Aspose.Words.Saving.Fakes
             // This runs at the start of every get and set of SaveFormat. It attaches only when
             // neither delegate is set, CallBase is false and the behavior supplies a value. After
             // that both delegates are non-null, so later calls leave them alone.
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // Setting only one delegate blocks attachment for both. For example, a test that sets
             // SaveFormatGet alone sends sets to CallBase or the behavior instead of to a shared
             // backing value.
             if (
-                ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
+                (((this.SaveFormatGet == null) &&
+                (this.SaveFormatSetSaveFormat == null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 // The getter and setter come from one holder, so later gets and sets share its
                 // value. Setting SaveFormat.Pdf through the property makes the next get return
@@ -117,9 +117,9 @@ namespace Aspose.Words.Saving.Fakes
                 this.AttachBackingFieldToSaveFormat(false);
                 // The observer is notified before dispatch, so the call is recorded even when the
                 // handler or the behavior throws.
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(OoxmlSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(OoxmlSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
+                    observer.Enter(typeof(OoxmlSaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Func<SaveFormat>), this, typeof(OoxmlSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
                 // Dispatch order is delegate, then CallBase, then behavior. A set delegate wins
                 // even when CallBase is true.
                 var handler = this.SaveFormatGet;
@@ -129,7 +129,7 @@ namespace Aspose.Words.Saving.Fakes
                     return base.SaveFormat;
                 // This is reached only when there is no getter delegate and CallBase is false.
                 // What is returned or thrown is up to the behavior.
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubOoxmlSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
@@ -137,9 +137,9 @@ namespace Aspose.Words.Saving.Fakes
                 // The setter keeps the getter's order. The observer also receives the incoming
                 // value, boxed.
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(OoxmlSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(OoxmlSaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
+                    observer.Enter(typeof(OoxmlSaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Action<SaveFormat>), this, typeof(OoxmlSaveOptions), "SaveFormat", false, typeof(SaveFormat)), value);
                 // Without a setter delegate, the value reaches the base property only when
                 // CallBase is true. Otherwise the behavior is called with just the instance and
                 // "set_SaveFormat", never the value.
@@ -150,7 +150,7 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                 else
                 {
-                    var behavior = ((IStub)this).InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     behavior.VoidResult<StubOoxmlSaveOptions>(this, "set_SaveFormat");
                 }
             }
@@ -215,7 +215,7 @@ namespace Aspose.Words.Saving.Fakes
         }
         /// <summary>Initializes a new instance</summary>
         public StubPdfDigitalSignatureDetails(X509Certificate2 certificate, string reason, string location, DateTime signatureDate) : 
-                base((X509Certificate2)certificate, reason, location, signatureDate)
+                base(certificate, reason, location, signatureDate)
         {
             // The arguments go to the base constructor unchanged. This stub overrides no member,
             // so CallBase, the behavior and the observer have nothing in this class to act on.
@@ -364,13 +364,13 @@ namespace Aspose.Words.Saving.Fakes
 
         private void AttachBackingFieldToSaveFormat(bool always)
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // The attach conditions match the other stubs: both delegates null, CallBase false,
             // and a value from the behavior. Setting either delegate turns attachment off.
             if (
-                ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
+                (((this.SaveFormatGet == null) &&
+                (this.SaveFormatSetSaveFormat == null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 var holder = new StubValueHolder<SaveFormat>(backing_saveFormat_Value);
                 this.SaveFormatGet = holder.GetGetter();
@@ -386,9 +386,9 @@ namespace Aspose.Words.Saving.Fakes
                 // Attaching comes first, so any value supplied by the behavior is in place before
                 // SaveFormatGet is read.
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(PdfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(PdfSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
+                    observer.Enter(typeof(PdfSaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Func<SaveFormat>), this, typeof(PdfSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
                 // A getter delegate takes precedence over CallBase, and the behavior is the last
                 // resort.
                 var handler = this.SaveFormatGet;
@@ -396,15 +396,15 @@ namespace Aspose.Words.Saving.Fakes
                     return handler();
                 if (this.CallBase)
                     return base.SaveFormat;
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubPdfSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(PdfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(PdfSaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
+                    observer.Enter(typeof(PdfSaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Action<SaveFormat>), this, typeof(PdfSaveOptions), "SaveFormat", false, typeof(SaveFormat)), value);
                 // A missing setter delegate falls through to base.SaveFormat only when CallBase is
                 // true. The behavior fallback never sees the value.
                 var handler = this.SaveFormatSetSaveFormat;
@@ -414,7 +414,7 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                 else
                 {
-                    var behavior = ((IStub)this).InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     behavior.VoidResult<StubPdfSaveOptions>(this, "set_SaveFormat");
                 }
             }
@@ -495,13 +495,13 @@ namespace Aspose.Words.Saving.Fakes
 
         private void AttachBackingFieldToSaveFormat(bool always)
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // Once a holder is attached, both delegates are non-null, so this condition fails on
             // every later call. To re-attach, a test must clear both delegates.
             if (
-                ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
+                (((this.SaveFormatGet == null) &&
+                (this.SaveFormatSetSaveFormat == null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 var holder = new StubValueHolder<SaveFormat>(backing_saveFormat_Value);
                 this.SaveFormatGet = holder.GetGetter();
@@ -515,24 +515,24 @@ namespace Aspose.Words.Saving.Fakes
             get
             {
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(RtfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(RtfSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
+                    observer.Enter(typeof(RtfSaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Func<SaveFormat>), this, typeof(RtfSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
                 // Checked after attachment so a holder getter installed on this same call is used.
                 var handler = this.SaveFormatGet;
                 if (handler != null)
                     return handler();
                 if (this.CallBase)
                     return base.SaveFormat;
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubRtfSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(RtfSaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(RtfSaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
+                    observer.Enter(typeof(RtfSaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Action<SaveFormat>), this, typeof(RtfSaveOptions), "SaveFormat", false, typeof(SaveFormat)), value);
                 var handler = this.SaveFormatSetSaveFormat;
                 // The setter delegate replaces the base setter entirely. With CallBase true and a
                 // delegate present, base.SaveFormat is not set.
@@ -542,7 +542,7 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                 else
                 {
-                    var behavior = ((IStub)this).InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     behavior.VoidResult<StubRtfSaveOptions>(this, "set_SaveFormat");
                 }
             }
@@ -623,13 +623,13 @@ namespace Aspose.Words.Saving.Fakes
 
         private void AttachBackingFieldToSaveFormat(bool always)
         {
-            var behavior = ((IStub)this).InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             SaveFormat backing_saveFormat_Value;
             // CallBase true prevents attachment here too, even though the accessors below never
             // call the base property.
             if (
-                ((((Delegate)this.SaveFormatGet == (Delegate)null) &&
-                ((Delegate)this.SaveFormatSetSaveFormat == (Delegate)null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
+                (((this.SaveFormatGet == null) &&
+                (this.SaveFormatSetSaveFormat == null)) && !this.CallBase) && (behavior.TryGetValue<SaveFormat>(this, out backing_saveFormat_Value) || always))
             {
                 var holder = new StubValueHolder<SaveFormat>(backing_saveFormat_Value);
                 this.SaveFormatGet = holder.GetGetter();
@@ -643,23 +643,23 @@ namespace Aspose.Words.Saving.Fakes
             get
             {
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(SaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Func<SaveFormat>), (object)this, typeof(SaveOptions), "SaveFormat", true, typeof(SaveFormat)));
+                    observer.Enter(typeof(SaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Func<SaveFormat>), this, typeof(SaveOptions), "SaveFormat", true, typeof(SaveFormat)));
                 // Unlike the other save-option stubs, there is no CallBase branch. With no getter
                 // delegate, the call always ends at the behavior, whatever CallBase holds.
                 var handler = this.SaveFormatGet;
                 if (handler != null)
                     return handler();
-                var behavior = ((IStub)this).InstanceBehavior;
+                var behavior = this.InstanceBehavior;
                 return behavior.Result<StubSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
                 this.AttachBackingFieldToSaveFormat(false);
-                var observer = ((IStubObservable)this).InstanceObserver;
+                var observer = this.InstanceObserver;
                 if (observer != null)
-                    observer.Enter(typeof(SaveOptions), (Delegate)StubRuntime.BindProperty((System.Type)typeof(FakesDelegates.Action<SaveFormat>), (object)this, typeof(SaveOptions), "SaveFormat", false, typeof(SaveFormat)), (object)value);
+                    observer.Enter(typeof(SaveOptions), StubRuntime.BindProperty(typeof(FakesDelegates.Action<SaveFormat>), this, typeof(SaveOptions), "SaveFormat", false, typeof(SaveFormat)), value);
                 // The setter has no CallBase branch either. Without a setter delegate, the
                 // behavior decides, and the value is neither stored nor passed on.
                 var handler = this.SaveFormatSetSaveFormat;
@@ -667,7 +667,7 @@ namespace Aspose.Words.Saving.Fakes
                     handler(value);
                 else
                 {
-                    var behavior = ((IStub)this).InstanceBehavior;
+                    var behavior = this.InstanceBehavior;
                     behavior.VoidResult<StubSaveOptions>(this, "set_SaveFormat");
                 }
             }

@@ -31,11 +31,11 @@ public void AttachBackingFieldToSaveFormat()
 
 private void AttachBackingFieldToSaveFormat(bool always)
 {
-    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+    IStubBehavior behavior = this.InstanceBehavior;
     Aspose.Words.SaveFormat value;
     // This acts only while neither delegate is assigned and CallBase is off. Once it attaches,
     // both delegates are non-null, so later calls leave them alone.
-    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && (behavior.TryGetValue<SaveFormat>((object)this, out value) || always))
+    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && (behavior.TryGetValue<SaveFormat>(this, out value) || always))
     {
         // The getter and setter share this one holder, so a value written through the setter is
         // read back through the getter.
@@ -98,7 +98,7 @@ private void AttachBackingFieldToSaveFormat(bool always)
 // This must run before the delegate checks below. Otherwise the first read would skip the stored
 // value and fall through to CallBase or the behavior.
 this.AttachBackingFieldToSaveFormat(false);
-IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+IStubObserver observer = this.InstanceObserver;
 if (observer != null)
 {
     // The observer sees every read, including reads that a delegate, the base class or the
@@ -118,13 +118,13 @@ if (observer != null)
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<StubXamlFlowSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
 this.AttachBackingFieldToSaveFormat(false);
-IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+IStubObserver observer = this.InstanceObserver;
 if (observer != null)
 {
     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat> fake = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>), this, typeof(XamlFlowSaveOptions), "SaveFormat", false, typeof(SaveFormat));
@@ -143,7 +143,7 @@ if (observer != null)
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // The value itself is not passed on here; the behavior gets only the call name.
                 behavior.VoidResult<StubXamlFlowSaveOptions>(this, "set_SaveFormat");
             }

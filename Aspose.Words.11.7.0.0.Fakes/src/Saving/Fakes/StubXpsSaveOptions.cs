@@ -31,11 +31,11 @@ public void AttachBackingFieldToSaveFormat()
 
 private void AttachBackingFieldToSaveFormat(bool always)
 {
-    IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+    IStubBehavior behavior = this.InstanceBehavior;
     Aspose.Words.SaveFormat value;
     // This attaches only if neither delegate is set and CallBase is off. Afterwards both delegates
     // are non-null, so it never attaches again.
-    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && (behavior.TryGetValue<SaveFormat>((object)this, out value) || always))
+    if ((this.SaveFormatGet == null) && (this.SaveFormatSetSaveFormat == null) && (!this.___callBase) && (behavior.TryGetValue<SaveFormat>(this, out value) || always))
     {
         // A single holder feeds both delegates, which keeps get and set consistent with each
         // other.
@@ -100,7 +100,7 @@ private void AttachBackingFieldToSaveFormat(bool always)
 // This runs before the delegate checks, so a behavior-supplied value is in place on the very first
 // read.
 this.AttachBackingFieldToSaveFormat(false);
-IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+IStubObserver observer = this.InstanceObserver;
 if (observer != null)
 {
     // The observer is notified even when the value comes from a delegate, the base class or the
@@ -120,13 +120,13 @@ if (observer != null)
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 return behavior.Result<StubXpsSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
 this.AttachBackingFieldToSaveFormat(false);
-IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+IStubObserver observer = this.InstanceObserver;
 if (observer != null)
 {
     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat> fake = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>), this, typeof(XpsSaveOptions), "SaveFormat", false, typeof(SaveFormat));
@@ -146,7 +146,7 @@ if (observer != null)
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                IStubBehavior behavior = this.InstanceBehavior;
                 // This is reached only with no setter delegate and CallBase off. The value is
                 // dropped, and only the call name reaches the behavior.
                 behavior.VoidResult<StubXpsSaveOptions>(this, "set_SaveFormat");

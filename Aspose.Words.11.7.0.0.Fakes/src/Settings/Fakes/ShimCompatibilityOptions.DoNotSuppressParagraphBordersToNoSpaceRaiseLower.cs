@@ -24,7 +24,7 @@ namespace Aspose.Words.Settings.Fakes
                 // CompatibilityOptions objects keep their own behaviour. The empty Type array and
                 // the bool return type describe the getter's signature: no parameters, returning
                 // bool. If either disagrees with the real accessor, the lookup cannot match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotSuppressParagraphBorders", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotSuppressParagraphBorders", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -42,7 +42,7 @@ namespace Aspose.Words.Settings.Fakes
                 // delegate receives the instance followed by the bool being assigned. Changing the
                 // Action's type argument without changing this Type array breaks the signature
                 // match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotSuppressParagraphBorders", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotSuppressParagraphBorders", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -55,7 +55,7 @@ namespace Aspose.Words.Settings.Fakes
                 // The pattern matches the getter above it, for DoNotUseEastAsianBreakRules. The
                 // literal "get_DoNotUseEastAsianBreakRules" must match the attribute on the line
                 // above character for character.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotUseEastAsianBreakRules", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotUseEastAsianBreakRules", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -67,7 +67,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for DoNotUseEastAsianBreakRules. The parameter array holds one
                 // bool, matching the single value argument of a property setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotUseEastAsianBreakRules", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotUseEastAsianBreakRules", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -80,7 +80,7 @@ namespace Aspose.Words.Settings.Fakes
                 // This shim is scoped to the wrapped instance, as elsewhere in this class. The
                 // accessor name keeps the library's own "HTML" casing, and resolution is by exact
                 // string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotUseHTMLParagraphAutoSpacing", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotUseHTMLParagraphAutoSpacing", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -93,7 +93,7 @@ namespace Aspose.Words.Settings.Fakes
                 // The registration uses a void return and one bool parameter. A mismatch with
                 // set_DoNotUseHTMLParagraphAutoSpacing means the shim is not attached to that
                 // accessor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotUseHTMLParagraphAutoSpacing", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotUseHTMLParagraphAutoSpacing", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -105,7 +105,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // This getter replacement takes no arguments. Whatever the delegate returns
                 // becomes the value read from this instance while the shim is in effect.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotUseIndentAsNumberingTabStop", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotUseIndentAsNumberingTabStop", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -118,7 +118,7 @@ namespace Aspose.Words.Settings.Fakes
                 // This setter replacement receives the assigned bool. The library's own storage is
                 // not updated by it, so a later read goes to whatever the getter shim or the
                 // library returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotUseIndentAsNumberingTabStop", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotUseIndentAsNumberingTabStop", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -130,7 +130,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // "DoNotVertAlignCellWithSp" is used exactly as the library names the accessor.
                 // The getter signature is bool with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotVertAlignCellWithSp", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotVertAlignCellWithSp", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -142,7 +142,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter for the same switch takes one bool and returns void, and it is
                 // registered against base.Instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotVertAlignCellWithSp", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotVertAlignCellWithSp", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -154,7 +154,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The getter shim for DoNotVertAlignInTxbx. The name string must match the
                 // attribute on the line above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotVertAlignInTxbx", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotVertAlignInTxbx", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -166,7 +166,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for DoNotVertAlignInTxbx. The Type array has one entry because a
                 // property setter takes exactly its value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotVertAlignInTxbx", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotVertAlignInTxbx", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -178,7 +178,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The getter shim for DoNotWrapTextWithPunct, with no parameters and a bool
                 // return.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotWrapTextWithPunct", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_DoNotWrapTextWithPunct", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -190,7 +190,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for DoNotWrapTextWithPunct. The assigned value reaches the test
                 // delegate as its only argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotWrapTextWithPunct", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_DoNotWrapTextWithPunct", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -202,7 +202,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // "FootnoteLayoutLikeWW8" is used exactly as the library names it. The getter
                 // signature is bool with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_FootnoteLayoutLikeWW8", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_FootnoteLayoutLikeWW8", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -214,7 +214,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // This setter replacement is attached to this wrapped instance, with a void return
                 // and one bool parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_FootnoteLayoutLikeWW8", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_FootnoteLayoutLikeWW8", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -226,7 +226,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The getter shim for ForgetLastTabAlignment. The delegate's result replaces the
                 // library's value for this object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_ForgetLastTabAlignment", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_ForgetLastTabAlignment", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -238,7 +238,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for ForgetLastTabAlignment. Assigning only this one leaves the
                 // getter on the library's own code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_ForgetLastTabAlignment", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_ForgetLastTabAlignment", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -249,7 +249,7 @@ namespace Aspose.Words.Settings.Fakes
             set
             {
                 // The getter shim for GrowAutofit, registered with an empty parameter list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_GrowAutofit", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_GrowAutofit", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -261,7 +261,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for GrowAutofit, registered with a single bool parameter and a
                 // void return.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_GrowAutofit", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_GrowAutofit", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -273,7 +273,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The getter shim for LayoutRawTableWidth. The literal must stay in step with the
                 // ShimMethod attribute above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_LayoutRawTableWidth", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_LayoutRawTableWidth", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -285,7 +285,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for LayoutRawTableWidth, keyed to base.Instance like every
                 // registration in this class.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_LayoutRawTableWidth", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_LayoutRawTableWidth", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -296,7 +296,7 @@ namespace Aspose.Words.Settings.Fakes
             set
             {
                 // The getter shim for LayoutTableRowsApart, with a bool return and no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_LayoutTableRowsApart", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_LayoutTableRowsApart", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -308,7 +308,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for LayoutTableRowsApart. The assigned bool is passed straight
                 // to the test's Action.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_LayoutTableRowsApart", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_LayoutTableRowsApart", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -320,7 +320,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // "LineWrapLikeWord6" is used exactly as the accessor is named. The getter takes
                 // no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_LineWrapLikeWord6", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_LineWrapLikeWord6", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -332,7 +332,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for LineWrapLikeWord6, with one bool parameter and a void
                 // return.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_LineWrapLikeWord6", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_LineWrapLikeWord6", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -344,7 +344,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // "MWSmallCaps" is used as the library spells it, and resolution depends on that
                 // exact casing.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_MWSmallCaps", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_MWSmallCaps", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -356,7 +356,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for MWSmallCaps. The Type array must list bool, or the signature
                 // does not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_MWSmallCaps", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_MWSmallCaps", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -368,7 +368,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The getter shim for NoColumnBalance. Its value replaces the library's for this
                 // instance only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoColumnBalance", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoColumnBalance", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -380,7 +380,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for NoColumnBalance, with a single bool parameter and a void
                 // return.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoColumnBalance", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoColumnBalance", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -391,7 +391,7 @@ namespace Aspose.Words.Settings.Fakes
             set
             {
                 // The getter shim for NoExtraLineSpacing, registered with an empty parameter list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoExtraLineSpacing", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoExtraLineSpacing", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -403,7 +403,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for NoExtraLineSpacing. Like the others, it does not store the
                 // value anywhere itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoExtraLineSpacing", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoExtraLineSpacing", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -414,7 +414,7 @@ namespace Aspose.Words.Settings.Fakes
             set
             {
                 // The getter shim for NoLeading, with a bool return and no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoLeading", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoLeading", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -425,7 +425,7 @@ namespace Aspose.Words.Settings.Fakes
             set
             {
                 // The setter shim for NoLeading, keyed to the wrapped instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoLeading", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoLeading", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -437,7 +437,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The getter shim for NoSpaceRaiseLower. The name literal must match the attribute
                 // above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoSpaceRaiseLower", typeof(bool), new global::System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "get_NoSpaceRaiseLower", typeof(bool), new global::System.Type[0]);
             }
         }
 
@@ -449,7 +449,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // The setter shim for NoSpaceRaiseLower, with one bool parameter and a void
                 // return, matching the property setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoSpaceRaiseLower", typeof(void), new global::System.Type[] { typeof(bool) });
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), base.Instance, "set_NoSpaceRaiseLower", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
     }

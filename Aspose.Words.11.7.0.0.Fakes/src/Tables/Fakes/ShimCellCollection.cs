@@ -59,7 +59,7 @@ namespace Aspose.Words.Tables.Fakes
         public ShimCellCollection Bind(global::Aspose.Words.INodeCollection target)
         {
             // A null target throws before anything is registered.
-            if (((object)target == null))
+            if ((target == null))
             {
                 throw new global::System.ArgumentNullException("target");
             }

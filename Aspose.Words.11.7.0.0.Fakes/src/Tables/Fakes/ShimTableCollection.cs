@@ -58,7 +58,7 @@ namespace Aspose.Words.Tables.Fakes {
         /// <param name="target">收到委托的实例。</param>
         public ShimTableCollection Bind(Aspose.Words.INodeCollection target) {
             // A null target cannot be bound, so it is rejected before it reaches the runtime.
-            if (((object)target == null)) {
+            if ((target == null)) {
                 throw new System.ArgumentNullException("target");
             }
             ShimRuntime.Bind<Aspose.Words.Tables.TableCollection, ShimTableCollection, Aspose.Words.INodeCollection>(this, target);
