@@ -66,10 +66,9 @@ namespace Aspose.Words.Fakes
                 // Uncurrify wraps the receiver-less delegate so it takes the Bookmark as a first
                 // argument and ignores it; the runtime always calls instance members with the
                 // receiver.
-                FakesDelegates.Func<Aspose.Words.Bookmark, BookmarkEnd> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, BookmarkEnd>(value);
                 // The name, return type and empty parameter list must all match the real getter,
                 // or the replacement cannot be bound to it.
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "get_BookmarkEnd", typeof(BookmarkEnd), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, BookmarkEnd>(value), typeof(Bookmark), base.Instance, "get_BookmarkEnd", typeof(BookmarkEnd), new Type[0]);
             }
         }
 
@@ -78,8 +77,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_BookmarkStart", 20)]
             set
             {
-                FakesDelegates.Func<Aspose.Words.Bookmark, BookmarkStart> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, BookmarkStart>(value);
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "get_BookmarkStart", typeof(BookmarkStart), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, BookmarkStart>(value), typeof(Bookmark), base.Instance, "get_BookmarkStart", typeof(BookmarkStart), new Type[0]);
             }
         }
 
@@ -92,10 +90,9 @@ namespace Aspose.Words.Fakes
             [ShimMethod(".ctor", 0x24)]
             set
             {
-                FakesDelegates.Action<Aspose.Words.Bookmark, BookmarkStart> v0 = value;
                 // The constructor is reached through the non-public route with a null instance.
                 // The single BookmarkStart parameter type selects which constructor is replaced.
-                ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), null, ".ctor", typeof(void), new Type[] { typeof(BookmarkStart) });
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Bookmark), null, ".ctor", typeof(void), new Type[] { typeof(BookmarkStart) });
             }
         }
 
@@ -104,8 +101,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Name", 20)]
             set
             {
-                FakesDelegates.Func<Aspose.Words.Bookmark, string> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value);
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "get_Name", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value), typeof(Bookmark), base.Instance, "get_Name", typeof(string), new Type[0]);
             }
         }
 
@@ -118,8 +114,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_Name", 20)]
             set
             {
-                FakesDelegates.Action<Aspose.Words.Bookmark, string> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value);
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "set_Name", typeof(void), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value), typeof(Bookmark), base.Instance, "set_Name", typeof(void), new Type[] { typeof(string) });
             }
         }
 
@@ -132,8 +127,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("Remove", 20)]
             set
             {
-                FakesDelegates.Action<Aspose.Words.Bookmark> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark>(value);
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "Remove", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark>(value), typeof(Bookmark), base.Instance, "Remove", typeof(void), new Type[0]);
             }
         }
 
@@ -142,8 +136,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Text", 20)]
             set
             {
-                FakesDelegates.Func<Aspose.Words.Bookmark, string> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value);
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "get_Text", typeof(string), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value), typeof(Bookmark), base.Instance, "get_Text", typeof(string), new Type[0]);
             }
         }
 
@@ -152,8 +145,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_Text", 20)]
             set
             {
-                FakesDelegates.Action<Aspose.Words.Bookmark, string> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value);
-                ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), base.Instance, "set_Text", typeof(void), new Type[] { typeof(string) });
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, string>(value), typeof(Bookmark), base.Instance, "set_Text", typeof(void), new Type[] { typeof(string) });
             }
         }
 
@@ -166,10 +158,9 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x241b56d731eb66a7", 0x24)]
             set
             {
-                FakesDelegates.Func<Aspose.Words.Bookmark, Node, bool> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, Node, bool>(value);
                 // Non-public members need the NonPublic registration; the public route would not
                 // find them.
-                ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), base.Instance, "x241b56d731eb66a7", typeof(bool), new Type[] { typeof(Node) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, Node, bool>(value), typeof(Bookmark), base.Instance, "x241b56d731eb66a7", typeof(bool), new Type[] { typeof(Node) });
             }
         }
 
@@ -178,8 +169,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x267e63baaf7bc424", 0x24)]
             set
             {
-                FakesDelegates.Action<Aspose.Words.Bookmark> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark>(value);
-                ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), base.Instance, "x267e63baaf7bc424", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark>(value), typeof(Bookmark), base.Instance, "x267e63baaf7bc424", typeof(void), new Type[0]);
             }
         }
 
@@ -188,8 +178,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x4109adf752c7242b", 0x24)]
             set
             {
-                FakesDelegates.Action<Aspose.Words.Bookmark> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark>(value);
-                ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), base.Instance, "x4109adf752c7242b", typeof(void), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark>(value), typeof(Bookmark), base.Instance, "x4109adf752c7242b", typeof(void), new Type[0]);
             }
         }
 
@@ -198,8 +187,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x633d57e35b6715a4", 0x24)]
             set
             {
-                FakesDelegates.Func<Aspose.Words.Bookmark, bool, string> v0 = FakesExtensions.Uncurrify<Aspose.Words.Bookmark, bool, string>(value);
-                ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), base.Instance, "x633d57e35b6715a4", typeof(string), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Bookmark, bool, string>(value), typeof(Bookmark), base.Instance, "x633d57e35b6715a4", typeof(string), new Type[] { typeof(bool) });
             }
         }
 
@@ -215,10 +203,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_BookmarkEnd", 20)]
                 set
                 {
-                    FakesDelegates.Func<Aspose.Words.Bookmark, BookmarkEnd> v0 = value;
                     // The value is passed as-is, with no Uncurrify, since it already takes the
                     // Bookmark as its first parameter.
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "get_BookmarkEnd", typeof(BookmarkEnd), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "get_BookmarkEnd", typeof(BookmarkEnd), new Type[0]);
                 }
             }
 
@@ -227,8 +214,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_BookmarkStart", 20)]
                 set
                 {
-                    FakesDelegates.Func<Aspose.Words.Bookmark, BookmarkStart> v0 = value;
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "get_BookmarkStart", typeof(BookmarkStart), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "get_BookmarkStart", typeof(BookmarkStart), new Type[0]);
                 }
             }
 
@@ -237,8 +223,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Name", 20)]
                 set
                 {
-                    FakesDelegates.Func<Aspose.Words.Bookmark, string> v0 = value;
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "get_Name", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "get_Name", typeof(string), new Type[0]);
                 }
             }
 
@@ -247,8 +232,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_Name", 20)]
                 set
                 {
-                    FakesDelegates.Action<Aspose.Words.Bookmark, string> v0 = value;
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "set_Name", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "set_Name", typeof(void), new Type[] { typeof(string) });
                 }
             }
 
@@ -257,8 +241,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("Remove", 20)]
                 set
                 {
-                    FakesDelegates.Action<Aspose.Words.Bookmark> v0 = value;
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "Remove", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "Remove", typeof(void), new Type[0]);
                 }
             }
 
@@ -267,8 +250,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Text", 20)]
                 set
                 {
-                    FakesDelegates.Func<Aspose.Words.Bookmark, string> v0 = value;
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "get_Text", typeof(string), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "get_Text", typeof(string), new Type[0]);
                 }
             }
 
@@ -277,8 +259,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_Text", 20)]
                 set
                 {
-                    FakesDelegates.Action<Aspose.Words.Bookmark, string> v0 = value;
-                    ShimRuntime.SetShimPublicInstance(v0, typeof(Bookmark), null, "set_Text", typeof(void), new Type[] { typeof(string) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Bookmark), null, "set_Text", typeof(void), new Type[] { typeof(string) });
                 }
             }
 
@@ -287,8 +268,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x241b56d731eb66a7", 0x24)]
                 set
                 {
-                    FakesDelegates.Func<Aspose.Words.Bookmark, Node, bool> v0 = value;
-                    ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), null, "x241b56d731eb66a7", typeof(bool), new Type[] { typeof(Node) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Bookmark), null, "x241b56d731eb66a7", typeof(bool), new Type[] { typeof(Node) });
                 }
             }
 
@@ -297,8 +277,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x267e63baaf7bc424", 0x24)]
                 set
                 {
-                    FakesDelegates.Action<Aspose.Words.Bookmark> v0 = value;
-                    ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), null, "x267e63baaf7bc424", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Bookmark), null, "x267e63baaf7bc424", typeof(void), new Type[0]);
                 }
             }
 
@@ -307,8 +286,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x4109adf752c7242b", 0x24)]
                 set
                 {
-                    FakesDelegates.Action<Aspose.Words.Bookmark> v0 = value;
-                    ShimRuntime.SetShimNonPublicInstance(v0, typeof(Bookmark), null, "x4109adf752c7242b", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Bookmark), null, "x4109adf752c7242b", typeof(void), new Type[0]);
                 }
             }
             /// <summary>
@@ -320,8 +298,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x633d57e35b6715a4", 0x24)]
                 set
                 {
-                    FakesDelegates.Func<Bookmark, bool, string> func = value;
-                    ShimRuntime.SetShimNonPublicInstance(func, typeof(Bookmark), null, "x633d57e35b6715a4", typeof(string), new Type[] { typeof(bool) });
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(Bookmark), null, "x633d57e35b6715a4", typeof(string), new Type[] { typeof(bool) });
                 }
             }
         }

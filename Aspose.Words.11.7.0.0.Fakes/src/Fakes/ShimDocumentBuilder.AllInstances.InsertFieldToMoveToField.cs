@@ -24,15 +24,14 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertField", 20)]
                 set
                 {
-                    // The delegate is held in a local before registration, so the property has no
+                    // The delegate is only passed on to registration, so the property has no
                     // backing field and no getter. A test cannot read back which delegate is in
                     // place.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, string, global::Aspose.Words.Fields.Field> @delegate = value;
                     // The parameter type array is what picks the overload, so its order and types
                     // must match the real signature exactly, as listed in the summary; the
                     // delegate's own first argument is the builder instance and is not part of
                     // this array.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertField",
@@ -49,8 +48,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertFootnote", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, FootnoteType, string, global::Aspose.Words.Footnote> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertFootnote",
@@ -67,10 +65,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertHtml", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder, string> @delegate = value;
                     // InsertHtml returns nothing, so the replacement is an Action and is
                     // registered with typeof(void).
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertHtml",
@@ -86,10 +83,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertHyperlink", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, string, bool, global::Aspose.Words.Fields.Field> @delegate = value;
                     // The trailing bool must stay the last entry to match the real InsertHyperlink
                     // signature.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertHyperlink",
@@ -110,8 +106,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, byte[], global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -127,8 +122,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, byte[], double, double, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -150,12 +144,11 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, byte[], global::Aspose.Words.Drawing.RelativeHorizontalPosition, double, global::Aspose.Words.Drawing.RelativeVerticalPosition, double, double, double, global::Aspose.Words.Drawing.WrapType, global::Aspose.Words.Drawing.Shape> @delegate = value;
                     // The eight parameter types must appear in the same order as in the real
                     // signature, position enums and doubles included. Swapping two doubles keeps
                     // the same array, but swapping a double with an enum gives a signature that no
                     // longer matches.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -178,8 +171,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, Image, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -195,8 +187,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, Image, double, double, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -214,8 +205,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, Image, global::Aspose.Words.Drawing.RelativeHorizontalPosition, double, global::Aspose.Words.Drawing.RelativeVerticalPosition, double, double, double, global::Aspose.Words.Drawing.WrapType, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -238,8 +228,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, Stream, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -255,8 +244,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, Stream, double, double, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -274,8 +262,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, Stream, global::Aspose.Words.Drawing.RelativeHorizontalPosition, double, global::Aspose.Words.Drawing.RelativeVerticalPosition, double, double, double, global::Aspose.Words.Drawing.WrapType, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -298,8 +285,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -315,8 +301,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, double, double, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -334,8 +319,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertImage", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, global::Aspose.Words.Drawing.RelativeHorizontalPosition, double, global::Aspose.Words.Drawing.RelativeVerticalPosition, double, double, double, global::Aspose.Words.Drawing.WrapType, global::Aspose.Words.Drawing.Shape> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertImage",
@@ -358,10 +342,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertNode", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder, global::Aspose.Words.Node> @delegate = value;
                     // The parameter is the base Node type, so calls passing any node subclass
                     // reach this shim.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertNode",
@@ -380,9 +363,8 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertParagraph", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, global::Aspose.Words.Paragraph> @delegate = value;
                     // new Type[0] selects the overload with no parameters.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertParagraph",
@@ -397,8 +379,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertTableOfContents", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, global::Aspose.Words.Fields.Field> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertTableOfContents",
@@ -414,11 +395,10 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("InsertTextInput", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, global::Aspose.Words.Fields.TextFormFieldType, string, string, int, global::Aspose.Words.Fields.FormField> @delegate = value;
                     // Two adjacent string parameters follow the enum. The Type array cannot check
                     // which string the delegate treats as which, so their meaning rests on the
                     // real signature's order.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "InsertTextInput",
@@ -440,10 +420,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_IsAtEndOfParagraph", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, bool> @delegate = value;
                     // An empty Type array targets the parameterless getter. A getter has no other
                     // overload, but the return type given here still has to be bool to match it.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "get_IsAtEndOfParagraph",
@@ -458,8 +437,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_IsAtStartOfParagraph", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, bool> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "get_IsAtStartOfParagraph",
@@ -474,8 +452,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Italic", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, bool> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "get_Italic",
@@ -492,10 +469,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("set_Italic", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder, bool> @delegate = value;
                     // The return type is typeof(void) because the real setter returns nothing. The
                     // delegate is an Action, so the two must agree.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "set_Italic",
@@ -513,8 +489,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_ListFormat", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, global::Aspose.Words.ListFormat> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "get_ListFormat",
@@ -532,8 +507,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("MoveToBookmark", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, bool> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "MoveToBookmark",
@@ -552,8 +526,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("MoveToBookmark", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DocumentBuilder, string, bool, bool, bool> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "MoveToBookmark",
@@ -574,8 +547,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("MoveToCell", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder, int, int, int, int> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "MoveToCell",
@@ -596,8 +568,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("MoveToDocumentEnd", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "MoveToDocumentEnd",
@@ -612,8 +583,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("MoveToDocumentStart", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder> @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "MoveToDocumentStart",
@@ -628,10 +598,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("MoveToField", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DocumentBuilder, global::Aspose.Words.Fields.Field, bool> @delegate = value;
                     // The Field and bool parameters must match the real MoveToField signature in
                     // this order.
-                    ShimRuntime.SetShimPublicInstance(@delegate,
+                    ShimRuntime.SetShimPublicInstance(value,
                                                       typeof(DocumentBuilder),
                                                       null, 
                                                       "MoveToField",

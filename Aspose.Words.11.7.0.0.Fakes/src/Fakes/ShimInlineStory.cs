@@ -106,13 +106,11 @@ namespace Aspose.Words.Fakes
             {
                 // The name, the Node return type and this one-element list together select
                 // Clone(Boolean).
-                global::System.Type[] types = new global::System.Type[1] {typeof(global::System.Boolean)}
-                    ;
                 // Uncurrify turns the delegate, which has no receiver, into one that takes the
                 // InlineStory first, the form the runtime calls. Passing this.Instance limits the
                 // detour to the one object this shim wraps, and other instances keep their current
                 // behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Boolean, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Clone", typeof(global::Aspose.Words.Node), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Boolean, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Clone", typeof(global::Aspose.Words.Node), new global::System.Type[1] { typeof(global::System.Boolean) });
             }
         }
         /// <summary>
@@ -127,8 +125,7 @@ namespace Aspose.Words.Fakes
             {
                 // An empty array means a parameterless member. The void return is given as
                 // typeof(void).
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "EnsureMinimum", typeof(void), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "EnsureMinimum", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -141,8 +138,7 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FirstParagraph", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_FirstParagraph", typeof(global::Aspose.Words.Paragraph), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_FirstParagraph", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -153,9 +149,8 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Font", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
                 // The registered return type Font must match the getter's declared type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Font>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_Font", typeof(global::Aspose.Words.Font), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Font>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_Font", typeof(global::Aspose.Words.Font), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -166,9 +161,8 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_IsDeleteRevision", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
                 // Both revision flags use a Boolean getter with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Boolean>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_IsDeleteRevision", typeof(global::System.Boolean), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Boolean>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_IsDeleteRevision", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -179,8 +173,7 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_IsInsertRevision", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Boolean>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_IsInsertRevision", typeof(global::System.Boolean), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Boolean>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_IsInsertRevision", typeof(global::System.Boolean), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -191,10 +184,9 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastParagraph", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
                 // LastParagraph, FirstParagraph and ParentParagraph share one delegate type, so
                 // only the name string decides which getter is hooked.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_LastParagraph", typeof(global::Aspose.Words.Paragraph), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_LastParagraph", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -205,10 +197,9 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Paragraphs", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
                 // The return type is ParagraphCollection, not Paragraph. A copy taken from a
                 // Paragraph getter must change both the generic argument and the typeof.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.ParagraphCollection>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_Paragraphs", typeof(global::Aspose.Words.ParagraphCollection), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.ParagraphCollection>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_Paragraphs", typeof(global::Aspose.Words.ParagraphCollection), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -219,8 +210,7 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ParentParagraph", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_ParentParagraph", typeof(global::Aspose.Words.Paragraph), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_ParentParagraph", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -231,10 +221,9 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Tables", 20)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
                 // The shim replaces only the getter result for this instance. The TableCollection
                 // it returns comes entirely from the test's delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, Aspose.Words.Tables.TableCollection>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_Tables", typeof(Aspose.Words.Tables.TableCollection), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, Aspose.Words.Tables.TableCollection>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "get_Tables", typeof(Aspose.Words.Tables.TableCollection), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -248,12 +237,10 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x09376e92b9e1f394", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[2] {typeof(global::System.Int32), typeof(global::System.Object)}
-                    ;
                 // Non-public members are registered through this call and public ones through
                 // SetShimPublicInstance. The choice has to match how InlineStory declares the
                 // member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32, global::System.Object>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x09376e92b9e1f394", typeof(void), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32, global::System.Object>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x09376e92b9e1f394", typeof(void), new global::System.Type[2] { typeof(global::System.Int32), typeof(global::System.Object) });
             }
         }
         /// <summary>
@@ -264,10 +251,9 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x69045f836de92891", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
                 // A parameterless, void, non-public member is hooked the same way as
                 // EnsureMinimum, but through the non-public call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x69045f836de92891", typeof(void), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x69045f836de92891", typeof(void), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -278,11 +264,9 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x8a4414b7d9d4073f", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[1] {typeof(global::Aspose.Words.Node)}
-                    ;
                 // The member takes a Node and returns Boolean, and both types are part of the
                 // match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Node, global::System.Boolean>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x8a4414b7d9d4073f", typeof(global::System.Boolean), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Node, global::System.Boolean>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x8a4414b7d9d4073f", typeof(global::System.Boolean), new global::System.Type[1] { typeof(global::Aspose.Words.Node) });
             }
         }
         /// <summary>
@@ -293,12 +277,10 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x93e461c176ca1e50", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[1] {typeof(global::System.Int32)}
-                    ;
                 // x93e461c176ca1e50 and xa49e661f5cc91e49 share the Int32 to Object signature, so
                 // only the name string tells them apart. When copying one setter to make the
                 // other, change the name in both the attribute and the call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32, global::System.Object>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x93e461c176ca1e50", typeof(global::System.Object), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32, global::System.Object>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "x93e461c176ca1e50", typeof(global::System.Object), new global::System.Type[1] { typeof(global::System.Int32) });
             }
         }
         /// <summary>
@@ -327,11 +309,9 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("xa49e661f5cc91e49", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[1] {typeof(global::System.Int32)}
-                    ;
                 // This has the same signature as x93e461c176ca1e50, so the name string alone picks
                 // the member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32, global::System.Object>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "xa49e661f5cc91e49", typeof(global::System.Object), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32, global::System.Object>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "xa49e661f5cc91e49", typeof(global::System.Object), new global::System.Type[1] { typeof(global::System.Int32) });
             }
         }
         /// <summary>
@@ -346,8 +326,7 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Aspose.Words.IInline.get_xaef90b934cbe5a8c", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Aspose.Words.IInline.get_xaef90b934cbe5a8c", typeof(global::Aspose.Words.Paragraph), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.Paragraph>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Aspose.Words.IInline.get_xaef90b934cbe5a8c", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -361,8 +340,7 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Aspose.Words.IInline.get_xbcf7b328881df2ae", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.DocumentBase>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Aspose.Words.IInline.get_xbcf7b328881df2ae", typeof(global::Aspose.Words.DocumentBase), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::Aspose.Words.DocumentBase>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Aspose.Words.IInline.get_xbcf7b328881df2ae", typeof(global::Aspose.Words.DocumentBase), new global::System.Type[0]);
             }
         }
         /// <summary>
@@ -375,8 +353,7 @@ namespace Aspose.Words.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Aspose.Words.IRunAttrSource.get_xe252973deea04dda", 36)]
             set
             {
-                global::System.Type[] types = new global::System.Type[0];
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(global::System.Int32), types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.InlineStory, global::System.Int32>(value), typeof(global::Aspose.Words.InlineStory), this.Instance, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(global::System.Int32), new global::System.Type[0]);
             }
         }
         #endregion
@@ -394,12 +371,10 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Clone", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[1] {typeof(global::System.Boolean)}
-                        ;
                     // Passing null as the instance applies the detour to every InlineStory,
                     // including ones created after this point. The delegate already takes the
                     // InlineStory as its first argument, so it goes in without Uncurrify.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Clone", typeof(global::Aspose.Words.Node), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Clone", typeof(global::Aspose.Words.Node), new global::System.Type[1] { typeof(global::System.Boolean) });
                 }
             }
             /// <summary>
@@ -410,10 +385,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("EnsureMinimum", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
                     // The delegate receives the InlineStory being called on, so one shim can tell
                     // instances apart if a test needs to.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "EnsureMinimum", typeof(void), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "EnsureMinimum", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -424,10 +398,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_FirstParagraph", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
                     // For every instance, the getter is hooked by the same get_ name the
                     // per-instance setter uses.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_FirstParagraph", typeof(global::Aspose.Words.Paragraph), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_FirstParagraph", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -438,8 +411,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Font", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_Font", typeof(global::Aspose.Words.Font), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_Font", typeof(global::Aspose.Words.Font), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -450,8 +422,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_IsDeleteRevision", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_IsDeleteRevision", typeof(global::System.Boolean), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_IsDeleteRevision", typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -462,8 +433,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_IsInsertRevision", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_IsInsertRevision", typeof(global::System.Boolean), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_IsInsertRevision", typeof(global::System.Boolean), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -474,8 +444,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_LastParagraph", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_LastParagraph", typeof(global::Aspose.Words.Paragraph), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_LastParagraph", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -486,8 +455,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Paragraphs", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_Paragraphs", typeof(global::Aspose.Words.ParagraphCollection), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_Paragraphs", typeof(global::Aspose.Words.ParagraphCollection), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -498,8 +466,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ParentParagraph", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_ParentParagraph", typeof(global::Aspose.Words.Paragraph), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_ParentParagraph", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -510,8 +477,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Tables", 20)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_Tables", typeof(Aspose.Words.Tables.TableCollection), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "get_Tables", typeof(Aspose.Words.Tables.TableCollection), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -522,11 +488,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x09376e92b9e1f394", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[2] {typeof(global::System.Int32), typeof(global::System.Object)}
-                        ;
                     // The two-parameter list must stay Int32 then Object, matching the delegate's
                     // order after the leading InlineStory.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x09376e92b9e1f394", typeof(void), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x09376e92b9e1f394", typeof(void), new global::System.Type[2] { typeof(global::System.Int32), typeof(global::System.Object) });
                 }
             }
             /// <summary>
@@ -537,10 +501,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x69045f836de92891", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
                     // A parameterless non-public member is hooked here for all instances, so the
                     // delegate takes only the receiver.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x69045f836de92891", typeof(void), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x69045f836de92891", typeof(void), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -551,12 +514,10 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x8a4414b7d9d4073f", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[1] {typeof(global::Aspose.Words.Node)}
-                        ;
                     // The Node parameter follows the receiver in the delegate, while the types
                     // array lists only Node, because the receiver is not part of the parameter
                     // list.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x8a4414b7d9d4073f", typeof(global::System.Boolean), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x8a4414b7d9d4073f", typeof(global::System.Boolean), new global::System.Type[1] { typeof(global::Aspose.Words.Node) });
                 }
             }
             /// <summary>
@@ -567,11 +528,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("x93e461c176ca1e50", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[1] {typeof(global::System.Int32)}
-                        ;
                     // In AllInstances too, only the name separates this member from
                     // xa49e661f5cc91e49.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x93e461c176ca1e50", typeof(global::System.Object), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "x93e461c176ca1e50", typeof(global::System.Object), new global::System.Type[1] { typeof(global::System.Int32) });
                 }
             }
             /// <summary>
@@ -598,9 +557,7 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("xa49e661f5cc91e49", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[1] {typeof(global::System.Int32)}
-                        ;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "xa49e661f5cc91e49", typeof(global::System.Object), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "xa49e661f5cc91e49", typeof(global::System.Object), new global::System.Type[1] { typeof(global::System.Int32) });
                 }
             }
             /// <summary>
@@ -611,10 +568,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Aspose.Words.IInline.get_xaef90b934cbe5a8c", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
                     // The interface-qualified name is needed for every instance just as it is per
                     // instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Aspose.Words.IInline.get_xaef90b934cbe5a8c", typeof(global::Aspose.Words.Paragraph), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Aspose.Words.IInline.get_xaef90b934cbe5a8c", typeof(global::Aspose.Words.Paragraph), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -625,10 +581,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Aspose.Words.IInline.get_xbcf7b328881df2ae", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
                     // The delegate is the DocumentBase getter of IInline, looked up among
                     // non-public members.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Aspose.Words.IInline.get_xbcf7b328881df2ae", typeof(global::Aspose.Words.DocumentBase), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Aspose.Words.IInline.get_xbcf7b328881df2ae", typeof(global::Aspose.Words.DocumentBase), new global::System.Type[0]);
                 }
             }
             /// <summary>
@@ -639,10 +594,9 @@ namespace Aspose.Words.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Aspose.Words.IRunAttrSource.get_xe252973deea04dda", 36)]
                 set
                 {
-                    global::System.Type[] types = new global::System.Type[0];
                     // The IRunAttrSource getter is hooked for all instances, and the Int32 return
                     // type must match.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(global::System.Int32), types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.InlineStory), null, "Aspose.Words.IRunAttrSource.get_xe252973deea04dda", typeof(global::System.Int32), new global::System.Type[0]);
                 }
             }
         }

@@ -97,8 +97,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.DocumentBase> ConstructorDocumentBase {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.DocumentBase> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::Aspose.Words.DocumentBase)});
             }
         }
@@ -206,10 +205,9 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType, string> NodeTypeToStringNodeType {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NodeTypeToString", 24)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType, string> del = value;
                 // The static registration call takes no target argument at all, unlike the
                 // instance calls, which take this.Instance or null.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(del, typeof(global::Aspose.Words.Node), "NodeTypeToString", typeof(string), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Aspose.Words.Node), "NodeTypeToString", typeof(string), new Type[] {
                             typeof(global::Aspose.Words.NodeType)});
             }
         }
@@ -368,8 +366,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, bool> x24ebc4e51712ba1aNodeNode {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x24ebc4e51712ba1a", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, bool> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Aspose.Words.Node), "x24ebc4e51712ba1a", typeof(bool), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Node), "x24ebc4e51712ba1a", typeof(bool), new Type[] {
                             typeof(global::Aspose.Words.Node),
                             typeof(global::Aspose.Words.Node)});
             }
@@ -443,8 +440,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object[]> x466dd296f7338c95ObjectArray {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x466dd296f7338c95", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object[]> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Aspose.Words.Node), "x466dd296f7338c95", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Node), "x466dd296f7338c95", typeof(void), new Type[] {
                             typeof(object[])});
             }
         }
@@ -457,8 +453,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Stack, System.Collections.Stack, object> x4fb73b2c7e843600StackStack {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4fb73b2c7e843600", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Stack, System.Collections.Stack, object> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Aspose.Words.Node), "x4fb73b2c7e843600", typeof(object), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Node), "x4fb73b2c7e843600", typeof(object), new Type[] {
                             typeof(global::System.Collections.Stack),
                             typeof(global::System.Collections.Stack)});
             }
@@ -527,8 +522,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.VisitorAction, bool> x9708eba393e07242VisitorAction {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x9708eba393e07242", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.VisitorAction, bool> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Aspose.Words.Node), "x9708eba393e07242", typeof(bool), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Node), "x9708eba393e07242", typeof(bool), new Type[] {
                             typeof(global::Aspose.Words.VisitorAction)});
             }
         }
@@ -587,8 +581,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object[]> xcbdf0bfb4ca95676ObjectArray {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xcbdf0bfb4ca95676", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object[]> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Aspose.Words.Node), "xcbdf0bfb4ca95676", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Node), "xcbdf0bfb4ca95676", typeof(void), new Type[] {
                             typeof(object[])});
             }
         }
@@ -648,8 +641,7 @@ namespace Aspose.Words.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, System.Collections.Stack> xee198f7d5df9d377Node {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xee198f7d5df9d377", 40)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, System.Collections.Stack> del = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(del, typeof(global::Aspose.Words.Node), "xee198f7d5df9d377", typeof(global::System.Collections.Stack), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.Node), "xee198f7d5df9d377", typeof(global::System.Collections.Stack), new Type[] {
                             typeof(global::Aspose.Words.Node)});
             }
         }
@@ -689,11 +681,10 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, bool, global::Aspose.Words.Node> CloneBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, bool, global::Aspose.Words.Node> del = value;
                     // The only difference from the per-instance CloneBoolean is the null target:
                     // this delegate answers Clone for every node and names the node itself as its
                     // first parameter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Aspose.Words.Node), null, "Clone", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Node), null, "Clone", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -710,10 +701,9 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> GetAncestorNodeType {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAncestor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> del = value;
                     // The NodeType overload for all nodes; the Type[] keeps it apart from the
                     // System.Type overload below.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Aspose.Words.Node), null, "GetAncestor", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Node), null, "GetAncestor", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::Aspose.Words.NodeType)});
                 }
             }
@@ -721,10 +711,9 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, System.Type, global::Aspose.Words.Node> GetAncestorType {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetAncestor", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, System.Type, global::Aspose.Words.Node> del = value;
                     // The System.Type overload for all nodes; the Type[] is the only thing that
                     // differs from the NodeType setter above.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Aspose.Words.Node), null, "GetAncestor", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Node), null, "GetAncestor", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::System.Type)});
                 }
             }
@@ -748,10 +737,9 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, global::Aspose.Words.Node> NextPreOrderNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NextPreOrder", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, global::Aspose.Words.Node> del = value;
                     // The first Node is the one NextPreOrder is called on and the second is the
                     // argument passed to it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Aspose.Words.Node), null, "NextPreOrder", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Node), null, "NextPreOrder", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }
@@ -775,9 +763,8 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, global::Aspose.Words.Node> PreviousPreOrderNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("PreviousPreOrder", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, global::Aspose.Words.Node> del = value;
                     // Argument order as in NextPreOrderNode: receiver first, then the argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(del, typeof(global::Aspose.Words.Node), null, "PreviousPreOrder", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Node), null, "PreviousPreOrder", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }
@@ -822,9 +809,8 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, bool> x026dc2547516c59dNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x026dc2547516c59d", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, bool> del = value;
                     // The receiver is the first Node and the argument is the second.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x026dc2547516c59d", typeof(bool), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x026dc2547516c59d", typeof(bool), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }
@@ -832,8 +818,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> x03a9a1b8afdf52f9NodeType {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x03a9a1b8afdf52f9", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x03a9a1b8afdf52f9", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x03a9a1b8afdf52f9", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::Aspose.Words.NodeType)});
                 }
             }
@@ -844,8 +829,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, object[]> x0f1c14ed23045dd1ObjectArray {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0f1c14ed23045dd1", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, object[]> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x0f1c14ed23045dd1", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x0f1c14ed23045dd1", typeof(void), new Type[] {
                                 typeof(object[])});
                 }
             }
@@ -853,8 +837,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> x10b66a8c4aa7ed78NodeType {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x10b66a8c4aa7ed78", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x10b66a8c4aa7ed78", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x10b66a8c4aa7ed78", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::Aspose.Words.NodeType)});
                 }
             }
@@ -879,8 +862,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, int, bool> x263d579af1d0d43fInt32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x263d579af1d0d43f", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, int, bool> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x263d579af1d0d43f", typeof(bool), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x263d579af1d0d43f", typeof(bool), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -905,8 +887,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.DocumentBase> x3e229cd2762a6ef5DocumentBase {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3e229cd2762a6ef5", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.DocumentBase> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x3e229cd2762a6ef5", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x3e229cd2762a6ef5", typeof(void), new Type[] {
                                 typeof(global::Aspose.Words.DocumentBase)});
                 }
             }
@@ -917,8 +898,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, int, global::Aspose.Words.Node> x42ef18de02ad5182Int32 {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x42ef18de02ad5182", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, int, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x42ef18de02ad5182", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x42ef18de02ad5182", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -940,8 +920,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, object[]> x7d47e950edb3a736ObjectArray {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x7d47e950edb3a736", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, object[]> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "x7d47e950edb3a736", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "x7d47e950edb3a736", typeof(void), new Type[] {
                                 typeof(object[])});
                 }
             }
@@ -980,8 +959,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.Node> xb2b69aae23a4ae6dNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xb2b69aae23a4ae6d", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "xb2b69aae23a4ae6d", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "xb2b69aae23a4ae6d", typeof(void), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }
@@ -989,8 +967,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> xbf2f86e9a68ae8e6NodeType {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xbf2f86e9a68ae8e6", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.NodeType, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "xbf2f86e9a68ae8e6", typeof(global::Aspose.Words.Node), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "xbf2f86e9a68ae8e6", typeof(global::Aspose.Words.Node), new Type[] {
                                 typeof(global::Aspose.Words.NodeType)});
                 }
             }
@@ -998,8 +975,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, bool> xd5b26cfce8730b50Node {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xd5b26cfce8730b50", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, global::Aspose.Words.Node, bool> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "xd5b26cfce8730b50", typeof(bool), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "xd5b26cfce8730b50", typeof(bool), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }
@@ -1027,8 +1003,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.Node> xe59ebb6cc4eed968SetNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_xe59ebb6cc4eed968", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "set_xe59ebb6cc4eed968", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "set_xe59ebb6cc4eed968", typeof(void), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }
@@ -1049,8 +1024,7 @@ namespace Aspose.Words.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.Node> xf523c8cf086433fdSetNode {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_xf523c8cf086433fd", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Node, global::Aspose.Words.Node> del = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(del, typeof(global::Aspose.Words.Node), null, "set_xf523c8cf086433fd", typeof(void), new Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Node), null, "set_xf523c8cf086433fd", typeof(void), new Type[] {
                                 typeof(global::Aspose.Words.Node)});
                 }
             }

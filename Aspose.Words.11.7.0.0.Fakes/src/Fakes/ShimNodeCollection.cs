@@ -44,11 +44,10 @@ namespace Aspose.Words.Fakes
                 // The user delegate has no collection parameter, but the registered delegate takes
                 // the instance as its first argument. Uncurrify adapts it, so a delegate n =>
                 // list.Add(n) is called as (collection, n) with the collection ignored.
-                FakesDelegates.Action<NodeCollection, Node> uncurried = value.Uncurrify<NodeCollection, Node>();
                 // The method is identified by its name plus the return type and then the parameter
                 // types in declared order. This list must stay identical to the signature of Add.
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "Add", 
@@ -168,9 +167,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("Contains", 20)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, bool> uncurried = value.Uncurrify<NodeCollection, Node, bool>();
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, bool>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "Contains", 
@@ -220,9 +218,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("IndexOf", 20)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, int> uncurried = value.Uncurrify<NodeCollection, Node, int>();
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, int>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "IndexOf", 
@@ -236,9 +233,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("Insert", 20)]
             set
             {
-                FakesDelegates.Action<NodeCollection, int, Node> uncurried = value.Uncurrify<NodeCollection, int, Node>();
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, int, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "Insert", 
@@ -257,9 +253,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Item", 20)]
             set
             {
-                FakesDelegates.Func<NodeCollection, int, Node> uncurried = value.Uncurrify<NodeCollection, int, Node>();
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, int, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "get_Item", 
@@ -273,9 +268,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("RemoveAt", 20)]
             set
             {
-                FakesDelegates.Action<NodeCollection, int> uncurried = value.Uncurrify<NodeCollection, int>();
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, int>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "RemoveAt", 
@@ -289,9 +283,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("Remove", 20)]
             set
             {
-                FakesDelegates.Action<NodeCollection, Node> uncurried = value.Uncurrify<NodeCollection, Node>();
                 ShimRuntime.SetShimPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "Remove", 
@@ -327,11 +320,10 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x2714bd4c1351b490", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Boolean, Node, Node> uncurried = value.Uncurrify<NodeCollection, Boolean, Node, Node>();
                 // Non-public members go through SetShimNonPublicInstance and public ones through
                 // SetShimPublicInstance throughout this file.
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Boolean, Node, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "x2714bd4c1351b490", 
@@ -360,9 +352,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x2a6f77ea15a1c248", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Boolean, Node, Node> uncurried = value.Uncurrify<NodeCollection, Boolean, Node, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Boolean, Node, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "x2a6f77ea15a1c248", 
@@ -377,9 +368,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x3a4698d92c947fff", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, Node> uncurried = value.Uncurrify<NodeCollection, Node, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "x3a4698d92c947fff", 
@@ -397,9 +387,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x546e10f8b0fe6693", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, Boolean, Node> uncurried = value.Uncurrify<NodeCollection, Node, Boolean, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, Boolean, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "x546e10f8b0fe6693", 
@@ -414,9 +403,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x66ea269553c47a5f", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Boolean, Node, Node> uncurried = value.Uncurrify<NodeCollection, Boolean, Node, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Boolean, Node, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "x66ea269553c47a5f", 
@@ -431,9 +419,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x71d22ac719af7426", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, Node> uncurried = value.Uncurrify<NodeCollection, Node, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "x71d22ac719af7426", 
@@ -447,9 +434,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xb360dfe8031a5074", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, Node> uncurried = value.Uncurrify<NodeCollection, Node, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "xb360dfe8031a5074", 
@@ -481,9 +467,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xc313ef0c9ca8870d", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, Boolean> uncurried = value.Uncurrify<NodeCollection, Node, Boolean>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, Boolean>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "xc313ef0c9ca8870d", 
@@ -501,9 +486,8 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xd1569fa9f13ca2c9", 36)]
             set
             {
-                FakesDelegates.Func<NodeCollection, Node, Int32, Node> uncurried = value.Uncurrify<NodeCollection, Node, Int32, Node>();
                 ShimRuntime.SetShimNonPublicInstance(
-                    uncurried, 
+                    value.Uncurrify<NodeCollection, Node, Int32, Node>(), 
                     typeof(NodeCollection), 
                     this.Instance, 
                     "xd1569fa9f13ca2c9", 

@@ -72,19 +72,11 @@ namespace Aspose.Words.Fakes
                 // static property. The delegate receives the object under construction as its
                 // first argument and runs in place of the real constructor body, so fields it does
                 // not set keep their default values.
-                FakesDelegates.Action<NodeImporter, DocumentBase, DocumentBase, ImportFormatMode> defaultValue = value;
-                Type type = typeof(NodeImporter);
-                string name = ".ctor";
-                Type returnType = typeof(void);
                 // The name and these parameter types together select the overload. The array must
                 // follow the declared parameter order, or a different member, or none, is matched.
-                Type[] parameterTypes = new Type[3];
-                parameterTypes[0] = typeof(DocumentBase);
-                parameterTypes[1] = typeof(DocumentBase);
-                parameterTypes[2] = typeof(ImportFormatMode);
                 // The null instance means every NodeImporter built with these three argument types
                 // goes through the delegate, not just one object.
-                ShimRuntime.SetShimPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(value, typeof(NodeImporter), null, ".ctor", typeof(void), new Type[3] { typeof(DocumentBase), typeof(DocumentBase), typeof(ImportFormatMode) });
             }
         }
         
@@ -98,17 +90,9 @@ namespace Aspose.Words.Fakes
                 // The test delegate has no receiver parameter. Uncurrify widens it to take the
                 // NodeImporter first, and the runtime supplies that receiver, which the wrapped
                 // delegate then ignores.
-                FakesDelegates.Func<NodeImporter, Node, bool, Node> defaultValue = value.Uncurrify<NodeImporter, Node, bool, Node>();
-                Type type = typeof(NodeImporter);
                 // Passing this.Instance limits the detour to this one object. The AllInstances
                 // setters pass null instead, so there the detour covers every NodeImporter.
-                NodeImporter instance = this.Instance;
-                string name = "ImportNode";
-                Type returnType = typeof(Node);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(Node);
-                parameterTypes[1] = typeof(bool);
-                ShimRuntime.SetShimPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<NodeImporter, Node, bool, Node>(), typeof(NodeImporter), this.Instance, "ImportNode", typeof(Node), new Type[2] { typeof(Node), typeof(bool) });
             }
         }
         
@@ -122,18 +106,10 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x0ee761cb196059ef", 36)]
             set
             {
-                FakesDelegates.Action<NodeImporter, Node, Node> defaultValue = value.Uncurrify<NodeImporter, Node, Node>();
-                Type type = typeof(NodeImporter);
-                NodeImporter instance = this.Instance;
-                string name = "x0ee761cb196059ef";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(Node);
-                parameterTypes[1] = typeof(Node);
                 // Here binding is per instance, as with the public members, but through the
                 // non-public variant. The variant must match the member's visibility, or the
                 // target is not found.
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeImporter, Node, Node>(), typeof(NodeImporter), this.Instance, "x0ee761cb196059ef", typeof(void), new Type[2] { typeof(Node), typeof(Node) });
             }
         }
         
@@ -156,15 +132,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x20e7c8932583b6ab", 36)]
             set
             {
-                FakesDelegates.Action<NodeImporter, StructuredDocumentTag, StructuredDocumentTag> defaultValue = value.Uncurrify<NodeImporter, StructuredDocumentTag, StructuredDocumentTag>();
-                Type type = typeof(NodeImporter);
-                NodeImporter instance = this.Instance;
-                string name = "x20e7c8932583b6ab";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(StructuredDocumentTag);
-                parameterTypes[1] = typeof(StructuredDocumentTag);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeImporter, StructuredDocumentTag, StructuredDocumentTag>(), typeof(NodeImporter), this.Instance, "x20e7c8932583b6ab", typeof(void), new Type[2] { typeof(StructuredDocumentTag), typeof(StructuredDocumentTag) });
             }
         }
         
@@ -188,14 +156,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x29d264fa21219872", 40)]
             set
             {
-                FakesDelegates.Action<StructuredDocumentTag, Aspose.Words.BuildingBlocks.BuildingBlock> defaultValue = value;
-                Type type = typeof(NodeImporter);
-                string name = "x29d264fa21219872";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(StructuredDocumentTag);
-                parameterTypes[1] = typeof(Aspose.Words.BuildingBlocks.BuildingBlock);
-                ShimRuntime.SetShimNonPublicStatic(defaultValue, type, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(NodeImporter), "x29d264fa21219872", typeof(void), new Type[2] { typeof(StructuredDocumentTag), typeof(Aspose.Words.BuildingBlocks.BuildingBlock) });
             }
         }
         
@@ -208,13 +169,7 @@ namespace Aspose.Words.Fakes
             {
                 // The delegate's return value becomes the result of every call of this static
                 // member for as long as the detour stands.
-                FakesDelegates.Func<DocumentBase, Aspose.Words.BuildingBlocks.GlossaryDocument> defaultValue = value;
-                Type type = typeof(NodeImporter);
-                string name = "x7d63e0b9e7adbb53";
-                Type returnType = typeof(Aspose.Words.BuildingBlocks.GlossaryDocument);
-                Type[] parameterTypes = new Type[1];
-                parameterTypes[0] = typeof(DocumentBase);
-                ShimRuntime.SetShimNonPublicStatic(defaultValue, type, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(NodeImporter), "x7d63e0b9e7adbb53", typeof(Aspose.Words.BuildingBlocks.GlossaryDocument), new Type[1] { typeof(DocumentBase) });
             }
         }
         
@@ -225,15 +180,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xad9033169d1f2c54", 36)]
             set
             {
-                FakesDelegates.Action<NodeImporter, CompositeNode, CompositeNode> defaultValue = value.Uncurrify<NodeImporter, CompositeNode, CompositeNode>();
-                Type type = typeof(NodeImporter);
-                NodeImporter instance = this.Instance;
-                string name = "xad9033169d1f2c54";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(CompositeNode);
-                parameterTypes[1] = typeof(CompositeNode);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeImporter, CompositeNode, CompositeNode>(), typeof(NodeImporter), this.Instance, "xad9033169d1f2c54", typeof(void), new Type[2] { typeof(CompositeNode), typeof(CompositeNode) });
             }
         }
         
@@ -246,15 +193,7 @@ namespace Aspose.Words.Fakes
             {
                 // The parameter types are the same as in the previous member and only the name
                 // differs, so the name alone keeps the two detours apart.
-                FakesDelegates.Action<NodeImporter, CompositeNode, CompositeNode> defaultValue = value.Uncurrify<NodeImporter, CompositeNode, CompositeNode>();
-                Type type = typeof(NodeImporter);
-                NodeImporter instance = this.Instance;
-                string name = "xb7f923c74a5f39e0";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(CompositeNode);
-                parameterTypes[1] = typeof(CompositeNode);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeImporter, CompositeNode, CompositeNode>(), typeof(NodeImporter), this.Instance, "xb7f923c74a5f39e0", typeof(void), new Type[2] { typeof(CompositeNode), typeof(CompositeNode) });
             }
         }
         
@@ -265,15 +204,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("xca5a16fd349e4e76", 36)]
             set
             {
-                FakesDelegates.Action<NodeImporter, Paragraph, Paragraph> defaultValue = value.Uncurrify<NodeImporter, Paragraph, Paragraph>();
-                Type type = typeof(NodeImporter);
-                NodeImporter instance = this.Instance;
-                string name = "xca5a16fd349e4e76";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(Paragraph);
-                parameterTypes[1] = typeof(Paragraph);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeImporter, Paragraph, Paragraph>(), typeof(NodeImporter), this.Instance, "xca5a16fd349e4e76", typeof(void), new Type[2] { typeof(Paragraph), typeof(Paragraph) });
             }
         }
         
@@ -286,15 +217,7 @@ namespace Aspose.Words.Fakes
             {
                 // This has the same signature as ImportNode but is a separate member. Detouring
                 // one leaves the other running its real code.
-                FakesDelegates.Func<NodeImporter, Node, bool, Node> defaultValue = value.Uncurrify<NodeImporter, Node, bool, Node>();
-                Type type = typeof(NodeImporter);
-                NodeImporter instance = this.Instance;
-                string name = "xdc9716a272924158";
-                Type returnType = typeof(Node);
-                Type[] parameterTypes = new Type[2];
-                parameterTypes[0] = typeof(Node);
-                parameterTypes[1] = typeof(bool);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeImporter, Node, bool, Node>(), typeof(NodeImporter), this.Instance, "xdc9716a272924158", typeof(Node), new Type[2] { typeof(Node), typeof(bool) });
             }
         }
         
@@ -311,16 +234,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("ImportNode", 20)]
                 set
                 {
-                    FakesDelegates.Func<NodeImporter, Node, bool, Node> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "ImportNode";
-                    Type returnType = typeof(Node);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(Node);
-                    parameterTypes[1] = typeof(bool);
                     // The null instance makes this detour apply to every NodeImporter, including
                     // objects no shim ever wrapped.
-                    ShimRuntime.SetShimPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(NodeImporter), null, "ImportNode", typeof(Node), new Type[2] { typeof(Node), typeof(bool) });
                 }
             }
             
@@ -331,16 +247,9 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x0ee761cb196059ef", 36)]
                 set
                 {
-                    FakesDelegates.Action<NodeImporter, Node, Node> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "x0ee761cb196059ef";
-                    Type returnType = typeof(void);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(Node);
-                    parameterTypes[1] = typeof(Node);
                     // This uses the non-public variant with a null instance, so it covers the
                     // member on all instances. The delegate must accept the receiver first.
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeImporter), null, "x0ee761cb196059ef", typeof(void), new Type[2] { typeof(Node), typeof(Node) });
                 }
             }
             
@@ -364,14 +273,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("x20e7c8932583b6ab", 36)]
                 set
                 {
-                    FakesDelegates.Action<NodeImporter, StructuredDocumentTag, StructuredDocumentTag> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "x20e7c8932583b6ab";
-                    Type returnType = typeof(void);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(StructuredDocumentTag);
-                    parameterTypes[1] = typeof(StructuredDocumentTag);
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeImporter), null, "x20e7c8932583b6ab", typeof(void), new Type[2] { typeof(StructuredDocumentTag), typeof(StructuredDocumentTag) });
                 }
             }
             
@@ -393,14 +295,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xad9033169d1f2c54", 36)]
                 set
                 {
-                    FakesDelegates.Action<NodeImporter, CompositeNode, CompositeNode> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "xad9033169d1f2c54";
-                    Type returnType = typeof(void);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(CompositeNode);
-                    parameterTypes[1] = typeof(CompositeNode);
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeImporter), null, "xad9033169d1f2c54", typeof(void), new Type[2] { typeof(CompositeNode), typeof(CompositeNode) });
                 }
             }
             
@@ -411,14 +306,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xb7f923c74a5f39e0", 36)]
                 set
                 {
-                    FakesDelegates.Action<NodeImporter, CompositeNode, CompositeNode> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "xb7f923c74a5f39e0";
-                    Type returnType = typeof(void);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(CompositeNode);
-                    parameterTypes[1] = typeof(CompositeNode);
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeImporter), null, "xb7f923c74a5f39e0", typeof(void), new Type[2] { typeof(CompositeNode), typeof(CompositeNode) });
                 }
             }
             
@@ -429,14 +317,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xca5a16fd349e4e76", 36)]
                 set
                 {
-                    FakesDelegates.Action<NodeImporter, Paragraph, Paragraph> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "xca5a16fd349e4e76";
-                    Type returnType = typeof(void);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(Paragraph);
-                    parameterTypes[1] = typeof(Paragraph);
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeImporter), null, "xca5a16fd349e4e76", typeof(void), new Type[2] { typeof(Paragraph), typeof(Paragraph) });
                 }
             }
             
@@ -447,14 +328,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xdc9716a272924158", 36)]
                 set
                 {
-                    FakesDelegates.Func<NodeImporter, Node, bool, Node> defaultValue = value;
-                    Type type = typeof(NodeImporter);
-                    string name = "xdc9716a272924158";
-                    Type returnType = typeof(Node);
-                    Type[] parameterTypes = new Type[2];
-                    parameterTypes[0] = typeof(Node);
-                    parameterTypes[1] = typeof(bool);
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeImporter), null, "xdc9716a272924158", typeof(Node), new Type[2] { typeof(Node), typeof(bool) });
                 }
             }
         }

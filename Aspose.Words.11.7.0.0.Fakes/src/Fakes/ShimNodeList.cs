@@ -93,13 +93,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod(".ctor", 36)]
             set
             {
-                FakesDelegates.Action<NodeList, XPathNodeIterator> defaultValue = value;
-                Type type = typeof(NodeList);
-                string name = ".ctor";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[1];
-                parameterTypes[0] = typeof(XPathNodeIterator);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeList), null, ".ctor", typeof(void), new Type[1] { typeof(XPathNodeIterator) });
             }
         }
         
@@ -138,14 +132,7 @@ namespace Aspose.Words.Fakes
                 // The indexer is matched by its accessor name and its single int parameter. No
                 // range check is added here, so the delegate alone decides what an out-of-range
                 // index returns or throws.
-                FakesDelegates.Func<NodeList, int, Node> defaultValue = value.Uncurrify<NodeList, int, Node>();
-                Type type = typeof(NodeList);
-                NodeList instance = this.Instance;
-                string name = "get_Item";
-                Type returnType = typeof(Node);
-                Type[] parameterTypes = new Type[1];
-                parameterTypes[0] = typeof(int);
-                ShimRuntime.SetShimPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<NodeList, int, Node>(), typeof(NodeList), this.Instance, "get_Item", typeof(Node), new Type[1] { typeof(int) });
             }
         }
         
@@ -168,14 +155,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 // This parameter list targets only the overload that takes one int.
-                FakesDelegates.Action<NodeList, int> defaultValue = value.Uncurrify<NodeList, int>();
-                Type type = typeof(NodeList);
-                NodeList instance = this.Instance;
-                string name = "xcfcb0e57adb99c3c";
-                Type returnType = typeof(void);
-                Type[] parameterTypes = new Type[1];
-                parameterTypes[0] = typeof(int);
-                ShimRuntime.SetShimNonPublicInstance(defaultValue, type, instance, name, returnType, parameterTypes);
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<NodeList, int>(), typeof(NodeList), this.Instance, "xcfcb0e57adb99c3c", typeof(void), new Type[1] { typeof(int) });
             }
         }
         
@@ -214,13 +194,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("get_Item", 20)]
                 set
                 {
-                    FakesDelegates.Func<NodeList, int, Node> defaultValue = value;
-                    Type type = typeof(NodeList);
-                    string name = "get_Item";
-                    Type returnType = typeof(Node);
-                    Type[] parameterTypes = new Type[1];
-                    parameterTypes[0] = typeof(int);
-                    ShimRuntime.SetShimPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(NodeList), null, "get_Item", typeof(Node), new Type[1] { typeof(int) });
                 }
             }
             
@@ -242,13 +216,7 @@ namespace Aspose.Words.Fakes
                 [ShimMethod("xcfcb0e57adb99c3c", 36)]
                 set
                 {
-                    FakesDelegates.Action<NodeList, int> defaultValue = value;
-                    Type type = typeof(NodeList);
-                    string name = "xcfcb0e57adb99c3c";
-                    Type returnType = typeof(void);
-                    Type[] parameterTypes = new Type[1];
-                    parameterTypes[0] = typeof(int);
-                    ShimRuntime.SetShimNonPublicInstance(defaultValue, type, null, name, returnType, parameterTypes);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(NodeList), null, "xcfcb0e57adb99c3c", typeof(void), new Type[1] { typeof(int) });
                 }
             }
         }

@@ -75,11 +75,10 @@ namespace Aspose.Words.Fakes
                     // Uncurrify wraps the parameterless delegate in one that takes the Range
                     // receiver first, which is the shape the runtime calls. The test's delegate
                     // itself is given no Range.
-                    Delegate @delegate = value.Uncurrify<Range, BookmarkCollection>();
                     // Passing this.Instance limits the detour to the wrapped Range. The type list
                     // starts with the return type, and it must match the real signature for the
                     // member to be found.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "get_Bookmarks", typeof(BookmarkCollection));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range, BookmarkCollection>(), typeof(Range), this.Instance, "get_Bookmarks", typeof(BookmarkCollection));
                 }
             }
         }
@@ -95,8 +94,7 @@ namespace Aspose.Words.Fakes
                 // This is static and bound with a null instance, so the detour runs for every
                 // Range built through this constructor. Its delegate already takes the Range
                 // first, so it needs no Uncurrify.
-                Delegate @delegate = value;
-                ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(Range), null, ".ctor", typeof(void), typeof(Node));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Range), null, ".ctor", typeof(void), typeof(Node));
             }
         }
         
@@ -107,9 +105,8 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range>();
                     // Delete takes no arguments, so the list holds only its void return type.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Delete", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range>(), typeof(Range), this.Instance, "Delete", typeof(void));
                 }
             }
         }
@@ -121,8 +118,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range, Aspose.Words.Fields.FormFieldCollection>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "get_FormFields", typeof(Aspose.Words.Fields.FormFieldCollection));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range, Aspose.Words.Fields.FormFieldCollection>(), typeof(Range), this.Instance, "get_FormFields", typeof(Aspose.Words.Fields.FormFieldCollection));
                 }
             }
         }
@@ -137,10 +133,9 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range, System.Text.RegularExpressions.Regex, IReplacingCallback, bool, int>();
                     // The return type int comes first, then Regex, IReplacingCallback and bool in
                     // declaration order.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Replace", typeof(int), typeof(System.Text.RegularExpressions.Regex), typeof(IReplacingCallback), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range, System.Text.RegularExpressions.Regex, IReplacingCallback, bool, int>(), typeof(Range), this.Instance, "Replace", typeof(int), typeof(System.Text.RegularExpressions.Regex), typeof(IReplacingCallback), typeof(bool));
                 }
             }
         }
@@ -152,8 +147,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range, System.Text.RegularExpressions.Regex, string, int>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Replace", typeof(int), typeof(System.Text.RegularExpressions.Regex), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range, System.Text.RegularExpressions.Regex, string, int>(), typeof(Range), this.Instance, "Replace", typeof(int), typeof(System.Text.RegularExpressions.Regex), typeof(string));
                 }
             }
         }
@@ -165,10 +159,9 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range, string, string, bool, bool, int>();
                     // This list is int, string, string, bool, bool: five types for a delegate with
                     // four inputs and one result.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "Replace", typeof(int), typeof(string), typeof(string), typeof(bool), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range, string, string, bool, bool, int>(), typeof(Range), this.Instance, "Replace", typeof(int), typeof(string), typeof(string), typeof(bool), typeof(bool));
                 }
             }
         }
@@ -180,8 +173,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range, string>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "get_Text", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range, string>(), typeof(Range), this.Instance, "get_Text", typeof(string));
                 }
             }
         }
@@ -193,8 +185,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Range), this.Instance, "UpdateFields", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<Range>(), typeof(Range), this.Instance, "UpdateFields", typeof(void));
                 }
             }
         }
@@ -208,8 +199,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<Range, ArrayList>();
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(Range), this.Instance, "x157b3e02606f681a", typeof(ArrayList));
+                    ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<Range, ArrayList>(), typeof(Range), this.Instance, "x157b3e02606f681a", typeof(ArrayList));
                 }
             }
         }

@@ -72,10 +72,9 @@ namespace Aspose.Words.Fakes
             [ShimMethod(".ctor", 36)]
             set
             {
-                Delegate @delegate = value;
                 // The list is void, then Match, Node, int and string in the constructor's
                 // parameter order. Reordering it would no longer match this constructor.
-                ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(ReplacingArgs), null, ".ctor", typeof(void), typeof(System.Text.RegularExpressions.Match), typeof(Node), typeof(int), typeof(string));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(ReplacingArgs), null, ".ctor", typeof(void), typeof(System.Text.RegularExpressions.Match), typeof(Node), typeof(int), typeof(string));
             }
         }
         
@@ -89,8 +88,7 @@ namespace Aspose.Words.Fakes
                 {
                     // Uncurrify adds the ReplacingArgs receiver as the first parameter. The test's
                     // delegate still sees no instance.
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, int>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "get_GroupIndex", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, int>(), typeof(ReplacingArgs), this.Instance, "get_GroupIndex", typeof(int));
                 }
             }
         }
@@ -107,10 +105,9 @@ namespace Aspose.Words.Fakes
                     // These are the same generic arguments as the getter's, but because the
                     // delegate is an Action<int>, the result is an Action<ReplacingArgs, int>
                     // rather than a Func.
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, int>();
                     // A setter returns void, so typeof(void) comes before its single int
                     // parameter.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "set_GroupIndex", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, int>(), typeof(ReplacingArgs), this.Instance, "set_GroupIndex", typeof(void), typeof(int));
                 }
             }
         }
@@ -122,8 +119,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, string>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "get_GroupName", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, string>(), typeof(ReplacingArgs), this.Instance, "get_GroupName", typeof(string));
                 }
             }
         }
@@ -137,8 +133,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, string>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "set_GroupName", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, string>(), typeof(ReplacingArgs), this.Instance, "set_GroupName", typeof(void), typeof(string));
                 }
             }
         }
@@ -150,9 +145,8 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, System.Text.RegularExpressions.Match>();
                     // Binding to this.Instance means other ReplacingArgs objects are unaffected.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "get_Match", typeof(System.Text.RegularExpressions.Match));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, System.Text.RegularExpressions.Match>(), typeof(ReplacingArgs), this.Instance, "get_Match", typeof(System.Text.RegularExpressions.Match));
                 }
             }
         }
@@ -164,8 +158,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, Node>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "get_MatchNode", typeof(Node));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, Node>(), typeof(ReplacingArgs), this.Instance, "get_MatchNode", typeof(Node));
                 }
             }
         }
@@ -177,8 +170,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, int>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "get_MatchOffset", typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, int>(), typeof(ReplacingArgs), this.Instance, "get_MatchOffset", typeof(int));
                 }
             }
         }
@@ -190,8 +182,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, string>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "get_Replacement", typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, string>(), typeof(ReplacingArgs), this.Instance, "get_Replacement", typeof(string));
                 }
             }
         }
@@ -205,8 +196,7 @@ namespace Aspose.Words.Fakes
             set
             {
                 {
-                    Delegate @delegate = value.Uncurrify<ReplacingArgs, string>();
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(ReplacingArgs), this.Instance, "set_Replacement", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value.Uncurrify<ReplacingArgs, string>(), typeof(ReplacingArgs), this.Instance, "set_Replacement", typeof(void), typeof(string));
                 }
             }
         }

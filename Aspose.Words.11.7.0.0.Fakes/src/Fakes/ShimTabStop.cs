@@ -102,11 +102,9 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod(".ctor", 20)]
             set {
-                // Temp_Action only holds the delegate and hands it on unchanged.
-                FakesDelegates.Action<TabStop, double> Temp_Action = value;
                 // Overloaded constructors are told apart only by the Type array. { double }
                 // selects the public one-argument overload.
-                ShimRuntime.SetShimPublicInstance(Temp_Action, typeof(global::Aspose.Words.TabStop), null, ".ctor", typeof(void), new Type[] { typeof(double) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.TabStop), null, ".ctor", typeof(void), new Type[] { typeof(double) });
             }
         }
         
@@ -115,10 +113,9 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod(".ctor", 20)]
             set {
-                FakesDelegates.Action<TabStop, double, global::Aspose.Words.TabAlignment, global::Aspose.Words.TabLeader> Temp_Action = value;
                 // This three-argument overload takes the position as a double, followed by
                 // alignment and leader.
-                ShimRuntime.SetShimPublicInstance(Temp_Action, typeof(global::Aspose.Words.TabStop), null, ".ctor", typeof(void), new Type[] { typeof(double), typeof(global::Aspose.Words.TabAlignment), typeof(global::Aspose.Words.TabLeader) });
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.TabStop), null, ".ctor", typeof(void), new Type[] { typeof(double), typeof(global::Aspose.Words.TabAlignment), typeof(global::Aspose.Words.TabLeader) });
             }
         }
         
@@ -127,11 +124,10 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod(".ctor", 36)]
             set {
-                FakesDelegates.Action<TabStop, int, global::Aspose.Words.TabAlignment, global::Aspose.Words.TabLeader> Temp_Action = value;
                 // This has the same shape as the overload above, but takes an int in place of the
                 // double and is non-public. Swapping the two Type arrays would bind the shim to
                 // the other constructor.
-                ShimRuntime.SetShimNonPublicInstance(Temp_Action, typeof(global::Aspose.Words.TabStop), null, ".ctor", typeof(void), new Type[] { typeof(int), typeof(global::Aspose.Words.TabAlignment), typeof(global::Aspose.Words.TabLeader) });
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.TabStop), null, ".ctor", typeof(void), new Type[] { typeof(int), typeof(global::Aspose.Words.TabAlignment), typeof(global::Aspose.Words.TabLeader) });
             }
         }
         
@@ -204,8 +200,7 @@ namespace Aspose.Words.Fakes
             set {
                 // Setters get the same Uncurrify conversion as getters. The resulting Action takes
                 // the TabStop first and then the new value.
-                FakesDelegates.Action<TabStop, int> Temp_Action = value.Uncurrify<TabStop, int>();
-                ShimRuntime.SetShimNonPublicInstance(Temp_Action, typeof(global::Aspose.Words.TabStop), Instance, "set_PositionTwips", typeof(void), new Type[] { typeof(int) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<TabStop, int>(), typeof(global::Aspose.Words.TabStop), Instance, "set_PositionTwips", typeof(void), new Type[] { typeof(int) });
             }
         }
         
@@ -223,10 +218,9 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod("set_ToleranceTwips", 36)]
             set {
-                FakesDelegates.Action<TabStop, int> Temp_Action = value.Uncurrify<TabStop, int>();
                 // The tolerance getter and setter are registered independently, so shimming one
                 // leaves the other untouched.
-                ShimRuntime.SetShimNonPublicInstance(Temp_Action, typeof(global::Aspose.Words.TabStop), Instance, "set_ToleranceTwips", typeof(void), new Type[] { typeof(int) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<TabStop, int>(), typeof(global::Aspose.Words.TabStop), Instance, "set_ToleranceTwips", typeof(void), new Type[] { typeof(int) });
             }
         }
         
@@ -244,10 +238,9 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod("set_Undocumented40", 36)]
             set {
-                FakesDelegates.Action<TabStop, bool> Temp_Action = value.Uncurrify<TabStop, bool>();
                 // The bool accessor pair follows the same instance-bound pattern as the twips
                 // members.
-                ShimRuntime.SetShimNonPublicInstance(Temp_Action, typeof(global::Aspose.Words.TabStop), Instance, "set_Undocumented40", typeof(void), new Type[] { typeof(bool) });
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<TabStop, bool>(), typeof(global::Aspose.Words.TabStop), Instance, "set_Undocumented40", typeof(void), new Type[] { typeof(bool) });
             }
         }
         
@@ -256,11 +249,10 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod("edPostSet", 40)]
             set {
-                FakesDelegates.Action<object[]> Temp_Action = value;
                 // This is a static member, so the call takes no instance argument. MakeArrayType
                 // builds object[] for the single parameter, and the delegate receives that array
                 // as passed.
-                ShimRuntime.SetShimNonPublicStatic(Temp_Action, typeof(global::Aspose.Words.TabStop), "edPostSet", typeof(void), new Type[] { typeof(object).MakeArrayType() });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.TabStop), "edPostSet", typeof(void), new Type[] { typeof(object).MakeArrayType() });
             }
         }
         
@@ -269,10 +261,9 @@ namespace Aspose.Words.Fakes
             [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods@1")]
             [ShimMethod("edPreSet", 40)]
             set {
-                FakesDelegates.Action<object[]> Temp_Action = value;
                 // This has the same shape as edPostSet, but the two are registered separately and
                 // neither implies the other.
-                ShimRuntime.SetShimNonPublicStatic(Temp_Action, typeof(global::Aspose.Words.TabStop), "edPreSet", typeof(void), new Type[] { typeof(object).MakeArrayType() });
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Aspose.Words.TabStop), "edPreSet", typeof(void), new Type[] { typeof(object).MakeArrayType() });
             }
         }
         

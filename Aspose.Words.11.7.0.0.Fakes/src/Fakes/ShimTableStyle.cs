@@ -46,11 +46,9 @@ namespace Aspose.Words.Fakes
             {
                 // The shim is bound to this one wrapped instance; other TableStyle objects keep
                 // their original behaviour.
-                TableStyle t = base.Instance;
                 // Uncurrify turns the parameterless delegate into one that takes the TableStyle
                 // receiver first, which is the shape the runtime calls.
-                System.Delegate d = FakesExtensions.Uncurrify<TableStyle, bool>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TableStyle), t, "x4a6c2b56be2364cf", typeof(bool), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TableStyle, bool>(value), typeof(TableStyle), base.Instance, "x4a6c2b56be2364cf", typeof(bool), new Type[0]);
             }
         }
         
@@ -63,9 +61,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_x7205cb42c2f994a4", 36)]
             set
             {
-                TableStyle t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TableStyle, System.Collections.ArrayList>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TableStyle), t, "get_x7205cb42c2f994a4", typeof(System.Collections.ArrayList), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TableStyle, System.Collections.ArrayList>(value), typeof(TableStyle), base.Instance, "get_x7205cb42c2f994a4", typeof(System.Collections.ArrayList), new Type[0]);
             }
         }
         
@@ -74,9 +70,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x8b61531c8ea35b85", 36)]
             set
             {
-                TableStyle t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TableStyle, Aspose.Words.Style>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TableStyle), t, "x8b61531c8ea35b85", typeof(Aspose.Words.Style), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TableStyle, Aspose.Words.Style>(value), typeof(TableStyle), base.Instance, "x8b61531c8ea35b85", typeof(Aspose.Words.Style), new Type[0]);
             }
         }
         
@@ -88,8 +82,7 @@ namespace Aspose.Words.Fakes
         {
             set
             {
-                System.Type t = typeof(TableStyle);
-                ShimBehaviors.AttachToType(t, value);
+                ShimBehaviors.AttachToType(typeof(TableStyle), value);
             }
         }
         

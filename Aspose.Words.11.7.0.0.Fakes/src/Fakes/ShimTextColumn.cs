@@ -37,11 +37,9 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_SpaceAfter", 20)]
             set
             {
-                TextColumn t = base.Instance;
                 // The receiver becomes the first parameter so the runtime can pass in the
                 // TextColumn being called.
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, double>(value);
-                ShimRuntime.SetShimPublicInstance(d, typeof(TextColumn), t, "get_SpaceAfter", typeof(double), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<TextColumn, double>(value), typeof(TextColumn), base.Instance, "get_SpaceAfter", typeof(double), new Type[0]);
             }
         }
         
@@ -54,11 +52,9 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_SpaceAfter", 20)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, double>(value);
                 // The void return type and the single double parameter must match the real setter
                 // signature for the shim to attach.
-                ShimRuntime.SetShimPublicInstance(d, typeof(TextColumn), t, "set_SpaceAfter", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<TextColumn, double>(value), typeof(TextColumn), base.Instance, "set_SpaceAfter", typeof(void), new Type[] {
                             typeof(double)});
             }
         }
@@ -68,9 +64,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_Width", 20)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, double>(value);
-                ShimRuntime.SetShimPublicInstance(d, typeof(TextColumn), t, "get_Width", typeof(double), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<TextColumn, double>(value), typeof(TextColumn), base.Instance, "get_Width", typeof(double), new Type[0]);
             }
         }
         
@@ -83,9 +77,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_Width", 20)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, double>(value);
-                ShimRuntime.SetShimPublicInstance(d, typeof(TextColumn), t, "set_Width", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<TextColumn, double>(value), typeof(TextColumn), base.Instance, "set_Width", typeof(void), new Type[] {
                             typeof(double)});
             }
         }
@@ -134,9 +126,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_x7219de950d4b708a", 36)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TextColumn), t, "get_x7219de950d4b708a", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TextColumn, int>(value), typeof(TextColumn), base.Instance, "get_x7219de950d4b708a", typeof(int), new Type[0]);
             }
         }
         
@@ -149,9 +139,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_x7219de950d4b708a", 36)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TextColumn), t, "set_x7219de950d4b708a", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TextColumn, int>(value), typeof(TextColumn), base.Instance, "set_x7219de950d4b708a", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -185,9 +173,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("x8b61531c8ea35b85", 36)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, TextColumn>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TextColumn), t, "x8b61531c8ea35b85", typeof(Aspose.Words.TextColumn), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TextColumn, TextColumn>(value), typeof(TextColumn), base.Instance, "x8b61531c8ea35b85", typeof(Aspose.Words.TextColumn), new Type[0]);
             }
         }
         
@@ -196,9 +182,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("get_xbe8b68828bd16a4b", 36)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TextColumn), t, "get_xbe8b68828bd16a4b", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TextColumn, int>(value), typeof(TextColumn), base.Instance, "get_xbe8b68828bd16a4b", typeof(int), new Type[0]);
             }
         }
         
@@ -207,9 +191,7 @@ namespace Aspose.Words.Fakes
             [ShimMethod("set_xbe8b68828bd16a4b", 36)]
             set
             {
-                TextColumn t = base.Instance;
-                System.Delegate d = FakesExtensions.Uncurrify<TextColumn, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(TextColumn), t, "set_xbe8b68828bd16a4b", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<TextColumn, int>(value), typeof(TextColumn), base.Instance, "set_xbe8b68828bd16a4b", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -232,8 +214,7 @@ namespace Aspose.Words.Fakes
         {
             set
             {
-                System.Type t = typeof(TextColumn);
-                ShimBehaviors.AttachToType(t, value);
+                ShimBehaviors.AttachToType(typeof(TextColumn), value);
             }
         }
         

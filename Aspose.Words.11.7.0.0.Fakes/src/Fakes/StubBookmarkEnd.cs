@@ -81,8 +81,7 @@ namespace Aspose.Words.Fakes
                 if ((observer != null)) {
                     // The property is bound against Node, the type passed here, and that same type
                     // is reported to the observer.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> bound = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Aspose.Words.Node), "IsComposite", true, typeof(bool))));
-                    observer.Enter(typeof(global::Aspose.Words.Node), bound);
+                    observer.Enter(typeof(global::Aspose.Words.Node), ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Aspose.Words.Node), "IsComposite", true, typeof(bool)))));
                 }
                 // The checks run in a fixed order: the handler, then CallBase, then the fallback.
                 // A handler therefore wins even when CallBase is true.
@@ -94,9 +93,8 @@ namespace Aspose.Words.Fakes
                     return base.IsComposite;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior fallback = this.InstanceBehavior;
                     // The fallback looks up the result by the getter's name "get_IsComposite".
-                    return fallback.Result<global::Aspose.Words.Fakes.StubBookmarkEnd, bool>(this, "get_IsComposite");
+                    return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubBookmarkEnd, bool>(this, "get_IsComposite");
                 }
             }
         }
@@ -107,8 +105,7 @@ namespace Aspose.Words.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if ((observer != null)) {
                     // Unlike IsComposite, NodeType is bound and reported against BookmarkEnd.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType> bound = ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>), this, typeof(global::Aspose.Words.BookmarkEnd), "NodeType", true, typeof(global::Aspose.Words.NodeType))));
-                    observer.Enter(typeof(global::Aspose.Words.BookmarkEnd), bound);
+                    observer.Enter(typeof(global::Aspose.Words.BookmarkEnd), ((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>), this, typeof(global::Aspose.Words.BookmarkEnd), "NodeType", true, typeof(global::Aspose.Words.NodeType)))));
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType> handler = this.NodeTypeGet;
                 if ((handler != null)) {
@@ -118,9 +115,8 @@ namespace Aspose.Words.Fakes
                     return base.NodeType;
                 }
                 else {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior fallback = this.InstanceBehavior;
                     // The fallback is used only when NodeTypeGet is null and CallBase is false.
-                    return fallback.Result<global::Aspose.Words.Fakes.StubBookmarkEnd, global::Aspose.Words.NodeType>(this, "get_NodeType");
+                    return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubBookmarkEnd, global::Aspose.Words.NodeType>(this, "get_NodeType");
                 }
             }
         }

@@ -104,8 +104,7 @@ namespace Aspose.Words.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null) {
                     // This call is recorded against Node, the type that declares IsComposite.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean> valueDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::Aspose.Words.Node), "IsComposite", true, typeof(global::System.Boolean));
-                    observer.Enter(typeof(global::Aspose.Words.Node), valueDelegate);
+                    observer.Enter(typeof(global::Aspose.Words.Node), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Boolean>), this, typeof(global::Aspose.Words.Node), "IsComposite", true, typeof(global::System.Boolean)));
                 }
                 // Precedence is delegate, then base when CallBase is true, then instance behavior;
                 // an assigned delegate wins even with CallBase set.
@@ -114,9 +113,8 @@ namespace Aspose.Words.Fakes
                     return hook();
                 if (this.___callBase)
                     return base.IsComposite;
-                var behavior = this.InstanceBehavior;
                 // The getter name identifies the member to the behavior, which supplies the value.
-                return behavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::System.Boolean>(this, "get_IsComposite");
+                return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::System.Boolean>(this, "get_IsComposite");
             }
         }
 
@@ -130,8 +128,7 @@ namespace Aspose.Words.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null) {
                     // Unlike IsComposite, this call is recorded against CommentRangeStart.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType> valueDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>), this, typeof(global::Aspose.Words.CommentRangeStart), "NodeType", true, typeof(global::Aspose.Words.NodeType));
-                    observer.Enter(typeof(global::Aspose.Words.CommentRangeStart), valueDelegate);
+                    observer.Enter(typeof(global::Aspose.Words.CommentRangeStart), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.NodeType>), this, typeof(global::Aspose.Words.CommentRangeStart), "NodeType", true, typeof(global::Aspose.Words.NodeType)));
                 }
                 // Same precedence as IsComposite: delegate, then base, then instance behavior.
                 var hook = this.NodeTypeGet;
@@ -139,8 +136,7 @@ namespace Aspose.Words.Fakes
                     return hook();
                 if (this.___callBase)
                     return base.NodeType;
-                var behavior = this.InstanceBehavior;
-                return behavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::Aspose.Words.NodeType>(this, "get_NodeType");
+                return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubCommentRangeStart, global::Aspose.Words.NodeType>(this, "get_NodeType");
             }
         }
     }

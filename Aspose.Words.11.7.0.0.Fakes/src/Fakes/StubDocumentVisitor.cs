@@ -131,11 +131,10 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return base.VisitAbsolutePositionTab(tab);
         // Read on each call, so a behavior replaced mid-traversal applies to the next unhooked
         // visit.
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // This string is the only name the behavior receives for the member, so it is kept equal
         // to the override's name. The value returned is whatever the behavior produces for a
         // VisitorAction result.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitAbsolutePositionTab");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitAbsolutePositionTab");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBodyEnd(Body body)</summary>
@@ -155,8 +154,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // is shared by every override, so it cannot be turned on for body ends alone.
         if (this.___callBase)
             return base.VisitBodyEnd(body);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBodyStart(Body body)</summary>
@@ -176,8 +174,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(body);
         if (this.___callBase)
             return base.VisitBodyStart(body);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBodyStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBookmarkEnd(BookmarkEnd bookmarkEnd)</summary>
@@ -195,10 +192,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(bookmarkEnd);
         if (this.___callBase)
             return base.VisitBookmarkEnd(bookmarkEnd);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior is asked for a result under the name "VisitBookmarkEnd". Renaming the
         // override without changing this string would leave the behavior reporting the old name.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBookmarkStart(BookmarkStart bookmarkStart)</summary>
@@ -218,8 +214,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // the caller passed is handed to the base class.
         if (this.___callBase)
             return base.VisitBookmarkStart(bookmarkStart);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBookmarkStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBuildingBlockEnd(BuildingBlock block)</summary>
@@ -239,8 +234,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(block);
         if (this.___callBase)
             return base.VisitBuildingBlockEnd(block);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitBuildingBlockStart(BuildingBlock block)</summary>
@@ -260,8 +254,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(block);
         if (this.___callBase)
             return base.VisitBuildingBlockStart(block);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitBuildingBlockStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCellEnd(Cell cell)</summary>
@@ -281,8 +274,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // answers and the base class is never called.
         if (this.___callBase)
             return base.VisitCellEnd(cell);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCellStart(Cell cell)</summary>
@@ -302,8 +294,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(cell);
         if (this.___callBase)
             return base.VisitCellStart(cell);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCellStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentEnd(Comment comment)</summary>
@@ -321,10 +312,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(comment);
         if (this.___callBase)
             return base.VisitCommentEnd(comment);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Used only when neither a hook nor CallBase applies. The behavior gets this stub instance
         // and the member name, not the comment itself.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentRangeEnd(CommentRangeEnd commentRangeEnd)</summary>
@@ -344,8 +334,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // step changes it.
         if (this.___callBase)
             return base.VisitCommentRangeEnd(commentRangeEnd);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentRangeStart(CommentRangeStart commentRangeStart)</summary>
@@ -365,8 +354,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(commentRangeStart);
         if (this.___callBase)
             return base.VisitCommentRangeStart(commentRangeStart);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentRangeStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCommentStart(Comment comment)</summary>
@@ -384,10 +372,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(comment);
         if (this.___callBase)
             return base.VisitCommentStart(comment);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Reached when no hook is set and CallBase is false, which is the state of a newly
         // constructed stub.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCommentStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCustomXmlMarkupEnd(CustomXmlMarkup customXmlMarkup)</summary>
@@ -407,8 +394,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // base class does the same for every other unhooked member.
         if (this.___callBase)
             return base.VisitCustomXmlMarkupEnd(customXmlMarkup);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitCustomXmlMarkupStart(CustomXmlMarkup customXmlMarkup)</summary>
@@ -428,8 +414,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(customXmlMarkup);
         if (this.___callBase)
             return base.VisitCustomXmlMarkupStart(customXmlMarkup);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitCustomXmlMarkupStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitDocumentEnd(Document doc)</summary>
@@ -447,10 +432,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(doc);
         if (this.___callBase)
             return base.VisitDocumentEnd(doc);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior's VisitorAction result for this member name is returned. The stub does not
         // inspect which VisitorAction comes back.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitDocumentStart(Document doc)</summary>
@@ -470,8 +454,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(doc);
         if (this.___callBase)
             return base.VisitDocumentStart(doc);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDocumentStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitDrawingML(DrawingML drawingML)</summary>
@@ -488,9 +471,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(drawingML);
         if (this.___callBase)
             return base.VisitDrawingML(drawingML);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The member name string "VisitDrawingML" is passed as written, including its letter case.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDrawingML");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitDrawingML");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFieldEnd(FieldEnd fieldEnd)</summary>
@@ -510,8 +492,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // set; the base result is returned unchanged.
         if (this.___callBase)
             return base.VisitFieldEnd(fieldEnd);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFieldSeparator(FieldSeparator fieldSeparator)</summary>
@@ -531,8 +512,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(fieldSeparator);
         if (this.___callBase)
             return base.VisitFieldSeparator(fieldSeparator);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldSeparator");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldSeparator");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFieldStart(FieldStart fieldStart)</summary>
@@ -552,8 +532,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // passed, not a copy made by the stub.
         if (this.___callBase)
             return base.VisitFieldStart(fieldStart);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFieldStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFootnoteEnd(Footnote footnote)</summary>
@@ -571,10 +550,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(footnote);
         if (this.___callBase)
             return base.VisitFootnoteEnd(footnote);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior's VisitorAction answer for "VisitFootnoteEnd" is returned
         // without further checks.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFootnoteStart(Footnote footnote)</summary>
@@ -594,8 +572,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(footnote);
         if (this.___callBase)
             return base.VisitFootnoteStart(footnote);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFootnoteStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitFormField(FormField formField)</summary>
@@ -614,8 +591,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // The base implementation runs only with CallBase true and VisitFormFieldFormField unset.
         if (this.___callBase)
             return base.VisitFormField(formField);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFormField");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitFormField");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGlossaryDocumentEnd(GlossaryDocument glossary)</summary>
@@ -633,10 +609,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(glossary);
         if (this.___callBase)
             return base.VisitGlossaryDocumentEnd(glossary);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior receives the stub and the name "VisitGlossaryDocumentEnd", not the glossary
         // object.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGlossaryDocumentStart(GlossaryDocument glossary)</summary>
@@ -656,8 +631,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(glossary);
         if (this.___callBase)
             return base.VisitGlossaryDocumentStart(glossary);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGlossaryDocumentStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGroupShapeEnd(GroupShape groupShape)</summary>
@@ -677,8 +651,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // other unhooked member.
         if (this.___callBase)
             return base.VisitGroupShapeEnd(groupShape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitGroupShapeStart(GroupShape groupShape)</summary>
@@ -698,8 +671,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(groupShape);
         if (this.___callBase)
             return base.VisitGroupShapeStart(groupShape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitGroupShapeStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitHeaderFooterEnd(HeaderFooter headerFooter)</summary>
@@ -719,8 +691,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // observer made to it is visible there.
         if (this.___callBase)
             return base.VisitHeaderFooterEnd(headerFooter);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitHeaderFooterStart(HeaderFooter headerFooter)</summary>
@@ -739,8 +710,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(headerFooter);
         if (this.___callBase)
             return base.VisitHeaderFooterStart(headerFooter);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitHeaderFooterStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitOfficeMathEnd(OfficeMath officeMath)</summary>
@@ -757,10 +727,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(officeMath);
         if (this.___callBase)
             return base.VisitOfficeMathEnd(officeMath);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Reached with no hook and CallBase false; the behavior's result stands in for the
         // OfficeMath end visit.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitOfficeMathStart(OfficeMath officeMath)</summary>
@@ -780,8 +749,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // VisitOfficeMathStartOfficeMath is null.
         if (this.___callBase)
             return base.VisitOfficeMathStart(officeMath);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitOfficeMathStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitParagraphEnd(Paragraph paragraph)</summary>
@@ -799,9 +767,8 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(paragraph);
         if (this.___callBase)
             return base.VisitParagraphEnd(paragraph);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // Used only when neither VisitParagraphEndParagraph nor CallBase applies.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitParagraphStart(Paragraph paragraph)</summary>
@@ -821,8 +788,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(paragraph);
         if (this.___callBase)
             return base.VisitParagraphStart(paragraph);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitParagraphStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitRowEnd(Row row)</summary>
@@ -841,8 +807,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // present.
         if (this.___callBase)
             return base.VisitRowEnd(row);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitRowStart(Row row)</summary>
@@ -860,8 +825,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(row);
         if (this.___callBase)
             return base.VisitRowStart(row);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRowStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitRun(Run run)</summary>
@@ -880,8 +844,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(run);
         if (this.___callBase)
             return base.VisitRun(run);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRun");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitRun");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSectionEnd(Section section)</summary>
@@ -899,10 +862,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(section);
         if (this.___callBase)
             return base.VisitSectionEnd(section);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior answers under the name "VisitSectionEnd" when no hook is set and CallBase
         // is false.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSectionStart(Section section)</summary>
@@ -922,8 +884,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // null.
         if (this.___callBase)
             return base.VisitSectionStart(section);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSectionStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitShapeEnd(Shape shape)</summary>
@@ -942,8 +903,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // CallBase applies to shape ends only after the hook check finds VisitShapeEndShape null.
         if (this.___callBase)
             return base.VisitShapeEnd(shape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitShapeStart(Shape shape)</summary>
@@ -961,8 +921,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(shape);
         if (this.___callBase)
             return base.VisitShapeStart(shape);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitShapeStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSmartTagEnd(SmartTag smartTag)</summary>
@@ -979,10 +938,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(smartTag);
         if (this.___callBase)
             return base.VisitSmartTagEnd(smartTag);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The behavior's result is returned as the visit's action; the stub adds no
         // default of its own.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSmartTagStart(SmartTag smartTag)</summary>
@@ -1000,8 +958,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // The smart tag goes to the base class only when no hook is set and CallBase is true.
         if (this.___callBase)
             return base.VisitSmartTagStart(smartTag);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSmartTagStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSpecialChar(SpecialChar specialChar)</summary>
@@ -1021,8 +978,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(specialChar);
         if (this.___callBase)
             return base.VisitSpecialChar(specialChar);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSpecialChar");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSpecialChar");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitStructuredDocumentTagEnd(StructuredDocumentTag sdt)</summary>
@@ -1040,10 +996,9 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(sdt);
         if (this.___callBase)
             return base.VisitStructuredDocumentTagEnd(sdt);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
         // The member name passed to the behavior is the full "VisitStructuredDocumentTagEnd",
         // matching the override.
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitStructuredDocumentTagStart(StructuredDocumentTag sdt)</summary>
@@ -1062,8 +1017,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // VisitStructuredDocumentTagStartStructuredDocumentTag is found null.
         if (this.___callBase)
             return base.VisitStructuredDocumentTagStart(sdt);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitStructuredDocumentTagStart");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitSubDocument(SubDocument subDocument)</summary>
@@ -1082,8 +1036,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(subDocument);
         if (this.___callBase)
             return base.VisitSubDocument(subDocument);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSubDocument");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitSubDocument");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitTableEnd(Table table)</summary>
@@ -1103,8 +1056,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
         // object.
         if (this.___callBase)
             return base.VisitTableEnd(table);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableEnd");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableEnd");
     }
 
     /// <summary>Sets the stub of DocumentVisitor.VisitTableStart(Table table)</summary>
@@ -1124,8 +1076,7 @@ public class StubDocumentVisitor : global::Aspose.Words.DocumentVisitor, global:
             return hook(table);
         if (this.___callBase)
             return base.VisitTableStart(table);
-        global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instanceBehavior = this.InstanceBehavior;
-        return instanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableStart");
+        return this.InstanceBehavior.Result<global::Aspose.Words.Fakes.StubDocumentVisitor, global::Aspose.Words.VisitorAction>(this, "VisitTableStart");
     }
 }
 }

@@ -52,10 +52,9 @@ namespace Aspose.Words.Fakes
                 // delegate already handled.
                 return;
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
             // With no delegate set, the instance behavior alone decides the outcome. The string
             // names the member for it.
-            b.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeInserted");
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeInserted");
         }
         
         /// <summary>
@@ -77,8 +76,7 @@ namespace Aspose.Words.Fakes
                 handler(args);
                 return;
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            b.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeInserting");
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeInserting");
         }
         
         /// <summary>
@@ -100,8 +98,7 @@ namespace Aspose.Words.Fakes
                 handler(args);
                 return;
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            b.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeRemoved");
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeRemoved");
         }
         
         /// <summary>
@@ -122,8 +119,7 @@ namespace Aspose.Words.Fakes
                 handler(args);
                 return;
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            b.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeRemoving");
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubINodeChangingCallback>(this, "Aspose.Words.INodeChangingCallback.NodeRemoving");
         }
     }
 }

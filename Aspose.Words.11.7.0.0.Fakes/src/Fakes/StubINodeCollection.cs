@@ -42,10 +42,9 @@ namespace Aspose.Words.Fakes
             {
                 return handler();
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
             // With no delegate, the instance behavior supplies the enumerator, so whatever it
             // returns is what a foreach over the collection gets.
-            return b.Result<StubINodeCollection, System.Collections.IEnumerator>(this, "Aspose.Words.INodeCollection.GetEnumerator");
+            return ((IStub)(this)).InstanceBehavior.Result<StubINodeCollection, System.Collections.IEnumerator>(this, "Aspose.Words.INodeCollection.GetEnumerator");
         }
         
         int Aspose.Words.INodeCollection.Count
@@ -66,10 +65,9 @@ namespace Aspose.Words.Fakes
                 {
                     return handler();
                 }
-                IStubBehavior b = ((IStub)(this)).InstanceBehavior;
                 // get_Count is the getter's accessor name, which identifies the member to the
                 // instance behavior.
-                return b.Result<StubINodeCollection, int>(this, "Aspose.Words.INodeCollection.get_Count");
+                return ((IStub)(this)).InstanceBehavior.Result<StubINodeCollection, int>(this, "Aspose.Words.INodeCollection.get_Count");
             }
         }
         
@@ -93,8 +91,7 @@ namespace Aspose.Words.Fakes
                     // what a negative or out-of-range index does.
                     return handler(index);
                 }
-                IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-                return b.Result<StubINodeCollection, Node>(this, "Aspose.Words.INodeCollection.get_Item");
+                return ((IStub)(this)).InstanceBehavior.Result<StubINodeCollection, Node>(this, "Aspose.Words.INodeCollection.get_Item");
             }
         }
     }

@@ -36,8 +36,7 @@ namespace Aspose.Words.Fakes
             {
                 return handler(args);
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            return b.Result<StubIReplacingCallback, ReplaceAction>(this, "Aspose.Words.IReplacingCallback.Replacing");
+            return ((IStub)(this)).InstanceBehavior.Result<StubIReplacingCallback, ReplaceAction>(this, "Aspose.Words.IReplacingCallback.Replacing");
         }
     }
 }

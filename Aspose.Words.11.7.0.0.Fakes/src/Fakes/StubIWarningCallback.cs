@@ -37,8 +37,7 @@ namespace Aspose.Words.Fakes
                 // Ends the call so the instance behavior is not consulted after the delegate.
                 return;
             }
-            IStubBehavior b = ((IStub)(this)).InstanceBehavior;
-            b.VoidResult<StubIWarningCallback>(this, "Aspose.Words.IWarningCallback.Warning");
+            ((IStub)(this)).InstanceBehavior.VoidResult<StubIWarningCallback>(this, "Aspose.Words.IWarningCallback.Warning");
         }
     }
 }

@@ -74,8 +74,7 @@ namespace Aspose.Words.Fakes
             {
                 return handler(visitor);
             }
-            IStubBehavior b = this.InstanceBehavior;
-            return b.Result<StubNode, bool>(this, "Accept");
+            return this.InstanceBehavior.Result<StubNode, bool>(this, "Accept");
         }
         
         /// <summary>Gets or sets a value that indicates if the base method should be called instead of the fallback behavior.</summary>
@@ -114,8 +113,7 @@ namespace Aspose.Words.Fakes
                 // isCloneChildren is forwarded unchanged to the real clone.
                 return base.Clone(isCloneChildren);
             }
-            IStubBehavior b = this.InstanceBehavior;
-            return b.Result<StubNode, Node>(this, "Clone");
+            return this.InstanceBehavior.Result<StubNode, Node>(this, "Clone");
         }
         
         /// <summary>
@@ -139,8 +137,7 @@ namespace Aspose.Words.Fakes
             {
                 return base.GetText();
             }
-            IStubBehavior b = this.InstanceBehavior;
-            return b.Result<StubNode, string>(this, "GetText");
+            return this.InstanceBehavior.Result<StubNode, string>(this, "GetText");
         }
         
         private void InitializeStub()
@@ -196,8 +193,7 @@ namespace Aspose.Words.Fakes
                 {
                     return base.IsComposite;
                 }
-                IStubBehavior b = this.InstanceBehavior;
-                return b.Result<StubNode, bool>(this, "get_IsComposite");
+                return this.InstanceBehavior.Result<StubNode, bool>(this, "get_IsComposite");
             }
         }
         
@@ -221,8 +217,7 @@ namespace Aspose.Words.Fakes
                 {
                     return handler();
                 }
-                IStubBehavior b = this.InstanceBehavior;
-                return b.Result<StubNode, NodeType>(this, "get_NodeType");
+                return this.InstanceBehavior.Result<StubNode, NodeType>(this, "get_NodeType");
             }
         }
     }

@@ -123,10 +123,9 @@ namespace Aspose.Words.Fakes
                 {
                     return base.IsComposite;
                 }
-                IStubBehavior stubBehavior = this.InstanceBehavior;
                 // Reached only when there is no delegate and CallBase is false. The behavior
                 // decides the result, keyed by the getter's name.
-                return stubBehavior.Result<StubRun, bool>(this, "get_IsComposite");
+                return this.InstanceBehavior.Result<StubRun, bool>(this, "get_IsComposite");
             }
         }
 
@@ -151,8 +150,7 @@ namespace Aspose.Words.Fakes
                 {
                     return base.NodeType;
                 }
-                IStubBehavior stubBehavior = this.InstanceBehavior;
-                return stubBehavior.Result<StubRun, Aspose.Words.NodeType>(this, "get_NodeType");
+                return this.InstanceBehavior.Result<StubRun, Aspose.Words.NodeType>(this, "get_NodeType");
             }
         }
     }

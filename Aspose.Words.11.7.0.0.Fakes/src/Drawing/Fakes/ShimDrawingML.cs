@@ -35,26 +35,19 @@ namespace Aspose.Words.Drawing.Fakes
                 // because it calls every instance detour with the receiver first. The instance
                 // passed below already limits the detour to one object, so the test's lambda never
                 // needs to check which object it was called on.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.DocumentVisitor, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.DocumentVisitor, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
                 // The receiver is read when the property is assigned. The detour therefore stays
                 // tied to the object this shim wraps, even if the wrapped object is used elsewhere
                 // later.
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
                 // The member is looked up by its CLR name, which for a method is simply its name.
-                string e = "Accept";
                 // Accept's detour has to return bool. The declared return type is part of the
                 // match, so a visitor shim that returns nothing would not bind.
-                Type f = typeof(bool);
                 // The array lists the parameter types of the real method in order. One element
                 // here means Accept is matched with exactly one DocumentVisitor parameter.
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(global::Aspose.Words.DocumentVisitor);
                 // The method name, return type and parameter types together select exactly one
                 // member. If any of them stops matching the real signature, the detour cannot be
                 // bound. All shims registered through ShimRuntime take effect only while a
                 // ShimsContext is open.
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.DocumentVisitor, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "Accept", typeof(bool), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
             }
         }
         
@@ -64,17 +57,11 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_AlternativeText", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
                 // Property accessors are shimmed under their compiled accessor names. The "get_"
                 // prefix must be kept, otherwise the name will not match the getter.
-                string e = "get_AlternativeText";
-                Type f = typeof(string);
                 // A getter takes no parameters, so the signature array is empty. Leaving out this
                 // array or giving it any elements would select a different member or none.
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_AlternativeText", typeof(string), new System.Type[0]);
             }
         }
         
@@ -86,19 +73,12 @@ namespace Aspose.Words.Drawing.Fakes
             {
                 // Action delegates go through the same conversion as Func ones, so the setter's
                 // detour receives the DrawingML first and the new value second.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
                 // The setter is matched as "set_AlternativeText" with one string parameter.
                 // Shimming it leaves the getter running its real body unless the getter is shimmed
                 // as well.
-                string e = "set_AlternativeText";
                 // Setters return nothing, so the return type to match is void. A string return
                 // type here would not match the accessor.
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(string);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_AlternativeText", typeof(void), new System.Type[1] { typeof(string) });
             }
         }
         
@@ -142,13 +122,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_CanHaveImage", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_CanHaveImage";
-                Type f = typeof(bool);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_CanHaveImage", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -160,18 +134,11 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("Clone", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool, global::Aspose.Words.Node> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool, global::Aspose.Words.Node>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "Clone";
                 // The real Clone returns Node, not DrawingML. The detour has to be declared with
                 // Node as its return type even if it always returns a DrawingML.
-                Type f = typeof(global::Aspose.Words.Node);
-                System.Type[] a = new System.Type[1];
                 // The single bool element is what separates this shim from any Clone overload with
                 // a different parameter list.
-                a[0] = typeof(bool);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "Clone", typeof(global::Aspose.Words.Node), new System.Type[1] { typeof(bool) });
             }
         }
         
@@ -183,15 +150,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("GetShapeRenderer", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.Rendering.ShapeRenderer> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.Rendering.ShapeRenderer>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "GetShapeRenderer";
                 // The return type to match is ShapeRenderer. A detour built for another return
                 // type would not bind to this method.
-                Type f = typeof(global::Aspose.Words.Rendering.ShapeRenderer);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.Rendering.ShapeRenderer>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "GetShapeRenderer", typeof(global::Aspose.Words.Rendering.ShapeRenderer), new System.Type[0]);
             }
         }
         
@@ -203,13 +164,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_HRef", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_HRef";
-                Type f = typeof(string);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_HRef", typeof(string), new System.Type[0]);
             }
         }
         
@@ -219,16 +174,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_HRef", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
                 // Writes to HRef are matched under the accessor name "set_HRef" with one string
                 // parameter.
-                string e = "set_HRef";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(string);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_HRef", typeof(void), new System.Type[1] { typeof(string) });
             }
         }
         
@@ -238,13 +186,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_HasImage", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_HasImage";
-                Type f = typeof(bool);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_HasImage", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -256,13 +198,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_Height", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_Height";
-                Type f = typeof(double);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_Height", typeof(double), new System.Type[0]);
             }
         }
         
@@ -272,16 +208,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_Height", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_Height";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
                 // The parameter type has to be double to match set_Height. A float or int
                 // signature would match nothing.
-                a[0] = typeof(double);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_Height", typeof(void), new System.Type[1] { typeof(double) });
             }
         }
         
@@ -293,13 +222,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_ImageData", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.Drawing.DrawingMLImageData> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.Drawing.DrawingMLImageData>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_ImageData";
-                Type f = typeof(global::Aspose.Words.Drawing.DrawingMLImageData);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.Drawing.DrawingMLImageData>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_ImageData", typeof(global::Aspose.Words.Drawing.DrawingMLImageData), new System.Type[0]);
             }
         }
         
@@ -311,13 +234,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_IsInline", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_IsInline";
-                Type f = typeof(bool);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_IsInline", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -327,13 +244,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_Name", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_Name";
-                Type f = typeof(string);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_Name", typeof(string), new System.Type[0]);
             }
         }
         
@@ -345,14 +256,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_Name", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_Name";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(string);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_Name", typeof(void), new System.Type[1] { typeof(string) });
             }
         }
         
@@ -364,13 +268,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_NodeType", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.NodeType> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.NodeType>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_NodeType";
-                Type f = typeof(global::Aspose.Words.NodeType);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.NodeType>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType), new System.Type[0]);
             }
         }
         
@@ -382,13 +280,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_ScreenTip", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_ScreenTip";
-                Type f = typeof(string);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_ScreenTip", typeof(string), new System.Type[0]);
             }
         }
         
@@ -398,14 +290,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_ScreenTip", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_ScreenTip";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(string);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_ScreenTip", typeof(void), new System.Type[1] { typeof(string) });
             }
         }
         
@@ -417,15 +302,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_Size", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_Size";
                 // The return type is System.Drawing.SizeF. The detour has to return that struct
                 // and not a Size or a pair of doubles.
-                Type f = typeof(System.Drawing.SizeF);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_Size", typeof(System.Drawing.SizeF), new System.Type[0]);
             }
         }
         
@@ -435,16 +314,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_Size", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_Size";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
                 // The setter takes one SizeF parameter, which is the single element in its
                 // signature array.
-                a[0] = typeof(System.Drawing.SizeF);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_Size", typeof(void), new System.Type[1] { typeof(System.Drawing.SizeF) });
             }
         }
         
@@ -472,13 +344,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_Target", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_Target";
-                Type f = typeof(string);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_Target", typeof(string), new System.Type[0]);
             }
         }
         
@@ -488,14 +354,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_Target", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_Target";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(string);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, string>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_Target", typeof(void), new System.Type[1] { typeof(string) });
             }
         }
         
@@ -507,13 +366,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_Width", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_Width";
-                Type f = typeof(double);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_Width", typeof(double), new System.Type[0]);
             }
         }
         
@@ -525,14 +378,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_Width", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_Width";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(double);
-                ShimRuntime.SetShimPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_Width", typeof(void), new System.Type[1] { typeof(double) });
             }
         }
         
@@ -545,16 +391,10 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_x027754ea63804113", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_x027754ea63804113";
-                Type f = typeof(double);
-                System.Type[] a = new System.Type[0];
                 // Non-public members are registered through a separate call from public ones.
                 // Using SetShimPublicInstance for this accessor would look for a public
                 // get_x027754ea63804113 with no parameters.
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_x027754ea63804113", typeof(double), new System.Type[0]);
             }
         }
         
@@ -566,16 +406,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_x027754ea63804113", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_x027754ea63804113";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(double);
                 // Non-public setters are registered through the non-public call, just like the
                 // getter above.
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_x027754ea63804113", typeof(void), new System.Type[1] { typeof(double) });
             }
         }
         
@@ -585,13 +418,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_x4dc0360afcf78834", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_x4dc0360afcf78834";
-                Type f = typeof(double);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_x4dc0360afcf78834", typeof(double), new System.Type[0]);
             }
         }
         
@@ -601,14 +428,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_x4dc0360afcf78834", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_x4dc0360afcf78834";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(double);
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_x4dc0360afcf78834", typeof(void), new System.Type[1] { typeof(double) });
             }
         }
         
@@ -620,13 +440,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_x96e55b5d052d1279", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_x96e55b5d052d1279";
-                Type f = typeof(bool);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_x96e55b5d052d1279", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -637,14 +451,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_x96e55b5d052d1279", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_x96e55b5d052d1279";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(bool);
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_x96e55b5d052d1279", typeof(void), new System.Type[1] { typeof(bool) });
             }
         }
         
@@ -656,13 +463,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xb327816528e8798b", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, System.Xml.XmlDocument> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, System.Xml.XmlDocument>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_xb327816528e8798b";
-                Type f = typeof(System.Xml.XmlDocument);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, System.Xml.XmlDocument>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_xb327816528e8798b", typeof(System.Xml.XmlDocument), new System.Type[0]);
             }
         }
         
@@ -672,13 +473,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xb5465b18223f6375", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_xb5465b18223f6375";
-                Type f = typeof(double);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_xb5465b18223f6375", typeof(double), new System.Type[0]);
             }
         }
         
@@ -688,14 +483,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_xb5465b18223f6375", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_xb5465b18223f6375";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(double);
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_xb5465b18223f6375", typeof(void), new System.Type[1] { typeof(double) });
             }
         }
         
@@ -705,13 +493,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xc9ee264fd8d7484e", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_xc9ee264fd8d7484e";
-                Type f = typeof(double);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_xc9ee264fd8d7484e", typeof(double), new System.Type[0]);
             }
         }
         
@@ -721,14 +503,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_xc9ee264fd8d7484e", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_xc9ee264fd8d7484e";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(double);
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, double>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_xc9ee264fd8d7484e", typeof(void), new System.Type[1] { typeof(double) });
             }
         }
         
@@ -739,13 +514,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xcabd529f9ea6048f", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_xcabd529f9ea6048f";
-                Type f = typeof(bool);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_xcabd529f9ea6048f", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -757,13 +526,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xed344a170caf7ac3", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "get_xed344a170caf7ac3";
-                Type f = typeof(bool);
-                System.Type[] a = new System.Type[0];
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "get_xed344a170caf7ac3", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -773,16 +536,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_xed344a170caf7ac3", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value);
-                System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                global::Aspose.Words.Drawing.DrawingML d = this.Instance;
-                string e = "set_xed344a170caf7ac3";
-                Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(bool);
                 // Uses the non-public registration, paired with the flag value 36 on this
                 // accessor.
-                ShimRuntime.SetShimNonPublicInstance(b, c, d, e, f, a);
+                ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.DrawingML, bool>(value), typeof(global::Aspose.Words.Drawing.DrawingML), this.Instance, "set_xed344a170caf7ac3", typeof(void), new System.Type[1] { typeof(bool) });
             }
         }
         
@@ -798,17 +554,11 @@ namespace Aspose.Words.Drawing.Fakes
                 {
                     // In AllInstances the test's delegate already takes the receiver as its first
                     // argument, so it is passed on unchanged with no conversion.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, global::Aspose.Words.DocumentVisitor, bool> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "Accept";
-                    Type e = typeof(bool);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(global::Aspose.Words.DocumentVisitor);
                     // Passing null instead of an instance registers the detour for every
                     // DrawingML, not for one object. For that reason the delegate in AllInstances
                     // keeps the receiver as its first parameter, so the test can tell which object
                     // was called.
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "Accept", typeof(bool), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
                 }
             }
             
@@ -818,9 +568,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("get_AlternativeText", 20)]
                 set
                 {
-                    // Passing the arguments inline registers exactly the same thing as the longer
-                    // form that uses locals. The null receiver makes the detour apply to every
-                    // DrawingML.
+                    // The null receiver makes the detour apply to every DrawingML.
                     ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "get_AlternativeText", typeof(string), new System.Type[0]);
                 }
             }
@@ -831,15 +579,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_AlternativeText", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_AlternativeText";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(string);
                     // A null receiver here means that writes to AlternativeText on any DrawingML
                     // go through this delegate while the shim is in effect.
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_AlternativeText", typeof(void), new System.Type[1] { typeof(string) });
                 }
             }
             
@@ -861,15 +603,9 @@ namespace Aspose.Words.Drawing.Fakes
                 {
                     // The delegate receives the DrawingML being cloned and the bool argument, in
                     // that order, and must return a Node.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.DrawingML, bool, global::Aspose.Words.Node> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "Clone";
-                    Type e = typeof(global::Aspose.Words.Node);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
                     // The bool in the type array is what selects the Clone overload taking one
                     // bool. Null applies the detour to all instances.
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "Clone", typeof(global::Aspose.Words.Node), new System.Type[1] { typeof(bool) });
                 }
             }
             
@@ -901,13 +637,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_HRef", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_HRef";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(string);
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_HRef", typeof(void), new System.Type[1] { typeof(string) });
                 }
             }
             
@@ -939,13 +669,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Height", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_Height";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(double);
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_Height", typeof(void), new System.Type[1] { typeof(double) });
                 }
             }
             
@@ -987,13 +711,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Name", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_Name";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(string);
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_Name", typeof(void), new System.Type[1] { typeof(string) });
                 }
             }
             
@@ -1025,13 +743,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_ScreenTip", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_ScreenTip";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(string);
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_ScreenTip", typeof(void), new System.Type[1] { typeof(string) });
                 }
             }
             
@@ -1053,15 +765,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Size", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, System.Drawing.SizeF> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_Size";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.SizeF);
                     // The setter delegate receives the receiver and the new SizeF, matched against
                     // set_Size with one SizeF parameter.
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_Size", typeof(void), new System.Type[1] { typeof(System.Drawing.SizeF) });
                 }
             }
             
@@ -1081,13 +787,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Target", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, string> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_Target";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(string);
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_Target", typeof(void), new System.Type[1] { typeof(string) });
                 }
             }
             
@@ -1107,13 +807,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Width", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_Width";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(double);
-                    ShimRuntime.SetShimPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_Width", typeof(void), new System.Type[1] { typeof(double) });
                 }
             }
             
@@ -1135,15 +829,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_x027754ea63804113", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_x027754ea63804113";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(double);
                     // The non-public setter is matched by name, void return and one double
                     // parameter, for every instance.
-                    ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_x027754ea63804113", typeof(void), new System.Type[1] { typeof(double) });
                 }
             }
             
@@ -1163,13 +851,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_x4dc0360afcf78834", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_x4dc0360afcf78834";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(double);
-                    ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_x4dc0360afcf78834", typeof(void), new System.Type[1] { typeof(double) });
                 }
             }
             
@@ -1189,13 +871,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_x96e55b5d052d1279", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, bool> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_x96e55b5d052d1279";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
-                    ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_x96e55b5d052d1279", typeof(void), new System.Type[1] { typeof(bool) });
                 }
             }
             
@@ -1227,13 +903,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_xb5465b18223f6375", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_xb5465b18223f6375";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(double);
-                    ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_xb5465b18223f6375", typeof(void), new System.Type[1] { typeof(double) });
                 }
             }
             
@@ -1253,13 +923,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_xc9ee264fd8d7484e", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, double> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_xc9ee264fd8d7484e";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(double);
-                    ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_xc9ee264fd8d7484e", typeof(void), new System.Type[1] { typeof(double) });
                 }
             }
             
@@ -1289,15 +953,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_xed344a170caf7ac3", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.DrawingML, bool> b = value;
-                    System.Type c = typeof(global::Aspose.Words.Drawing.DrawingML);
-                    string d = "set_xed344a170caf7ac3";
-                    Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
                     // Registered as non-public with one bool parameter, so that the flag value 36
                     // and the call stay in step.
-                    ShimRuntime.SetShimNonPublicInstance(b, c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.DrawingML), null, "set_xed344a170caf7ac3", typeof(void), new System.Type[1] { typeof(bool) });
                 }
             }
         }

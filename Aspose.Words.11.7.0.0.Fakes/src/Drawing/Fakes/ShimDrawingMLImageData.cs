@@ -92,19 +92,15 @@ namespace Aspose.Words.Drawing.Fakes
         public static FakesDelegates.Action<DrawingMLImageData, DrawingML, Aspose.Words.Document> ConstructorDrawingMLDocument
         {
             // The delegate receives the object under construction first, then the DrawingML and
-            // Document arguments, in the order listed in _p2.
+            // Document arguments, in the order of the type array below.
             [ShimMethod(".ctor", 36)]
             set
             {
-                global::System.Type _p0 = typeof(DrawingMLImageData);
                 // This type array picks the constructor overload. Its length, order and types must
                 // match the real constructor exactly.
-                global::System.Type[] _p2 = new global::System.Type[2];
-                _p2[0] = typeof(DrawingML);
-                _p2[1] = typeof(Aspose.Words.Document);
                 // The instance is null because a constructor shim covers every construction of the
                 // type. The non-public entry point matches this constructor's accessibility.
-                ShimRuntime.SetShimNonPublicInstance(value, _p0, null, ".ctor", typeof(void), _p2);
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(DrawingMLImageData), null, ".ctor", typeof(void), new global::System.Type[2] { typeof(DrawingML), typeof(Aspose.Words.Document) });
             }
         }
         
@@ -147,10 +143,9 @@ namespace Aspose.Words.Drawing.Fakes
             {
                 // The delegate sees only the assigned byte array. The runtime supplies the
                 // receiver, and Uncurrify drops it.
-                FakesDelegates.Action<DrawingMLImageData, byte[]> fakesDelegate = value.Uncurrify<DrawingMLImageData, byte[]>();
                 // The void return and the byte[] parameter type identify the setter. The runtime
                 // matches on the full signature, not on the name alone.
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "set_ImageBytes", typeof(void), typeof(byte[]));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, byte[]>(), typeof(DrawingMLImageData), base.Instance, "set_ImageBytes", typeof(void), typeof(byte[]));
             }
         }
         
@@ -217,10 +212,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("Save", 20)]
             set
             {
-                FakesDelegates.Action<DrawingMLImageData, Stream> fakesDelegate = value.Uncurrify<DrawingMLImageData, Stream>();
                 // typeof(Stream) here must stay in step with the delegate type above. If they
                 // differ, the delegate no longer fits the overload it targets.
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "Save", typeof(void), typeof(Stream));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, Stream>(), typeof(DrawingMLImageData), base.Instance, "Save", typeof(void), typeof(Stream));
             }
         }
         
@@ -234,8 +228,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("Save", 20)]
             set
             {
-                FakesDelegates.Action<DrawingMLImageData, string> fakesDelegate = value.Uncurrify<DrawingMLImageData, string>();
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "Save", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, string>(), typeof(DrawingMLImageData), base.Instance, "Save", typeof(void), typeof(string));
             }
         }
         
@@ -249,10 +242,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("SetImage", 20)]
             set
             {
-                FakesDelegates.Action<DrawingMLImageData, Image> fakesDelegate = value.Uncurrify<DrawingMLImageData, Image>();
                 // The parameter type list selects the Image overload. Swapping it for Stream or
                 // string would redirect this delegate to a different overload.
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "SetImage", typeof(void), typeof(Image));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, Image>(), typeof(DrawingMLImageData), base.Instance, "SetImage", typeof(void), typeof(Image));
             }
         }
         
@@ -264,8 +256,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("SetImage", 20)]
             set
             {
-                FakesDelegates.Action<DrawingMLImageData, Stream> fakesDelegate = value.Uncurrify<DrawingMLImageData, Stream>();
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "SetImage", typeof(void), typeof(Stream));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, Stream>(), typeof(DrawingMLImageData), base.Instance, "SetImage", typeof(void), typeof(Stream));
             }
         }
         
@@ -277,8 +268,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("SetImage", 20)]
             set
             {
-                FakesDelegates.Action<DrawingMLImageData, string> fakesDelegate = value.Uncurrify<DrawingMLImageData, string>();
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "SetImage", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, string>(), typeof(DrawingMLImageData), base.Instance, "SetImage", typeof(void), typeof(string));
             }
         }
         
@@ -304,8 +294,7 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_SourceFullName", 20)]
             set
             {
-                FakesDelegates.Action<DrawingMLImageData, string> fakesDelegate = value.Uncurrify<DrawingMLImageData, string>();
-                ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), base.Instance, "set_SourceFullName", typeof(void), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<DrawingMLImageData, string>(), typeof(DrawingMLImageData), base.Instance, "set_SourceFullName", typeof(void), typeof(string));
             }
         }
         
@@ -410,8 +399,7 @@ namespace Aspose.Words.Drawing.Fakes
                 {
                     // This delegate already takes the instance first, so it is passed through
                     // without Uncurrify.
-                    FakesDelegates.Action<DrawingMLImageData, byte[]> fakesDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "set_ImageBytes", typeof(void), typeof(byte[]));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "set_ImageBytes", typeof(void), typeof(byte[]));
                 }
             }
             
@@ -471,10 +459,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("Save", 20)]
                 set
                 {
-                    FakesDelegates.Action<DrawingMLImageData, Stream> fakesDelegate = value;
                     // As with the per-instance shims, the Stream parameter type picks this Save
                     // overload over the string one.
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "Save", typeof(void), typeof(Stream));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "Save", typeof(void), typeof(Stream));
                 }
             }
             
@@ -486,9 +473,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("Save", 20)]
                 set
                 {
-                    FakesDelegates.Action<DrawingMLImageData, string> fakesDelegate = value;
                     // The string parameter type picks this Save overload.
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "Save", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "Save", typeof(void), typeof(string));
                 }
             }
             
@@ -500,10 +486,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("SetImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<DrawingMLImageData, Image> fakesDelegate = value;
                     // The Image parameter type picks this SetImage overload. The Stream and string
                     // overloads need their own assignments.
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "SetImage", typeof(void), typeof(Image));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "SetImage", typeof(void), typeof(Image));
                 }
             }
             
@@ -515,8 +500,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("SetImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<DrawingMLImageData, Stream> fakesDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "SetImage", typeof(void), typeof(Stream));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "SetImage", typeof(void), typeof(Stream));
                 }
             }
             
@@ -528,9 +512,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("SetImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<DrawingMLImageData, string> fakesDelegate = value;
                     // The string parameter type picks this SetImage overload.
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "SetImage", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "SetImage", typeof(void), typeof(string));
                 }
             }
             
@@ -554,8 +537,7 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_SourceFullName", 20)]
                 set
                 {
-                    FakesDelegates.Action<DrawingMLImageData, string> fakesDelegate = value;
-                    ShimRuntime.SetShimPublicInstance(fakesDelegate, typeof(DrawingMLImageData), null, "set_SourceFullName", typeof(void), typeof(string));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DrawingMLImageData), null, "set_SourceFullName", typeof(void), typeof(string));
                 }
             }
             

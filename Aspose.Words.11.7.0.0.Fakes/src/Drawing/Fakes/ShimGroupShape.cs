@@ -88,12 +88,11 @@ namespace Aspose.Words.Drawing.Fakes
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentBase> ConstructorDocumentBase {
             [ShimMethod(".ctor", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentBase> @delegate = value;
                 // A null instance makes this apply to every GroupShape built through the
                 // DocumentBase constructor while the ShimsContext is active. The delegate receives
                 // the object under construction and the constructor argument, so it is the place
                 // to attach per-instance shims to each new object.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.GroupShape), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::Aspose.Words.DocumentBase)});
             }
         }
@@ -116,8 +115,7 @@ namespace Aspose.Words.Drawing.Fakes
             set {
                 // As with NodeTypeGet, the caller's delegate omits the receiver and Uncurrify adds
                 // it. The visitor argument and the bool result pass through unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, bool> @delegate = value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, bool>();
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "Accept", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, bool>(), typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "Accept", typeof(bool), new Type[] {
                                 typeof(global::Aspose.Words.DocumentVisitor)});
             }
         }
@@ -126,11 +124,10 @@ namespace Aspose.Words.Drawing.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x2449520719b1e37eDocumentVisitor {
             [ShimMethod("x2449520719b1e37e", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> @delegate = value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>();
                 // Non-public members go through SetShimNonPublicInstance. The name string, the
                 // VisitorAction return type and the single DocumentVisitor parameter type must
                 // match the target member exactly, or there is nothing to detour.
-                ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(), typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                                     typeof(global::Aspose.Words.DocumentVisitor)});
             }
         }
@@ -139,8 +136,7 @@ namespace Aspose.Words.Drawing.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
             [ShimMethod("x3bbb475596fa1de1", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> @delegate = value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>();
-                ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(), typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                                     typeof(global::Aspose.Words.DocumentVisitor)});
             }
         }
@@ -149,11 +145,10 @@ namespace Aspose.Words.Drawing.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, bool> x8a4414b7d9d4073fNode {
             [ShimMethod("x8a4414b7d9d4073f", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.Node, bool> @delegate = value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.Node, bool>();
                 // Node is the only parameter type and bool the return type. The member is matched
                 // by name together with these, so a change to the target signature breaks the
                 // match.
-                ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.Node, bool>(), typeof(global::Aspose.Words.Drawing.GroupShape), Instance, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
                                     typeof(global::Aspose.Words.Node)});
             }
         }
@@ -166,11 +161,10 @@ namespace Aspose.Words.Drawing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, bool> AcceptDocumentVisitor {
                 [ShimMethod("Accept", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, bool> @delegate = value;
                     // Passing null instead of an instance applies the delegate to every
                     // GroupShape. For that reason the delegate here takes the receiving GroupShape
                     // as its first parameter, and no Uncurrify step is needed.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), null, "Accept", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.GroupShape), null, "Accept", typeof(bool), new Type[] {
                                     typeof(global::Aspose.Words.DocumentVisitor)});
                 }
             }
@@ -189,8 +183,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x2449520719b1e37eDocumentVisitor {
                 [ShimMethod("x2449520719b1e37e", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.GroupShape), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                                         typeof(global::Aspose.Words.DocumentVisitor)});
                 }
             }
@@ -199,8 +192,7 @@ namespace Aspose.Words.Drawing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
                 [ShimMethod("x3bbb475596fa1de1", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.GroupShape), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                                         typeof(global::Aspose.Words.DocumentVisitor)});
                 }
             }
@@ -209,10 +201,9 @@ namespace Aspose.Words.Drawing.Fakes
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.Node, bool> x8a4414b7d9d4073fNode {
                 [ShimMethod("x8a4414b7d9d4073f", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Drawing.GroupShape, global::Aspose.Words.Node, bool> @delegate = value;
                     // Again a null instance, so this replaces the member for every GroupShape, not
                     // just one.
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(global::Aspose.Words.Drawing.GroupShape), null, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Drawing.GroupShape), null, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
                                         typeof(global::Aspose.Words.Node)});
                 }
             }

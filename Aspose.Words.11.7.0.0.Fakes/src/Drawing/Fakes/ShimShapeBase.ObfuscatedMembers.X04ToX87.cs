@@ -19,12 +19,11 @@ namespace Aspose.Words.Drawing.Fakes
 				// Uncurrify turns the test's delegate, which has no receiver, into one whose first
 				// parameter is the ShapeBase receiver. That is the shape the runtime detour is
 				// invoked with.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeBase, int, object> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value);
 				// The method name, the return type and the parameter type array together pick one
 				// overload on ShapeBase. All three must match the real signature exactly, or the
 				// detour will not bind to it. Passing base.Instance limits the replacement to this
 				// one object, so other ShapeBase instances keep their real behaviour.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x048513c924d75f6b", typeof(object), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value), typeof(ShapeBase), base.Instance, "x048513c924d75f6b", typeof(object), new global::System.Type[] { typeof(int) });
 			}
 		}
 
@@ -54,10 +53,9 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x06c65daad0c0656c", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value);
 				// A setter accessor returns void, so typeof(void) is the return type to match, and
 				// the single int is the value argument.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "set_x06c65daad0c0656c", typeof(void), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value), typeof(ShapeBase), base.Instance, "set_x06c65daad0c0656c", typeof(void), new global::System.Type[] { typeof(int) });
 			}
 		}
 
@@ -70,10 +68,9 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0817d5cde9e19bf6", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int, object> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value);
 				// The order of the parameter types matters: (int, object) and (object, int) would
 				// name different overloads.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x0817d5cde9e19bf6", typeof(void), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value), typeof(ShapeBase), base.Instance, "x0817d5cde9e19bf6", typeof(void), new global::System.Type[]
 				{
 					typeof(int),
 					typeof(object)
@@ -91,10 +88,9 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x09376e92b9e1f394", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int, object> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value);
 				// Registered as non-public (36). The name string has no "get_" or "set_" prefix,
 				// so it targets an ordinary method.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x09376e92b9e1f394", typeof(void), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value), typeof(ShapeBase), base.Instance, "x09376e92b9e1f394", typeof(void), new global::System.Type[]
 				{
 					typeof(int),
 					typeof(object)
@@ -111,8 +107,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0ac950b592cc7720", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, global::System.Drawing.Size> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, global::System.Drawing.Size>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x0ac950b592cc7720", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Size) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, global::System.Drawing.Size>(value), typeof(ShapeBase), base.Instance, "x0ac950b592cc7720", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Size) });
 			}
 		}
 
@@ -125,10 +120,9 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0d321a5002eeb445", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeBase, double, double, bool> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double, double, bool>(value);
 				// The return type must be typeof(bool) to match the real method. A method with the
 				// same name and parameters but another return type would not be found.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x0d321a5002eeb445", typeof(bool), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double, double, bool>(value), typeof(ShapeBase), base.Instance, "x0d321a5002eeb445", typeof(bool), new global::System.Type[]
 				{
 					typeof(double),
 					typeof(double)
@@ -198,8 +192,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x19cd1409c300dd76", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeBase, global::System.Drawing.PointF, global::System.Drawing.PointF> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, global::System.Drawing.PointF, global::System.Drawing.PointF>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x19cd1409c300dd76", typeof(global::System.Drawing.PointF), new global::System.Type[] { typeof(global::System.Drawing.PointF) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, global::System.Drawing.PointF, global::System.Drawing.PointF>(value), typeof(ShapeBase), base.Instance, "x19cd1409c300dd76", typeof(global::System.Drawing.PointF), new global::System.Type[] { typeof(global::System.Drawing.PointF) });
 			}
 		}
 
@@ -212,8 +205,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x21ab6fa9997bd6d3", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeBase, int, object> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x21ab6fa9997bd6d3", typeof(object), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, object>(value), typeof(ShapeBase), base.Instance, "x21ab6fa9997bd6d3", typeof(object), new global::System.Type[] { typeof(int) });
 			}
 		}
 
@@ -231,8 +223,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x27bd4aa4cf0ce1aa", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x27bd4aa4cf0ce1aa", typeof(void), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value), typeof(ShapeBase), base.Instance, "x27bd4aa4cf0ce1aa", typeof(void), new global::System.Type[] { typeof(int) });
 			}
 		}
 
@@ -245,8 +236,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2a1d93e8568f66ed", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, double, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double, double>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x2a1d93e8568f66ed", typeof(void), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double, double>(value), typeof(ShapeBase), base.Instance, "x2a1d93e8568f66ed", typeof(void), new global::System.Type[]
 				{
 					typeof(double),
 					typeof(double)
@@ -272,8 +262,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x2dacf7fcd96fee63", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "set_x2dacf7fcd96fee63", typeof(void), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value), typeof(ShapeBase), base.Instance, "set_x2dacf7fcd96fee63", typeof(void), new global::System.Type[] { typeof(int) });
 			}
 		}
 
@@ -303,8 +292,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x399bb78ac51a4081", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "set_x399bb78ac51a4081", typeof(void), new global::System.Type[] { typeof(int) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int>(value), typeof(ShapeBase), base.Instance, "set_x399bb78ac51a4081", typeof(void), new global::System.Type[] { typeof(int) });
 			}
 		}
 
@@ -317,10 +305,9 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3c18b6df8ef16d6b", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, Aspose.Words.PageSetup> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, Aspose.Words.PageSetup>(value);
 				// The parameter type is Aspose.Words.PageSetup exactly. A derived or base type
 				// here would not match the target.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x3c18b6df8ef16d6b", typeof(void), new global::System.Type[] { typeof(Aspose.Words.PageSetup) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, Aspose.Words.PageSetup>(value), typeof(ShapeBase), base.Instance, "x3c18b6df8ef16d6b", typeof(void), new global::System.Type[] { typeof(Aspose.Words.PageSetup) });
 			}
 		}
 
@@ -338,8 +325,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x404ab2fc377ad1ed", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x404ab2fc377ad1ed", typeof(void), new global::System.Type[] { typeof(double) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double>(value), typeof(ShapeBase), base.Instance, "x404ab2fc377ad1ed", typeof(void), new global::System.Type[] { typeof(double) });
 			}
 		}
 
@@ -375,10 +361,9 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x5a62e47e2d256568", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ShapeBase, double, bool, string, double> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double, bool, string, double>(value);
 				// The return type typeof(double) comes first, and only the parameter types go in
 				// the array. The receiver is not listed, because the instance binding supplies it.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x5a62e47e2d256568", typeof(double), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, double, bool, string, double>(value), typeof(ShapeBase), base.Instance, "x5a62e47e2d256568", typeof(double), new global::System.Type[]
 				{
 					typeof(double),
 					typeof(bool),
@@ -405,8 +390,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x5d3537c0c5e90d27", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, int, int> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, int>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x5d3537c0c5e90d27", typeof(void), new global::System.Type[]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, int, int>(value), typeof(ShapeBase), base.Instance, "x5d3537c0c5e90d27", typeof(void), new global::System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -454,8 +438,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x7eeafa6e52ae797f", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, Aspose.Words.PageSetup> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, Aspose.Words.PageSetup>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "x7eeafa6e52ae797f", typeof(void), new global::System.Type[] { typeof(Aspose.Words.PageSetup) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, Aspose.Words.PageSetup>(value), typeof(ShapeBase), base.Instance, "x7eeafa6e52ae797f", typeof(void), new global::System.Type[] { typeof(Aspose.Words.PageSetup) });
 			}
 		}
 
@@ -477,8 +460,7 @@ namespace Aspose.Words.Drawing.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x87119342b85a2a43", 36)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ShapeBase, bool> shimInstanceDelegate = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shimInstanceDelegate, typeof(ShapeBase), base.Instance, "set_x87119342b85a2a43", typeof(void), new global::System.Type[] { typeof(bool) });
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<ShapeBase, bool>(value), typeof(ShapeBase), base.Instance, "set_x87119342b85a2a43", typeof(void), new global::System.Type[] { typeof(bool) });
 			}
 		}
 	}

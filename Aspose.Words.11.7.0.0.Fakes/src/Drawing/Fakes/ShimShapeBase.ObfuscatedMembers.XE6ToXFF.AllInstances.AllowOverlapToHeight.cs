@@ -26,11 +26,10 @@ namespace Aspose.Words.Drawing.Fakes
                 // Uncurrify turns the test's delegate, which has no receiver parameter, into one
                 // whose first parameter is the ShapeBase. The runtime can then call it like an
                 // instance method, while the test's lambda never sees the receiver.
-                FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, global::Aspose.Words.PageSetup> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, global::Aspose.Words.PageSetup>(value);
                 // Passing this.Instance limits the detour to the one shape this shim wraps. Other
                 // ShapeBase objects keep running their real code unless an AllInstances detour
                 // covers them.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xe6994d3180528efb", typeof(void), new[] {                     typeof(global::Aspose.Words.PageSetup)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, global::Aspose.Words.PageSetup>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xe6994d3180528efb", typeof(void), new[] {                     typeof(global::Aspose.Words.PageSetup)});
             }
         }
         
@@ -44,10 +43,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xea1e81378298fa81", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Func<global::Aspose.Words.Drawing.ShapeBase, int> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value);
                 // An empty Type array marks the parameterless getter. A wrong parameter list here
                 // would point at a different overload, or at none.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "get_xea1e81378298fa81", typeof(int), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "get_xea1e81378298fa81", typeof(int), new Type[0]);
             }
         }
         
@@ -61,10 +59,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("set_xea1e81378298fa81", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, int> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value);
                 // The int in the parameter array separates this accessor from any other member
                 // with the same name but a different argument type.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "set_xea1e81378298fa81", typeof(void), new[] {                     typeof(int)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "set_xea1e81378298fa81", typeof(void), new[] {                     typeof(int)});
             }
         }
         
@@ -78,10 +75,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xf0474d98e6c9a7ce", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Func<global::Aspose.Words.Drawing.ShapeBase, object> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, object>(value);
                 // The return type is object here. A Func that is typed more narrowly in the test
                 // still has to be assigned through this object-typed property.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "get_xf0474d98e6c9a7ce", typeof(object), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, object>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "get_xf0474d98e6c9a7ce", typeof(object), new Type[0]);
             }
         }
         
@@ -95,10 +91,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("xf26165853f0b9b77", BindingFlags.Instance | BindingFlags.Public)]
             set
             {
-                FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, int> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value);
                 // Same per-instance binding as above. Only the wrapped shape is affected, and the
                 // test's lambda receives only the int argument.
-                ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xf26165853f0b9b77", typeof(void), new[] {                     typeof(int)});
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xf26165853f0b9b77", typeof(void), new[] {                     typeof(int)});
             }
         }
         
@@ -112,10 +107,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("xf524ccc95fe8e714", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, double> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, double>(value);
                 // The double parameter type must match exactly. An int or float overload with the
                 // same name would not be picked up by this detour.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xf524ccc95fe8e714", typeof(void), new[] {                     typeof(double)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, double>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xf524ccc95fe8e714", typeof(void), new[] {                     typeof(double)});
             }
         }
         
@@ -131,10 +125,9 @@ namespace Aspose.Words.Drawing.Fakes
             {
                 // Three type arguments are needed here. They cover the receiver, the int argument
                 // and the object result, in that order.
-                FakesDelegates.Func<global::Aspose.Words.Drawing.ShapeBase, int, object> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int, object>(value);
                 // The object return type and the int parameter type together fix which overload is
                 // replaced.
-                ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xfc928672852cc4c4", typeof(object), new[] {                     typeof(int)});
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int, object>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xfc928672852cc4c4", typeof(object), new[] {                     typeof(int)});
             }
         }
         
@@ -148,10 +141,9 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("xfe47e26e3b236632", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, int> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value);
                 // The argument types are given as an array so that methods sharing a name can
                 // still be told apart by their parameters.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xfe47e26e3b236632", typeof(void), new[] {                     typeof(int)});
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, int>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "xfe47e26e3b236632", typeof(void), new[] {                     typeof(int)});
             }
         }
         
@@ -165,9 +157,8 @@ namespace Aspose.Words.Drawing.Fakes
             [ShimMethod("get_xffd5ab6c569c488d", BindingFlags.Instance | BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Func<global::Aspose.Words.Drawing.ShapeBase, string> repl = FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, string>(value);
                 // String return type and an empty parameter list identify the getter.
-                ShimRuntime.SetShimNonPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "get_xffd5ab6c569c488d", typeof(string), new Type[0]);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Drawing.ShapeBase, string>(value), typeof(global::Aspose.Words.Drawing.ShapeBase), this.Instance, "get_xffd5ab6c569c488d", typeof(string), new Type[0]);
             }
         }
         
@@ -201,12 +192,11 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_AllowOverlap", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    // The local copy has the exact delegate type the runtime expects for a
+                    // The delegate already has the exact type the runtime expects for a
                     // two-argument void accessor.
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, bool> repl = value;
                     // The bool parameter array selects the setter. Without a matching setter shim,
                     // assignments still run the real accessor.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_AllowOverlap", typeof(void), new[] {                     typeof(bool)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_AllowOverlap", typeof(void), new[] {                     typeof(bool)});
                 }
             }
             
@@ -232,10 +222,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_AlternativeText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, string> repl = value;
                     // Replacing the setter does not change what the getter returns. The getter
                     // keeps its real behaviour unless it is also shimmed.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_AlternativeText", typeof(void), new[] {                     typeof(string)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_AlternativeText", typeof(void), new[] {                     typeof(string)});
                 }
             }
             
@@ -261,9 +250,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_AnchorLocked", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, bool> repl = value;
                     // The bool parameter type identifies set_AnchorLocked.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_AnchorLocked", typeof(void), new[] {                     typeof(bool)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_AnchorLocked", typeof(void), new[] {                     typeof(bool)});
                 }
             }
             
@@ -288,10 +276,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_BehindText", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, bool> repl = value;
                     // Setter for BehindText across all instances. Paired with the getter above
                     // when both directions need to be faked.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_BehindText", typeof(void), new[] {                     typeof(bool)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_BehindText", typeof(void), new[] {                     typeof(bool)});
                 }
             }
             
@@ -346,10 +333,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Bounds", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, System.Drawing.RectangleF> repl = value;
                     // The RectangleF parameter type selects set_Bounds. Shimming this setter does
                     // not change what either bounds getter reports.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_Bounds", typeof(void), new[] {                     typeof(System.Drawing.RectangleF)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_Bounds", typeof(void), new[] {                     typeof(System.Drawing.RectangleF)});
                 }
             }
             
@@ -376,10 +362,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("Clone", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::Aspose.Words.Drawing.ShapeBase, bool, global::Aspose.Words.Node> repl = value;
                     // The Node return type and the single bool argument together pick this Clone
                     // overload. Any other overload stays real.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "Clone", typeof(global::Aspose.Words.Node), new[] {                     typeof(bool)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "Clone", typeof(global::Aspose.Words.Node), new[] {                     typeof(bool)});
                 }
             }
             
@@ -404,9 +389,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_CoordOrigin", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, System.Drawing.Point> repl = value;
                     // The Point parameter identifies the CoordOrigin setter.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_CoordOrigin", typeof(void), new[] {                     typeof(System.Drawing.Point)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_CoordOrigin", typeof(void), new[] {                     typeof(System.Drawing.Point)});
                 }
             }
             
@@ -431,9 +415,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_CoordSize", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, System.Drawing.Size> repl = value;
                     // The Size parameter identifies the CoordSize setter.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_CoordSize", typeof(void), new[] {                     typeof(System.Drawing.Size)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_CoordSize", typeof(void), new[] {                     typeof(System.Drawing.Size)});
                 }
             }
             
@@ -459,9 +442,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_DistanceBottom", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, double> repl = value;
                     // The double parameter identifies the DistanceBottom setter.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceBottom", typeof(void), new[] {                     typeof(double)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceBottom", typeof(void), new[] {                     typeof(double)});
                 }
             }
             
@@ -486,9 +468,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_DistanceLeft", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, double> repl = value;
                     // DistanceLeft setter for all shapes.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceLeft", typeof(void), new[] {                     typeof(double)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceLeft", typeof(void), new[] {                     typeof(double)});
                 }
             }
             
@@ -513,9 +494,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_DistanceRight", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, double> repl = value;
                     // DistanceRight setter for all shapes.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceRight", typeof(void), new[] {                     typeof(double)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceRight", typeof(void), new[] {                     typeof(double)});
                 }
             }
             
@@ -540,9 +520,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_DistanceTop", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, double> repl = value;
                     // DistanceTop setter for all shapes.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceTop", typeof(void), new[] {                     typeof(double)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_DistanceTop", typeof(void), new[] {                     typeof(double)});
                 }
             }
             
@@ -568,9 +547,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_FlipOrientation", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, global::Aspose.Words.Drawing.FlipOrientation> repl = value;
                     // The FlipOrientation parameter identifies the setter.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_FlipOrientation", typeof(void), new[] {                     typeof(global::Aspose.Words.Drawing.FlipOrientation)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_FlipOrientation", typeof(void), new[] {                     typeof(global::Aspose.Words.Drawing.FlipOrientation)});
                 }
             }
             
@@ -623,9 +601,8 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_HRef", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, string> repl = value;
                     // HRef setter for all shapes. The string parameter type selects it.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_HRef", typeof(void), new[] {                     typeof(string)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_HRef", typeof(void), new[] {                     typeof(string)});
                 }
             }
             
@@ -651,10 +628,9 @@ namespace Aspose.Words.Drawing.Fakes
                 [ShimMethod("set_Height", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Drawing.ShapeBase, double> repl = value;
                     // The Height setter is detoured separately from the getter. Assigning Height
                     // on any shape then runs the lambda instead.
-                    ShimRuntime.SetShimPublicInstance(repl, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_Height", typeof(void), new[] {                     typeof(double)});
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Drawing.ShapeBase), null, "set_Height", typeof(void), new[] {                     typeof(double)});
                 }
             }
         }

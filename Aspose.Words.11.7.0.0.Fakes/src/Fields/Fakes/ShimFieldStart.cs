@@ -42,15 +42,10 @@ namespace Aspose.Words.Fields.Fakes
                 [ShimMethodAttribute("Accept", 20)]
                 set
                 {
-                    Type staticType = typeof(FieldStart);
-                    System.Delegate target;
-                    target = value;
-                    Type declaredType = typeof(bool);
-                    Type[] paramTypes = new Type[1]{  typeof(Aspose.Words.DocumentVisitor) };
                     // The null instance makes this replacement apply to every FieldStart. The
                     // return and parameter types must match Accept exactly so the right overload
                     // is replaced.
-                    ShimRuntime.SetShimPublicInstance(target, staticType, null, "Accept", declaredType, paramTypes);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(FieldStart), null, "Accept", typeof(bool), new Type[1]{  typeof(Aspose.Words.DocumentVisitor) });
                 }
             }
             #endregion
@@ -84,14 +79,9 @@ namespace Aspose.Words.Fields.Fakes
             {
                 // The runtime expects the receiver as the first argument, so the test's delegate
                 // is wrapped into that form before it is registered.
-                FakesDelegates.Func<FieldStart, Aspose.Words.DocumentVisitor, bool> uncurried = FakesExtensions.Uncurrify<FieldStart, Aspose.Words.DocumentVisitor, bool>(value);
-                Type staticType = typeof(FieldStart);
                 // Passing this object, not null, limits the replacement to calls on this one
                 // FieldStart.
-                FieldStart instance = this.Instance;
-                Type declaredType = typeof(bool);
-                Type[] paramTypes = new Type[1]{  typeof(Aspose.Words.DocumentVisitor) };
-                ShimRuntime.SetShimPublicInstance(uncurried, staticType, instance, "Accept", declaredType, paramTypes);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<FieldStart, Aspose.Words.DocumentVisitor, bool>(value), typeof(FieldStart), this.Instance, "Accept", typeof(bool), new Type[1]{  typeof(Aspose.Words.DocumentVisitor) });
             }
         }
 

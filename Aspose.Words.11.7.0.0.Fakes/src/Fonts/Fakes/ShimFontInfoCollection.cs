@@ -90,10 +90,9 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("Contains", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, string, bool> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, bool>();
                 // this.Instance limits the replacement to the object this shim wraps. Other
                 // FontInfoCollection instances keep their own behavior.
-                ShimRuntime.SetShimPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "Contains", typeof(bool), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, bool>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "Contains", typeof(bool), typeof(string));
             }
         }
         
@@ -127,10 +126,9 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("get_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, int, Aspose.Words.Fonts.FontInfo> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int, Aspose.Words.Fonts.FontInfo>();
                 // typeof(int) selects the integer-indexed overload of get_Item. The string-indexed
                 // overload is shimmed by the next property.
-                ShimRuntime.SetShimPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(int));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int, Aspose.Words.Fonts.FontInfo>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(int));
             }
         }
         
@@ -140,12 +138,11 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("get_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, string, Aspose.Words.Fonts.FontInfo> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, Aspose.Words.Fonts.FontInfo>();
                 // Both indexer shims register under the same name, get_Item. Only the trailing
                 // parameter type list, here typeof(string), tells the runtime which overload to
                 // detour. A different type would redirect the integer indexer instead, or match no
                 // member.
-                ShimRuntime.SetShimPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, Aspose.Words.Fonts.FontInfo>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "get_Item", typeof(Aspose.Words.Fonts.FontInfo), typeof(string));
             }
         }
         
@@ -159,11 +156,10 @@ namespace Aspose.Words.Fonts.Fakes
                 // first parameter is the collection. That parameter is ignored, so the replacement
                 // cannot tell which object called it. The detour is limited to the bound object by
                 // this.Instance.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, string, int> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, int>();
                 // Non-public members are registered through SetShimNonPublicInstance. The member
                 // is located by visibility, name, return type and parameter types together, so
                 // each must agree with its declaration.
-                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x04327ff503798cdd", typeof(int), typeof(string));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, int>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x04327ff503798cdd", typeof(int), typeof(string));
             }
         }
         
@@ -173,11 +169,10 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("x6501b25762b2024e", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, string, Aspose.Words.Fonts.EmbeddedFontStyle, string> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, Aspose.Words.Fonts.EmbeddedFontStyle, string>();
                 // The return type comes first, then the parameter types in declaration order.
                 // Swapping string and EmbeddedFontStyle would describe a signature different from
                 // the one the delegate is shaped for.
-                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x6501b25762b2024e", typeof(string), typeof(string), typeof(Aspose.Words.Fonts.EmbeddedFontStyle));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, string, Aspose.Words.Fonts.EmbeddedFontStyle, string>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x6501b25762b2024e", typeof(string), typeof(string), typeof(Aspose.Words.Fonts.EmbeddedFontStyle));
             }
         }
         
@@ -199,8 +194,7 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("x7bcd2fb72fb7aae6", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, int, string> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int, string>();
-                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x7bcd2fb72fb7aae6", typeof(string), typeof(int));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, int, string>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "x7bcd2fb72fb7aae6", typeof(string), typeof(int));
             }
         }
         
@@ -234,11 +228,10 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("xd5da23b762ce52a2", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfo, int> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfo, int>();
                 // This property and the next one target two overloads of xd5da23b762ce52a2. They
                 // differ by parameter type (FontInfo here, FontInfoCollection below) and by return
                 // type (int versus void), and both must match.
-                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(int), typeof(Aspose.Words.Fonts.FontInfo));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfo, int>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(int), typeof(Aspose.Words.Fonts.FontInfo));
             }
         }
         
@@ -248,10 +241,9 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("xd5da23b762ce52a2", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection>();
                 // Void overload taking a FontInfoCollection argument. That argument is distinct
                 // from the receiver Uncurrify drops.
-                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(void), typeof(Aspose.Words.Fonts.FontInfoCollection));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, Aspose.Words.Fonts.FontInfoCollection>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd5da23b762ce52a2", typeof(void), typeof(Aspose.Words.Fonts.FontInfoCollection));
             }
         }
         
@@ -261,10 +253,9 @@ namespace Aspose.Words.Fonts.Fakes
             [ShimMethodAttribute("xd606075dbc19647b", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.ArrayList> indexable = value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.ArrayList>();
                 // The parameter type is the non-generic ArrayList. A generic list type would not
                 // match this member.
-                ShimRuntime.SetShimNonPublicInstance(indexable, typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd606075dbc19647b", typeof(void), typeof(System.Collections.ArrayList));
+                ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Fonts.FontInfoCollection, System.Collections.ArrayList>(), typeof(global::Aspose.Words.Fonts.FontInfoCollection), this.Instance, "xd606075dbc19647b", typeof(void), typeof(System.Collections.ArrayList));
             }
         }
         

@@ -83,9 +83,8 @@ namespace Aspose.Words.Fonts.Fakes
 		public static FakesDelegates.Action<string> DefaultFontNameSetString {
 			[ShimMethod("set_DefaultFontName", BindingFlags.Static | BindingFlags.Public)]
 			set {
-				FakesDelegates.Action<string> shimCopy = value;
 				ShimRuntime.SetShimPublicStatic(
-				shimCopy, typeof(FontSettings), "set_DefaultFontName", typeof(void),
+				value, typeof(FontSettings), "set_DefaultFontName", typeof(void),
 				new Type[] {
 						typeof(string)});
 			}
@@ -117,11 +116,10 @@ namespace Aspose.Words.Fonts.Fakes
 		public static FakesDelegates.Action<string, bool> SetFontsFolderStringBoolean {
 			[ShimMethod("SetFontsFolder", BindingFlags.Static | BindingFlags.Public)]
 			set {
-				FakesDelegates.Action<string, bool> shimCopy = value;
 				// Name, return type and the (string, bool) parameter list together pick the
 				// overload. Any other SetFontsFolder signature is left untouched.
 				ShimRuntime.SetShimPublicStatic(
-				shimCopy, typeof(FontSettings), "SetFontsFolder", typeof(void),
+				value, typeof(FontSettings), "SetFontsFolder", typeof(void),
 				new Type[] {
 						typeof(string),
 						typeof(bool)});
@@ -132,9 +130,8 @@ namespace Aspose.Words.Fonts.Fakes
 		public static FakesDelegates.Action<string[], bool> SetFontsFoldersStringArrayBoolean {
 			[ShimMethod("SetFontsFolders", BindingFlags.Static | BindingFlags.Public)]
 			set {
-				FakesDelegates.Action<string[], bool> shimCopy = value;
 				ShimRuntime.SetShimPublicStatic(
-				shimCopy, typeof(FontSettings), "SetFontsFolders", typeof(void),
+				value, typeof(FontSettings), "SetFontsFolders", typeof(void),
 				new Type[] {
 						typeof(string[]),
 						typeof(bool)});
@@ -145,9 +142,8 @@ namespace Aspose.Words.Fonts.Fakes
 		public static FakesDelegates.Action<FontSourceBase[]> SetFontsSourcesFontSourceBaseArray {
 			[ShimMethod("SetFontsSources", BindingFlags.Static | BindingFlags.Public)]
 			set {
-				FakesDelegates.Action<FontSourceBase[]> shimCopy = value;
 				ShimRuntime.SetShimPublicStatic(
-				shimCopy, typeof(FontSettings), "SetFontsSources", typeof(void),
+				value, typeof(FontSettings), "SetFontsSources", typeof(void),
 				new Type[] {
 						typeof(FontSourceBase[])});
 			}

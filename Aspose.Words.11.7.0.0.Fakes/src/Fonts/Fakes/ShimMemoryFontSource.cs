@@ -53,9 +53,8 @@ namespace Aspose.Words.Fonts.Fakes
 			// delegate gets the new object and the font bytes in place of the original body.
 			[ShimMethod(".ctor", BindingFlags.Instance | BindingFlags.Public)]
 			set {
-				FakesDelegates.Action<MemoryFontSource, byte[]> shimCopy = value;
 				ShimRuntime.SetShimPublicInstance(
-				shimCopy, typeof(MemoryFontSource), null, ".ctor", typeof(void),
+				value, typeof(MemoryFontSource), null, ".ctor", typeof(void),
 				new Type[] {
 						typeof(byte[])});
 			}

@@ -86,20 +86,13 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("CompareTo", 20)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "CompareTo";
-				System.Type returnType = typeof(System.Int32);
 				// The name, return type and parameter types together select the overload to
 				// detour. They must match CompareTo(Object) exactly, or no method is matched.
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(System.Object)};
 				// Uncurrify turns the delegate, which has no receiver, into one that takes the
 				// List as its first argument. That is the shape the runtime expects for instance
 				// members. Passing the instance captured above limits the detour to that one
 				// object.
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, object, int> @delegate = value.Uncurrify<List, object, int>();
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<List, object, int>(), typeof(List), this.Instance, "CompareTo", typeof(System.Int32), new System.Type[] { typeof(System.Object) });
             }
         }
         
@@ -111,21 +104,14 @@ namespace Aspose.Words.Lists.Fakes
             {
 				// ".ctor" is the runtime name of an instance constructor. Its return type is
 				// recorded as void.
-				System.Type type = typeof(List);
-				string name = ".ctor";
-				System.Type returnType = typeof(void);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(Aspose.Words.DocumentBase),
-						typeof(System.Int32)};
 				// Stored without Uncurrify because this static property's delegate already takes
 				// the List as its first parameter.
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<List, DocumentBase, int> @delegate = value;
 				// The instance argument is null because no List exists before its constructor
 				// runs. This detour therefore applies to every construction through the
 				// (DocumentBase, int) overload. The delegate receives the object under
 				// construction as its first argument, and it runs in place of the constructor
 				// body.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, ".ctor", typeof(void), new System.Type[] { typeof(Aspose.Words.DocumentBase), typeof(System.Int32) });
             }
         }
         
@@ -224,16 +210,9 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("set_x1eac770549050632", 36)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "set_x1eac770549050632";
-				System.Type returnType = typeof(void);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(System.Int32)};
 				// The setter returns void, so an Action is used. The receiver comes first,
 				// followed by the int value being assigned.
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<List, int> @delegate = value.Uncurrify<List, int>();
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<List, int>(), typeof(List), this.Instance, "set_x1eac770549050632", typeof(void), new System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -243,16 +222,9 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("x1fc16b41653eb571", 36)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "x1fc16b41653eb571";
-				System.Type returnType = typeof(Aspose.Words.Lists.ListLevel);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(System.Int32)};
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, int, ListLevel> @delegate = value.Uncurrify<List, int, ListLevel>();
 				// The detour is registered for this instance only. Other List objects keep running
 				// the original method unless AllInstances is used.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<List, int, ListLevel>(), typeof(List), this.Instance, "x1fc16b41653eb571", typeof(Aspose.Words.Lists.ListLevel), new System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -262,17 +234,9 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("x8b61531c8ea35b85", 36)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "x8b61531c8ea35b85";
-				System.Type returnType = typeof(Aspose.Words.Lists.List);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(Aspose.Words.DocumentBase),
-						typeof(System.Int32)};
 				// After Uncurrify, the delegate takes the receiver first, then DocumentBase and
 				// int in declaration order, and returns a List.
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, DocumentBase, int, List> @delegate = value.Uncurrify<List, DocumentBase, int, List>();
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<List, DocumentBase, int, List>(), typeof(List), this.Instance, "x8b61531c8ea35b85", typeof(Aspose.Words.Lists.List), new System.Type[] { typeof(Aspose.Words.DocumentBase), typeof(System.Int32) });
             }
         }
         
@@ -282,14 +246,7 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("xc6c2afc83ab5edd9", 36)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "xc6c2afc83ab5edd9";
-				System.Type returnType = typeof(System.Int32);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(System.Int32)};
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, int, int> @delegate = value.Uncurrify<List, int, int>();
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<List, int, int>(), typeof(List), this.Instance, "xc6c2afc83ab5edd9", typeof(System.Int32), new System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -299,14 +256,7 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("xd01d085303c8ed31", 36)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "xd01d085303c8ed31";
-				System.Type returnType = typeof(void);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(System.Int32)};
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<List, int> @delegate = value.Uncurrify<List, int>();
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<List, int>(), typeof(List), this.Instance, "xd01d085303c8ed31", typeof(void), new System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -316,18 +266,11 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("xda93661a4158325a", 40)]
             set
             {
-				System.Type type = typeof(List);
-				string name = "xda93661a4158325a";
-				System.Type returnType = typeof(System.Boolean);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(Aspose.Words.Lists.List),
-						typeof(Aspose.Words.Lists.List)};
 				// The delegate's two List parameters are the method's own arguments in declaration
 				// order, not a receiver.
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, List, bool> @delegate = value;
 				// The target is static, so there is no receiver. The delegate is stored as given,
 				// without Uncurrify, and this runtime call takes no instance argument at all.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@delegate, type, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(List), "xda93661a4158325a", typeof(System.Boolean), new System.Type[] { typeof(Aspose.Words.Lists.List), typeof(Aspose.Words.Lists.List) });
             }
         }
         
@@ -337,15 +280,8 @@ namespace Aspose.Words.Lists.Fakes
             [ShimMethodAttribute("xe736f89697fc827f", 36)]
             set
             {
-				System.Type type = typeof(List);
-				List instance = this.Instance;
-				string name = "xe736f89697fc827f";
-				System.Type returnType = typeof(System.Boolean);
-				System.Type[] parameterTypes = new System.Type[] {
-						typeof(System.Int32)};
-				Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, int, bool> @delegate = value.Uncurrify<List, int, bool>();
 				// Registered as a non-public instance detour, scoped to this shim's object.
-				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, instance, name, returnType, parameterTypes);
+				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<List, int, bool>(), typeof(List), this.Instance, "xe736f89697fc827f", typeof(System.Boolean), new System.Type[] { typeof(System.Int32) });
             }
         }
         
@@ -359,16 +295,10 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("CompareTo", 20)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "CompareTo";
-					System.Type returnType = typeof(System.Int32);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(System.Object)};
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, object, int> @delegate = value;
 					// Null in place of an instance makes the detour apply to every List, including
 					// objects created after this call. The per-instance CompareToObject setter, by
 					// contrast, affects only one object.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(List), null, "CompareTo", typeof(System.Int32), new System.Type[] { typeof(System.Object) });
                 }
             }
 
@@ -464,15 +394,9 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("set_x1eac770549050632", 36)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "set_x1eac770549050632";
-					System.Type returnType = typeof(void);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(System.Int32)};
 					// Already in receiver-first form, so it is assigned directly. The null
 					// instance below widens the detour to all objects.
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<List, int> @delegate = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, "set_x1eac770549050632", typeof(void), new System.Type[] { typeof(System.Int32) });
                 }
             }
 
@@ -482,15 +406,9 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("x1fc16b41653eb571", 36)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "x1fc16b41653eb571";
-					System.Type returnType = typeof(Aspose.Words.Lists.ListLevel);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(System.Int32)};
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, int, ListLevel> @delegate = value;
 					// The int argument is passed through unchanged to the delegate after the
 					// receiver.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, "x1fc16b41653eb571", typeof(Aspose.Words.Lists.ListLevel), new System.Type[] { typeof(System.Int32) });
                 }
             }
 
@@ -500,16 +418,9 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("x8b61531c8ea35b85", 36)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "x8b61531c8ea35b85";
-					System.Type returnType = typeof(Aspose.Words.Lists.List);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(Aspose.Words.DocumentBase),
-							typeof(System.Int32)};
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, DocumentBase, int, List> @delegate = value;
 					// The parameter array must list DocumentBase before Int32, matching the
 					// target's declaration order.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, "x8b61531c8ea35b85", typeof(Aspose.Words.Lists.List), new System.Type[] { typeof(Aspose.Words.DocumentBase), typeof(System.Int32) });
                 }
             }
 
@@ -519,13 +430,7 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("xc6c2afc83ab5edd9", 36)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "xc6c2afc83ab5edd9";
-					System.Type returnType = typeof(System.Int32);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(System.Int32)};
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, int, int> @delegate = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, "xc6c2afc83ab5edd9", typeof(System.Int32), new System.Type[] { typeof(System.Int32) });
                 }
             }
 
@@ -535,15 +440,9 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("xd01d085303c8ed31", 36)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "xd01d085303c8ed31";
-					System.Type returnType = typeof(void);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(System.Int32)};
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<List, int> @delegate = value;
 					// The action receives the List and the count value. Nothing is returned, so
 					// the return type is void.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, "xd01d085303c8ed31", typeof(void), new System.Type[] { typeof(System.Int32) });
                 }
             }
 
@@ -553,14 +452,8 @@ namespace Aspose.Words.Lists.Fakes
                 [ShimMethodAttribute("xe736f89697fc827f", 36)]
                 set
                 {
-					System.Type type = typeof(List);
-					string name = "xe736f89697fc827f";
-					System.Type returnType = typeof(System.Boolean);
-					System.Type[] parameterTypes = new System.Type[] {
-							typeof(System.Int32)};
-					Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<List, int, bool> @delegate = value;
 					// The detour applies to every List, whichever object the call is made on.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@delegate, type, null, name, returnType, parameterTypes);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(List), null, "xe736f89697fc827f", typeof(System.Boolean), new System.Type[] { typeof(System.Int32) });
                 }
             }
         }

@@ -45,12 +45,11 @@ namespace Aspose.Words.Lists.Fakes
                 // shim runtime invokes. The receiver is then dropped, so the test's delegate
                 // cannot see which object was called. The registration below already limits it to
                 // base.Instance.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List, global::Aspose.Words.Lists.List> c1e9a412ad8a49e38b3bd59b82788a246_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List, global::Aspose.Words.Lists.List>(value);
                 // Passing base.Instance ties the detour to this one object, and other
                 // ListCollection instances keep their own behaviour. The method name, return type
                 // and parameter type array must together match a real public instance member, or
                 // the registration has no target.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c1e9a412ad8a49e38b3bd59b82788a246_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(global::Aspose.Words.Lists.List)});
             }
         }
@@ -64,11 +63,10 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.ListTemplate, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.ListTemplate, global::Aspose.Words.Lists.List>(value);
                 // The single ListTemplate entry in this array is what selects this overload over
                 // Add(Style). Changing it to Style would send this property's delegate to the
                 // other overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.ListTemplate, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(global::Aspose.Words.Lists.ListTemplate)});
             }
         }
@@ -81,10 +79,9 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_2 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List>(value);
                 // Same name "Add" as AddListTemplate; the Style entry in the parameter array is
                 // the only thing keeping this registration separate from that one.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_2, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(global::Aspose.Words.Style)});
             }
         }
@@ -143,10 +140,9 @@ namespace Aspose.Words.Lists.Fakes
             {
                 // No Uncurrify here, because the Action already takes the receiver as its first
                 // parameter.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase> c05a1a2660c64ed7aa8e125c2e482b874_1 = value;
                 // The null instance makes this registration type-wide, and void is the return type
                 // given for a constructor. The constructor is registered as a non-public member.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c05a1a2660c64ed7aa8e125c2e482b874_1, typeof(global::Aspose.Words.Lists.ListCollection), null, ".ctor", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Aspose.Words.DocumentBase)});
             }
         }
@@ -202,8 +198,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetListByListId", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -217,8 +212,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_2 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_2, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -232,8 +226,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x19a9fba0f6b6b791", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, int> c9dcb0d1f60a468b860aeaf766524b0b1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c9dcb0d1f60a468b860aeaf766524b0b1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -259,8 +252,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2c0e9f8fa1946281", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int> c7e7806087454c60aa201cced15c20d01_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7e7806087454c60aa201cced15c20d01_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
                             typeof(global::Aspose.Words.Drawing.Shape)});
             }
         }
@@ -273,8 +265,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4916e8670feefe58", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape> c099b4fd23e3457cb7946ec98326eaaa1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c099b4fd23e3457cb7946ec98326eaaa1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -303,8 +294,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x6c3daa8c787e54bf", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_3 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_3, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -318,8 +308,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8b61531c8ea35b85", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection> cbbbad72c85f47329dd59d62a532cf851_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(cbbbad72c85f47329dd59d62a532cf851_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
                             typeof(global::Aspose.Words.DocumentBase)});
             }
         }
@@ -333,8 +322,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xa22e280934fc3004", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List> c7bd2935f73b47b698b6af4399cf30fb1_1 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7bd2935f73b47b698b6af4399cf30fb1_1, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xa22e280934fc3004", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xa22e280934fc3004", typeof(void), new System.Type[] {
                             typeof(global::Aspose.Words.Lists.List)});
             }
         }
@@ -370,8 +358,7 @@ namespace Aspose.Words.Lists.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xceb66bfa0e6b60c7", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_4 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_4, typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List>(value), typeof(global::Aspose.Words.Lists.ListCollection), base.Instance, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -416,10 +403,9 @@ namespace Aspose.Words.Lists.Fakes
                 {
                     // Passed through as is: the delegate already has the receiver-first shape the
                     // runtime calls, so no Uncurrify is needed.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List, global::Aspose.Words.Lists.List> c1e9a412ad8a49e38b3bd59b82788a246_1 = value;
                     // A null in the instance position makes this registration type-wide rather
                     // than tied to one object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c1e9a412ad8a49e38b3bd59b82788a246_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "AddCopy", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(global::Aspose.Words.Lists.List)});
                 }
             }
@@ -433,8 +419,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.ListTemplate, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(global::Aspose.Words.Lists.ListTemplate)});
                 }
             }
@@ -447,8 +432,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Style, global::Aspose.Words.Lists.List> c7123fda035e40c4a86c38ab897a20a0_2 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c7123fda035e40c4a86c38ab897a20a0_2, typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "Add", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(global::Aspose.Words.Style)});
                 }
             }
@@ -497,8 +481,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetListByListId", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "GetListByListId", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -511,8 +494,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_2 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_2, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "get_Item", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -526,8 +508,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x19a9fba0f6b6b791", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, int> c9dcb0d1f60a468b860aeaf766524b0b1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c9dcb0d1f60a468b860aeaf766524b0b1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x19a9fba0f6b6b791", typeof(int), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -546,8 +527,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2c0e9f8fa1946281", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Drawing.Shape, int> c7e7806087454c60aa201cced15c20d01_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7e7806087454c60aa201cced15c20d01_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x2c0e9f8fa1946281", typeof(int), new System.Type[] {
                                 typeof(global::Aspose.Words.Drawing.Shape)});
                 }
             }
@@ -557,8 +537,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4916e8670feefe58", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Drawing.Shape> c099b4fd23e3457cb7946ec98326eaaa1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c099b4fd23e3457cb7946ec98326eaaa1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x4916e8670feefe58", typeof(global::Aspose.Words.Drawing.Shape), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -577,8 +556,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x6c3daa8c787e54bf", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_3 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_3, typeof(global::Aspose.Words.Lists.ListCollection), null, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x6c3daa8c787e54bf", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -588,8 +566,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8b61531c8ea35b85", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.DocumentBase, global::Aspose.Words.Lists.ListCollection> cbbbad72c85f47329dd59d62a532cf851_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(cbbbad72c85f47329dd59d62a532cf851_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "x8b61531c8ea35b85", typeof(global::Aspose.Words.Lists.ListCollection), new System.Type[] {
                                 typeof(global::Aspose.Words.DocumentBase)});
                 }
             }
@@ -603,8 +580,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xa22e280934fc3004", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Lists.ListCollection, global::Aspose.Words.Lists.List> c7bd2935f73b47b698b6af4399cf30fb1_1 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c7bd2935f73b47b698b6af4399cf30fb1_1, typeof(global::Aspose.Words.Lists.ListCollection), null, "xa22e280934fc3004", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "xa22e280934fc3004", typeof(void), new System.Type[] {
                                 typeof(global::Aspose.Words.Lists.List)});
                 }
             }
@@ -632,8 +608,7 @@ namespace Aspose.Words.Lists.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xceb66bfa0e6b60c7", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Lists.ListCollection, int, global::Aspose.Words.Lists.List> c6190fb0a161434793a6edfcb8d9569a1_4 = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(c6190fb0a161434793a6edfcb8d9569a1_4, typeof(global::Aspose.Words.Lists.ListCollection), null, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Lists.ListCollection), null, "xceb66bfa0e6b60c7", typeof(global::Aspose.Words.Lists.List), new System.Type[] {
                                 typeof(int)});
                 }
             }

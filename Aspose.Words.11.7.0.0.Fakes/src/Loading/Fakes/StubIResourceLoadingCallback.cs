@@ -26,8 +26,7 @@ namespace Aspose.Words.Loading.Fakes
             var inst = ((IStubObservable)this).InstanceObserver;
             if (inst != null)
             {
-                var funcWithValueResult = new FakesDelegates.Func<ResourceLoadingArgs, ResourceLoadingAction>(((IResourceLoadingCallback)this).ResourceLoading);
-                inst.Enter(typeof(IResourceLoadingCallback), funcWithValueResult, args);
+                inst.Enter(typeof(IResourceLoadingCallback), new FakesDelegates.Func<ResourceLoadingArgs, ResourceLoadingAction>(((IResourceLoadingCallback)this).ResourceLoading), args);
             }
             // The field is read once into a local so the null check and the call use the same
             // delegate, even if a test reassigns the field between them.
@@ -39,8 +38,7 @@ namespace Aspose.Words.Loading.Fakes
             }
             // Reached only when no handler is set; the configured behaviour decides the result,
             // which may be a default value or an exception.
-            var behavior = ((IStub)this).InstanceBehavior;
-            return behavior.Result<StubIResourceLoadingCallback, ResourceLoadingAction>(this, "Aspose.Words.Loading.IResourceLoadingCallback.ResourceLoading");
+            return ((IStub)this).InstanceBehavior.Result<StubIResourceLoadingCallback, ResourceLoadingAction>(this, "Aspose.Words.Loading.IResourceLoadingCallback.ResourceLoading");
         }
     }
 }

@@ -297,12 +297,10 @@ namespace Aspose.Words.Markup.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Add", 20)]
                 set
                 {
-                    // item is the same delegate as value and is passed on unchanged.
-                    var item = value;
                     // Passing null instead of an instance detours Add on every
                     // CustomXmlSchemaCollection. The delegate already takes the receiver as its
                     // first parameter, so no Uncurrify is needed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "Add", typeof(void), new global::System.Type[]
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "Add", typeof(void), new global::System.Type[]
 					{
 						typeof(global::System.String)
 					});
@@ -370,8 +368,7 @@ namespace Aspose.Words.Markup.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IndexOf", 20)]
                 set
                 {
-                    var item = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "IndexOf", typeof(global::System.Int32), new global::System.Type[]
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "IndexOf", typeof(global::System.Int32), new global::System.Type[]
 					{
 						typeof(global::System.String)
 					});
@@ -385,8 +382,7 @@ namespace Aspose.Words.Markup.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
                 set
                 {
-                    var item = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "get_Item", typeof(global::System.String), new global::System.Type[]
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "get_Item", typeof(global::System.String), new global::System.Type[]
 					{
 						typeof(global::System.Int32)
 					});
@@ -401,8 +397,7 @@ namespace Aspose.Words.Markup.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
                 set
                 {
-                    var item = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "set_Item", typeof(void), new global::System.Type[]
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "set_Item", typeof(void), new global::System.Type[]
 					{
 						typeof(global::System.Int32),
 						typeof(global::System.String)
@@ -417,8 +412,7 @@ namespace Aspose.Words.Markup.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAt", 20)]
                 set
                 {
-                    var item = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "RemoveAt", typeof(void), new global::System.Type[]
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "RemoveAt", typeof(void), new global::System.Type[]
 					{
 						typeof(global::System.Int32)
 					});
@@ -432,8 +426,7 @@ namespace Aspose.Words.Markup.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Remove", 20)]
                 set
                 {
-                    var item = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "Remove", typeof(void), new global::System.Type[]
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.CustomXmlSchemaCollection), null, "Remove", typeof(void), new global::System.Type[]
 					{
 						typeof(global::System.String)
 					});

@@ -70,11 +70,10 @@ namespace Aspose.Words.Markup.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                var item = value;
                 // Both constructor setters use the name ".ctor", and the Type array (one String
                 // here, two below) picks which constructor is replaced. The delegate receives the
                 // new object first, then the constructor arguments.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.SdtListItem), null, ".ctor", typeof(void), new global::System.Type[]
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.SdtListItem), null, ".ctor", typeof(void), new global::System.Type[]
 				{
 					typeof(global::System.String)
 				});
@@ -88,10 +87,9 @@ namespace Aspose.Words.Markup.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                var item = value;
                 // The two strings reach the delegate in declaration order. For example, new
                 // SdtListItem("a", "b") calls it with the new object, then "a", then "b".
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(item, typeof(global::Aspose.Words.Markup.SdtListItem), null, ".ctor", typeof(void), new global::System.Type[]
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Markup.SdtListItem), null, ".ctor", typeof(void), new global::System.Type[]
 				{
 					typeof(global::System.String),
 					typeof(global::System.String)

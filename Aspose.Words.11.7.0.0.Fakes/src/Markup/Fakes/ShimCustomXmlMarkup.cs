@@ -23,24 +23,18 @@ namespace Aspose.Words.Markup.Fakes
 			/// <summary>赋值 Aspose.Words.Markup.CustomXmlMarkup.Accept 的所有实例。</summary>
 			public static FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, bool> AcceptDocumentVisitor
 			{
-				// The member name in the attribute and sTemp below name the same method and must
-				// stay identical.
+				// The member name in the attribute and the name string below name the same method
+				// and must stay identical.
 				[ShimMethodAttribute("Accept", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, bool> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "Accept";
-					System.Type rTemp = typeof(bool);
 					// The parameter list leaves out the instance itself; together with the name
 					// and return type it selects one overload, so it has to follow the real
 					// signature exactly.
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(Aspose.Words.DocumentVisitor)};
 					// The null instance makes this detour apply to every CustomXmlMarkup rather
 					// than to one object, which is what separates AllInstances from the
 					// per-instance setters further down.
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "Accept", typeof(bool), new System.Type[] { typeof(Aspose.Words.DocumentVisitor) });
 				}
 			}
 
@@ -52,13 +46,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("Clone", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, bool, Aspose.Words.Node> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "Clone";
-					System.Type rTemp = typeof(Aspose.Words.Node);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(bool)};
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "Clone", typeof(Aspose.Words.Node), new System.Type[] { typeof(bool) });
 				}
 			}
 
@@ -70,13 +58,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("get_Element", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "get_Element";
-					System.Type rTemp = typeof(string);
-					System.Type[] pTemp = new System.Type[] {
-                            };
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "get_Element", typeof(string), new System.Type[] { });
 				}
 			}
 
@@ -87,13 +69,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("set_Element", 20)]
 				set
 				{
-					FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "set_Element";
-					System.Type rTemp = typeof(void);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(string)};
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "set_Element", typeof(void), new System.Type[] { typeof(string) });
 				}
 			}
 
@@ -104,13 +80,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("get_Level", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Markup.MarkupLevel> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "get_Level";
-					System.Type rTemp = typeof(Aspose.Words.Markup.MarkupLevel);
-					System.Type[] pTemp = new System.Type[] {
-                            };
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "get_Level", typeof(Aspose.Words.Markup.MarkupLevel), new System.Type[] { });
 				}
 			}
 
@@ -122,13 +92,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("get_NodeType", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.NodeType> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "get_NodeType";
-					System.Type rTemp = typeof(Aspose.Words.NodeType);
-					System.Type[] pTemp = new System.Type[] {
-                            };
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "get_NodeType", typeof(Aspose.Words.NodeType), new System.Type[] { });
 				}
 			}
 
@@ -138,13 +102,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("get_Placeholder", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "get_Placeholder";
-					System.Type rTemp = typeof(string);
-					System.Type[] pTemp = new System.Type[] {
-                            };
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "get_Placeholder", typeof(string), new System.Type[] { });
 				}
 			}
 
@@ -154,13 +112,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("set_Placeholder", 20)]
 				set
 				{
-					FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "set_Placeholder";
-					System.Type rTemp = typeof(void);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(string)};
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "set_Placeholder", typeof(void), new System.Type[] { typeof(string) });
 				}
 			}
 
@@ -172,13 +124,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("get_Properties", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Markup.CustomXmlPropertyCollection> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "get_Properties";
-					System.Type rTemp = typeof(Aspose.Words.Markup.CustomXmlPropertyCollection);
-					System.Type[] pTemp = new System.Type[] {
-                            };
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "get_Properties", typeof(Aspose.Words.Markup.CustomXmlPropertyCollection), new System.Type[] { });
 				}
 			}
 
@@ -188,13 +134,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("get_Uri", 20)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "get_Uri";
-					System.Type rTemp = typeof(string);
-					System.Type[] pTemp = new System.Type[] {
-                            };
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "get_Uri", typeof(string), new System.Type[] { });
 				}
 			}
 
@@ -204,13 +144,7 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("set_Uri", 20)]
 				set
 				{
-					FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "set_Uri";
-					System.Type rTemp = typeof(void);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(string)};
-					ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "set_Uri", typeof(void), new System.Type[] { typeof(string) });
 				}
 			}
 
@@ -220,15 +154,9 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("x2449520719b1e37e", 36)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "x2449520719b1e37e";
-					System.Type rTemp = typeof(Aspose.Words.VisitorAction);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(Aspose.Words.DocumentVisitor)};
 					// A non-public method, registered with the non-public call; the name is used
 					// exactly as it appears in the attribute.
-					ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "x2449520719b1e37e", typeof(Aspose.Words.VisitorAction), new System.Type[] { typeof(Aspose.Words.DocumentVisitor) });
 				}
 			}
 
@@ -238,15 +166,9 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("x3bbb475596fa1de1", 36)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "x3bbb475596fa1de1";
-					System.Type rTemp = typeof(Aspose.Words.VisitorAction);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(Aspose.Words.DocumentVisitor)};
 					// Same shape as the previous member, a DocumentVisitor in and a VisitorAction
 					// out, but a separate method; each name must keep its own string.
-					ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "x3bbb475596fa1de1", typeof(Aspose.Words.VisitorAction), new System.Type[] { typeof(Aspose.Words.DocumentVisitor) });
 				}
 			}
 
@@ -259,15 +181,9 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("Aspose.Words.Markup.IMarkupNode.get_x57b60ae60739c9b5", 36)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Markup.MarkupLevel> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "Aspose.Words.Markup.IMarkupNode.get_x57b60ae60739c9b5";
-					System.Type rTemp = typeof(Aspose.Words.Markup.MarkupLevel);
-					System.Type[] pTemp = new System.Type[] {
-                            };
 					// Non-public members go through SetShimNonPublicInstance; registering them as
 					// public would not match this member.
-					ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "Aspose.Words.Markup.IMarkupNode.get_x57b60ae60739c9b5", typeof(Aspose.Words.Markup.MarkupLevel), new System.Type[] { });
 				}
 			}
 
@@ -277,15 +193,9 @@ namespace Aspose.Words.Markup.Fakes
 				[ShimMethodAttribute("x8a4414b7d9d4073f", 36)]
 				set
 				{
-					FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Node, bool> fTemp = value;
-					System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-					string sTemp = "x8a4414b7d9d4073f";
-					System.Type rTemp = typeof(bool);
-					System.Type[] pTemp = new System.Type[] {
-                            typeof(Aspose.Words.Node)};
 					// Takes a Node and returns bool; the delegate has to produce a result for
 					// every call, including when the node passed in is null.
-					ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+					ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, "x8a4414b7d9d4073f", typeof(bool), new System.Type[] { typeof(Aspose.Words.Node) });
 				}
 			}
 		}
@@ -370,16 +280,9 @@ namespace Aspose.Words.Markup.Fakes
 				// Uncurrify widens the delegate so it takes the instance as its first argument,
 				// the shape the runtime registers for an instance method; the test's delegate
 				// itself only receives the bool.
-				FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, bool, Aspose.Words.Node> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, bool, Aspose.Words.Node>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
 				// Passing this.Instance limits the detour to the one wrapped object; other
 				// CustomXmlMarkup instances keep running the real Clone.
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "Clone";
-				System.Type rTemp = typeof(Aspose.Words.Node);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(bool)};
-				ShimRuntime.SetShimPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, bool, Aspose.Words.Node>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "Clone", typeof(Aspose.Words.Node), new System.Type[] { typeof(bool) });
 			}
 		}
 
@@ -394,15 +297,8 @@ namespace Aspose.Words.Markup.Fakes
 			{
 				// The delegate gets the object under construction as its first argument, followed
 				// by the DocumentBase and MarkupLevel the caller passed.
-				FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentBase, Aspose.Words.Markup.MarkupLevel> fTemp = value;
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				string sTemp = ".ctor";
 				// Constructors are registered as void methods under the name .ctor.
-				System.Type rTemp = typeof(void);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(Aspose.Words.DocumentBase),
-                        typeof(Aspose.Words.Markup.MarkupLevel)};
-				ShimRuntime.SetShimPublicInstance(fTemp, tTemp, null, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Markup.CustomXmlMarkup), null, ".ctor", typeof(void), new System.Type[] { typeof(Aspose.Words.DocumentBase), typeof(Aspose.Words.Markup.MarkupLevel) });
 			}
 		}
 
@@ -412,8 +308,8 @@ namespace Aspose.Words.Markup.Fakes
 			[ShimMethodAttribute("get_Element", 20)]
 			set
 			{
-				// Written as a single call, but it registers the same things as the temporaries
-				// elsewhere: accessor name, string return, no parameters, this.Instance only.
+				// The call registers the accessor name, string return, no parameters and
+				// this.Instance only.
 				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "get_Element", typeof(string), new System.Type[] {
                     });
 			}
@@ -427,14 +323,7 @@ namespace Aspose.Words.Markup.Fakes
 			{
 				// The setter delegate is widened the same way as the getters, so the instance
 				// arrives first and the new string second.
-				FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "set_Element";
-				System.Type rTemp = typeof(void);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(string)};
-				ShimRuntime.SetShimPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "set_Element", typeof(void), new System.Type[] { typeof(string) });
 			}
 		}
 
@@ -480,14 +369,7 @@ namespace Aspose.Words.Markup.Fakes
 			set
 			{
 				// Same pattern as the Element setter, for set_Placeholder.
-				FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "set_Placeholder";
-				System.Type rTemp = typeof(void);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(string)};
-				ShimRuntime.SetShimPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "set_Placeholder", typeof(void), new System.Type[] { typeof(string) });
 			}
 		}
 
@@ -521,14 +403,7 @@ namespace Aspose.Words.Markup.Fakes
 			set
 			{
 				// Same pattern as the Element setter, for set_Uri.
-				FakesDelegates.Action<Aspose.Words.Markup.CustomXmlMarkup, string> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "set_Uri";
-				System.Type rTemp = typeof(void);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(string)};
-				ShimRuntime.SetShimPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, string>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "set_Uri", typeof(void), new System.Type[] { typeof(string) });
 			}
 		}
 
@@ -540,14 +415,7 @@ namespace Aspose.Words.Markup.Fakes
 			{
 				// Accept for this instance only; the visitor passed by the caller is handed
 				// straight to the delegate.
-				FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, bool> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, bool>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "Accept";
-				System.Type rTemp = typeof(bool);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(Aspose.Words.DocumentVisitor)};
-				ShimRuntime.SetShimPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, bool>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "Accept", typeof(bool), new System.Type[] { typeof(Aspose.Words.DocumentVisitor) });
 			}
 		}
 
@@ -559,14 +427,7 @@ namespace Aspose.Words.Markup.Fakes
 			{
 				// Non-public member limited to this.Instance, registered through the non-public
 				// call.
-				FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "x2449520719b1e37e";
-				System.Type rTemp = typeof(Aspose.Words.VisitorAction);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(Aspose.Words.DocumentVisitor)};
-				ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "x2449520719b1e37e", typeof(Aspose.Words.VisitorAction), new System.Type[] { typeof(Aspose.Words.DocumentVisitor) });
 			}
 		}
 
@@ -578,14 +439,7 @@ namespace Aspose.Words.Markup.Fakes
 			{
 				// Separate from the previous member even though the delegate type is the same; the
 				// name string is what keeps them apart.
-				FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "x3bbb475596fa1de1";
-				System.Type rTemp = typeof(Aspose.Words.VisitorAction);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(Aspose.Words.DocumentVisitor)};
-				ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "x3bbb475596fa1de1", typeof(Aspose.Words.VisitorAction), new System.Type[] { typeof(Aspose.Words.DocumentVisitor) });
 			}
 		}
 
@@ -609,14 +463,7 @@ namespace Aspose.Words.Markup.Fakes
 			set
 			{
 				// Returns bool for the Node passed in, for this instance only.
-				FakesDelegates.Func<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Node, bool> fTemp = FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Node, bool>(value);
-				System.Type tTemp = typeof(Aspose.Words.Markup.CustomXmlMarkup);
-				Aspose.Words.Markup.CustomXmlMarkup iTemp = this.Instance;
-				string sTemp = "x8a4414b7d9d4073f";
-				System.Type rTemp = typeof(bool);
-				System.Type[] pTemp = new System.Type[] {
-                        typeof(Aspose.Words.Node)};
-				ShimRuntime.SetShimNonPublicInstance(fTemp, tTemp, iTemp, sTemp, rTemp, pTemp);
+				ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<Aspose.Words.Markup.CustomXmlMarkup, Aspose.Words.Node, bool>(value), typeof(Aspose.Words.Markup.CustomXmlMarkup), this.Instance, "x8a4414b7d9d4073f", typeof(bool), new System.Type[] { typeof(Aspose.Words.Node) });
 			}
 		}
     }

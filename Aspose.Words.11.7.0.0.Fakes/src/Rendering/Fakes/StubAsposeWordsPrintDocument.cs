@@ -87,8 +87,7 @@ namespace Aspose.Words.Rendering.Fakes
                 {
                     // For a getter, the observer gets a delegate bound to the property plus the
                     // declaring type recorded here, and no arguments.
-                    System.Delegate printPageEventArgs = Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean));
-                    observer.Enter(typeof(System.ComponentModel.Component), printPageEventArgs);
+                    observer.Enter(typeof(System.ComponentModel.Component), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(System.Boolean)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Boolean> handler = CanRaiseEventsGet;
                 if ((handler != null))
@@ -101,8 +100,7 @@ namespace Aspose.Words.Rendering.Fakes
                 }
                 // With no delegate and no CallBase, the behavior decides, keyed by the accessor
                 // name "get_CanRaiseEvents".
-                IStubBehavior behavior = this.InstanceBehavior;
-                return behavior.Result<StubAsposeWordsPrintDocument, System.Boolean>(this, "get_CanRaiseEvents");
+                return this.InstanceBehavior.Result<StubAsposeWordsPrintDocument, System.Boolean>(this, "get_CanRaiseEvents");
             }
         }
 
@@ -113,8 +111,7 @@ namespace Aspose.Words.Rendering.Fakes
             {
                 // The observer is notified before the handler runs, so the call is recorded even
                 // if the handler throws.
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose);
-                observer.Enter(typeof(System.ComponentModel.Component), printPageEventArgs, disposing);
+                observer.Enter(typeof(System.ComponentModel.Component), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean>(this.Dispose), disposing);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> handler = DisposeBoolean;
             if ((handler != null))
@@ -128,9 +125,8 @@ namespace Aspose.Words.Rendering.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            IStubBehavior behavior = this.InstanceBehavior;
             // Only the name reaches the behavior; the disposing flag is not passed to it.
-            behavior.VoidResult<StubAsposeWordsPrintDocument>(this, "Dispose");
+            this.InstanceBehavior.VoidResult<StubAsposeWordsPrintDocument>(this, "Dispose");
         }
 
         protected override object GetService(System.Type service)
@@ -138,8 +134,7 @@ namespace Aspose.Words.Rendering.Fakes
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object>(this.GetService);
-                observer.Enter(typeof(System.ComponentModel.Component), printPageEventArgs, service);
+                observer.Enter(typeof(System.ComponentModel.Component), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object>(this.GetService), service);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> handler = GetServiceType;
             if ((handler != null))
@@ -150,10 +145,9 @@ namespace Aspose.Words.Rendering.Fakes
             {
                 return base.GetService(service);
             }
-            IStubBehavior behavior = this.InstanceBehavior;
             // The requested service type is not passed to the behavior, only the name
             // "GetService".
-            return behavior.Result<StubAsposeWordsPrintDocument, System.Object>(this, "GetService");
+            return this.InstanceBehavior.Result<StubAsposeWordsPrintDocument, System.Object>(this, "GetService");
         }
 
         /// <summary>
@@ -225,8 +219,7 @@ namespace Aspose.Words.Rendering.Fakes
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintEventArgs>(this.OnBeginPrint);
-                observer.Enter(typeof(Aspose.Words.Rendering.AsposeWordsPrintDocument), printPageEventArgs, e);
+                observer.Enter(typeof(Aspose.Words.Rendering.AsposeWordsPrintDocument), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintEventArgs>(this.OnBeginPrint), e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintEventArgs> handler = OnBeginPrintPrintEventArgs;
             if ((handler != null))
@@ -239,8 +232,7 @@ namespace Aspose.Words.Rendering.Fakes
                 base.OnBeginPrint(e);
                 return;
             }
-            IStubBehavior behavior = this.InstanceBehavior;
-            behavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnBeginPrint");
+            this.InstanceBehavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnBeginPrint");
         }
 
         protected override void OnEndPrint(System.Drawing.Printing.PrintEventArgs e)
@@ -248,10 +240,9 @@ namespace Aspose.Words.Rendering.Fakes
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintEventArgs>(this.OnEndPrint);
                 // The declaring type given to the observer differs per member: Component,
                 // PrintDocument or AsposeWordsPrintDocument.
-                observer.Enter(typeof(System.Drawing.Printing.PrintDocument), printPageEventArgs, e);
+                observer.Enter(typeof(System.Drawing.Printing.PrintDocument), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintEventArgs>(this.OnEndPrint), e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintEventArgs> handler = OnEndPrintPrintEventArgs;
             if ((handler != null))
@@ -264,8 +255,7 @@ namespace Aspose.Words.Rendering.Fakes
                 base.OnEndPrint(e);
                 return;
             }
-            IStubBehavior behavior = this.InstanceBehavior;
-            behavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnEndPrint");
+            this.InstanceBehavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnEndPrint");
         }
 
         protected override void OnPrintPage(System.Drawing.Printing.PrintPageEventArgs e)
@@ -273,8 +263,7 @@ namespace Aspose.Words.Rendering.Fakes
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintPageEventArgs>(this.OnPrintPage);
-                observer.Enter(typeof(Aspose.Words.Rendering.AsposeWordsPrintDocument), printPageEventArgs, e);
+                observer.Enter(typeof(Aspose.Words.Rendering.AsposeWordsPrintDocument), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintPageEventArgs>(this.OnPrintPage), e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.PrintPageEventArgs> handler = OnPrintPagePrintPageEventArgs;
             if ((handler != null))
@@ -287,8 +276,7 @@ namespace Aspose.Words.Rendering.Fakes
                 base.OnPrintPage(e);
                 return;
             }
-            IStubBehavior behavior = this.InstanceBehavior;
-            behavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnPrintPage");
+            this.InstanceBehavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnPrintPage");
         }
 
         protected override void OnQueryPageSettings(System.Drawing.Printing.QueryPageSettingsEventArgs e)
@@ -296,8 +284,7 @@ namespace Aspose.Words.Rendering.Fakes
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.QueryPageSettingsEventArgs>(this.OnQueryPageSettings);
-                observer.Enter(typeof(Aspose.Words.Rendering.AsposeWordsPrintDocument), printPageEventArgs, e);
+                observer.Enter(typeof(Aspose.Words.Rendering.AsposeWordsPrintDocument), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.QueryPageSettingsEventArgs>(this.OnQueryPageSettings), e);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Printing.QueryPageSettingsEventArgs> handler = OnQueryPageSettingsQueryPageSettingsEventArgs;
             if ((handler != null))
@@ -310,8 +297,7 @@ namespace Aspose.Words.Rendering.Fakes
                 base.OnQueryPageSettings(e);
                 return;
             }
-            IStubBehavior behavior = this.InstanceBehavior;
-            behavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnQueryPageSettings");
+            this.InstanceBehavior.VoidResult<StubAsposeWordsPrintDocument>(this, "OnQueryPageSettings");
         }
 
         public override System.ComponentModel.ISite Site
@@ -324,8 +310,7 @@ namespace Aspose.Words.Rendering.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Delegate printPageEventArgs = Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), printPageEventArgs);
+                    observer.Enter(typeof(System.ComponentModel.Component), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> handler = SiteGet;
                 if ((handler != null))
@@ -336,8 +321,7 @@ namespace Aspose.Words.Rendering.Fakes
                 {
                     return base.Site;
                 }
-                IStubBehavior behavior = this.InstanceBehavior;
-                return behavior.Result<StubAsposeWordsPrintDocument, System.ComponentModel.ISite>(this, "get_Site");
+                return this.InstanceBehavior.Result<StubAsposeWordsPrintDocument, System.ComponentModel.ISite>(this, "get_Site");
             }
             set
             {
@@ -347,8 +331,7 @@ namespace Aspose.Words.Rendering.Fakes
                 IStubObserver observer = this.InstanceObserver;
                 if ((observer != null))
                 {
-                    System.Delegate printPageEventArgs = Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite));
-                    observer.Enter(typeof(System.ComponentModel.Component), printPageEventArgs, value);
+                    observer.Enter(typeof(System.ComponentModel.Component), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> handler = SiteSetISite;
                 if ((handler != null))
@@ -361,8 +344,7 @@ namespace Aspose.Words.Rendering.Fakes
                     base.Site = value;
                     return;
                 }
-                IStubBehavior behavior = this.InstanceBehavior;
-                behavior.VoidResult<StubAsposeWordsPrintDocument>(this, "set_Site");
+                this.InstanceBehavior.VoidResult<StubAsposeWordsPrintDocument>(this, "set_Site");
             }
         }
 
@@ -371,8 +353,7 @@ namespace Aspose.Words.Rendering.Fakes
             IStubObserver observer = this.InstanceObserver;
             if ((observer != null))
             {
-                System.Delegate printPageEventArgs = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.ToString);
-                observer.Enter(typeof(System.Drawing.Printing.PrintDocument), printPageEventArgs);
+                observer.Enter(typeof(System.Drawing.Printing.PrintDocument), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>(this.ToString));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> handler = ToString01;
             if ((handler != null))
@@ -383,8 +364,7 @@ namespace Aspose.Words.Rendering.Fakes
             {
                 return base.ToString();
             }
-            IStubBehavior behavior = this.InstanceBehavior;
-            return behavior.Result<StubAsposeWordsPrintDocument, System.String>(this, "ToString");
+            return this.InstanceBehavior.Result<StubAsposeWordsPrintDocument, System.String>(this, "ToString");
         }
     }
 }

@@ -63,31 +63,19 @@ namespace Aspose.Words.Reporting.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.FieldMergingArgsBase, Aspose.Words.Document, string, int, Aspose.Words.Fields.Field, string, string, object> hook = value;
-                System.Type targetType = typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase);
                 // ".ctor" is the runtime name of an instance constructor, not a property accessor.
-                string methodName = ".ctor";
                 // Constructors are looked up with a void return type.
-                System.Type returnType = typeof(void);
                 // There are seven entries for the constructor's seven parameters. The delegate has
                 // eight type arguments because its first one is the object under construction,
                 // which is not part of the signature.
-                System.Type[] parameterTypes = new System.Type[7];
                 // This order must match the constructor exactly: Document, string, int, Field,
                 // string, string, object. The runtime finds the method by name, return type and
                 // this list, so reordering the entries would name a different or absent overload.
-                parameterTypes[0] = typeof(Aspose.Words.Document);
-                parameterTypes[1] = typeof(string);
-                parameterTypes[2] = typeof(int);
-                parameterTypes[3] = typeof(Aspose.Words.Fields.Field);
-                parameterTypes[4] = typeof(string);
-                parameterTypes[5] = typeof(string);
-                parameterTypes[6] = typeof(object);
                 // The constructor is registered as non-public with a null target, so this hook
                 // replaces the constructor body for every FieldMergingArgsBase created while shims
                 // are active. The new object is the hook's first argument. The real body does not
                 // run, so state it would set stays at defaults unless the hook sets it.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Reporting.FieldMergingArgsBase), null, ".ctor", typeof(void), new System.Type[7] { typeof(Aspose.Words.Document), typeof(string), typeof(int), typeof(Aspose.Words.Fields.Field), typeof(string), typeof(string), typeof(object) });
             }
         }
         
@@ -314,22 +302,10 @@ namespace Aspose.Words.Reporting.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, Aspose.Words.Document, string, int, Aspose.Words.Fields.Field, string, string, object> hook = value;
-                System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
-                string methodName = ".ctor";
-                System.Type returnType = typeof(void);
-                System.Type[] parameterTypes = new System.Type[7];
-                parameterTypes[0] = typeof(Aspose.Words.Document);
-                parameterTypes[1] = typeof(string);
-                parameterTypes[2] = typeof(int);
-                parameterTypes[3] = typeof(Aspose.Words.Fields.Field);
-                parameterTypes[4] = typeof(string);
-                parameterTypes[5] = typeof(string);
-                parameterTypes[6] = typeof(object);
                 // This hook is registered against ImageFieldMergingArgs itself. The constructor
                 // hook on ShimFieldMergingArgsBase targets the base type's constructor, and
                 // setting one does not set the other.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, ".ctor", typeof(void), new System.Type[7] { typeof(Aspose.Words.Document), typeof(string), typeof(int), typeof(Aspose.Words.Fields.Field), typeof(string), typeof(string), typeof(object) });
             }
         }
         
@@ -354,16 +330,9 @@ namespace Aspose.Words.Reporting.Fakes
                 // parameter the runtime expects. Hooking the setter leaves get_ImageFileName
                 // alone: the getter keeps its own hook or whatever applies to unhooked members. A
                 // test that expects a set value to come back must hook both.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, string> hook = value.Uncurrify<global::Aspose.Words.Reporting.ImageFieldMergingArgs, string>();
-                System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
                 // The target is the wrapped object, so this setter hook applies to that object
                 // alone.
-                global::Aspose.Words.Reporting.ImageFieldMergingArgs target = Instance;
-                string methodName = "set_ImageFileName";
-                System.Type returnType = typeof(void);
-                System.Type[] parameterTypes = new System.Type[1];
-                parameterTypes[0] = typeof(string);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, target, methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Reporting.ImageFieldMergingArgs, string>(), typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), Instance, "set_ImageFileName", typeof(void), new System.Type[1] { typeof(string) });
             }
         }
         
@@ -388,14 +357,7 @@ namespace Aspose.Words.Reporting.Fakes
                 // Like the file-name setter, this replaces set_Image for the wrapped object only;
                 // get_Image is hooked separately and does not see values passed here unless the
                 // test's hooks share state.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.Drawing.Image> hook = value.Uncurrify<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.Drawing.Image>();
-                System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
-                global::Aspose.Words.Reporting.ImageFieldMergingArgs target = Instance;
-                string methodName = "set_Image";
-                System.Type returnType = typeof(void);
-                System.Type[] parameterTypes = new System.Type[1];
-                parameterTypes[0] = typeof(System.Drawing.Image);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, target, methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.Drawing.Image>(), typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), Instance, "set_Image", typeof(void), new System.Type[1] { typeof(System.Drawing.Image) });
             }
         }
         
@@ -417,14 +379,7 @@ namespace Aspose.Words.Reporting.Fakes
             {
                 // The ImageStream setter and getter are registered independently, so a value
                 // passed to a hooked setter does not reach the getter on its own.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.IO.Stream> hook = value.Uncurrify<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.IO.Stream>();
-                System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
-                global::Aspose.Words.Reporting.ImageFieldMergingArgs target = Instance;
-                string methodName = "set_ImageStream";
-                System.Type returnType = typeof(void);
-                System.Type[] parameterTypes = new System.Type[1];
-                parameterTypes[0] = typeof(System.IO.Stream);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, target, methodName, returnType, parameterTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.IO.Stream>(), typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), Instance, "set_ImageStream", typeof(void), new System.Type[1] { typeof(System.IO.Stream) });
             }
         }
         
@@ -454,13 +409,7 @@ namespace Aspose.Words.Reporting.Fakes
                     // With no target, setting ImageFileName on any ImageFieldMergingArgs goes
                     // through this hook while shims are active. The real setter body does not run,
                     // so the value is kept only if the hook keeps it.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, string> hook = value;
-                    System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
-                    string methodName = "set_ImageFileName";
-                    System.Type returnType = typeof(void);
-                    System.Type[] parameterTypes = new System.Type[1];
-                    parameterTypes[0] = typeof(string);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, "set_ImageFileName", typeof(void), new System.Type[1] { typeof(string) });
                 }
             }
             
@@ -484,13 +433,7 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     // Every instance's set_Image goes through this hook, and the new image reaches
                     // only the hook, since the real setter body is replaced.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.Drawing.Image> hook = value;
-                    System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
-                    string methodName = "set_Image";
-                    System.Type returnType = typeof(void);
-                    System.Type[] parameterTypes = new System.Type[1];
-                    parameterTypes[0] = typeof(System.Drawing.Image);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, "set_Image", typeof(void), new System.Type[1] { typeof(System.Drawing.Image) });
                 }
             }
             
@@ -514,13 +457,7 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     // Every instance's set_ImageStream is replaced here; a stream passed in is
                     // seen only by the hook.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs, System.IO.Stream> hook = value;
-                    System.Type targetType = typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs);
-                    string methodName = "set_ImageStream";
-                    System.Type returnType = typeof(void);
-                    System.Type[] parameterTypes = new System.Type[1];
-                    parameterTypes[0] = typeof(System.IO.Stream);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(hook, targetType, null, methodName, returnType, parameterTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Reporting.ImageFieldMergingArgs), null, "set_ImageStream", typeof(void), new System.Type[1] { typeof(System.IO.Stream) });
                 }
             }
         }

@@ -39,13 +39,12 @@ namespace Aspose.Words.Reporting.Fakes
                 // The per-instance delegate has no receiver parameter. Uncurrify turns it into one
                 // that takes the collection first, which is the form the runtime invokes, and it
                 // ignores the receiver.
-                FakesDelegates.Action<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string> instanceAddDelegate = value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string>();
                 // Passing base.Instance limits this detour to the bound object, so other
                 // collections keep their behaviour. The name, the return type and the parameter
                 // types together pick the Add(string, string) overload; if any of them disagrees
                 // with the real signature, the detour does not land.
                 ShimRuntime.SetShimPublicInstance(
-                    instanceAddDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "Add", typeof(void), new Type[] {
+                    value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string>(), typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "Add", typeof(void), new Type[] {
                             typeof(string),
                             typeof(string)});
             }
@@ -136,9 +135,8 @@ namespace Aspose.Words.Reporting.Fakes
             [ShimMethod("ContainsKey", 20)]
             set
             {
-                FakesDelegates.Func<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool> instanceContainsKeyDelegate = value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool>();
                 ShimRuntime.SetShimPublicInstance(
-                    instanceContainsKeyDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "ContainsKey", typeof(bool), new Type[] {
+                    value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool>(), typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "ContainsKey", typeof(bool), new Type[] {
                             typeof(string)});
             }
         }
@@ -151,9 +149,8 @@ namespace Aspose.Words.Reporting.Fakes
             [ShimMethod("ContainsValue", 20)]
             set
             {
-                FakesDelegates.Func<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool> instanceContainsValueDelegate = value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool>();
                 ShimRuntime.SetShimPublicInstance(
-                    instanceContainsValueDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "ContainsValue", typeof(bool), new Type[] {
+                    value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool>(), typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "ContainsValue", typeof(bool), new Type[] {
                             typeof(string)});
             }
         }
@@ -194,9 +191,8 @@ namespace Aspose.Words.Reporting.Fakes
             [ShimMethod("get_Item", 20)]
             set
             {
-                FakesDelegates.Func<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string> instanceIndexerGetDelegate = value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string>();
                 ShimRuntime.SetShimPublicInstance(
-                    instanceIndexerGetDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "get_Item", typeof(string), new Type[] {
+                    value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string>(), typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "get_Item", typeof(string), new Type[] {
                             typeof(string)});
             }
         }
@@ -210,9 +206,8 @@ namespace Aspose.Words.Reporting.Fakes
             [ShimMethod("set_Item", 20)]
             set
             {
-                FakesDelegates.Action<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string> instanceIndexerSetDelegate = value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string>();
                 ShimRuntime.SetShimPublicInstance(
-                    instanceIndexerSetDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "set_Item", typeof(void), new Type[] {
+                    value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string>(), typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "set_Item", typeof(void), new Type[] {
                             typeof(string),
                             typeof(string)});
             }
@@ -227,9 +222,8 @@ namespace Aspose.Words.Reporting.Fakes
             [ShimMethod("Remove", 20)]
             set
             {
-                FakesDelegates.Action<global::Aspose.Words.Reporting.MappedDataFieldCollection, string> instanceRemoveDelegate = value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string>();
                 ShimRuntime.SetShimPublicInstance(
-                    instanceRemoveDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "Remove", typeof(void), new Type[] {
+                    value.Uncurrify<global::Aspose.Words.Reporting.MappedDataFieldCollection, string>(), typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), base.Instance, "Remove", typeof(void), new Type[] {
                             typeof(string)});
             }
         }
@@ -247,12 +241,11 @@ namespace Aspose.Words.Reporting.Fakes
                 [ShimMethod("Add", 20)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string> instanceAddDelegate = value;
                     // Passing default(object) as the instance applies the detour to every
                     // collection. The delegate is used as given because its first parameter
                     // already receives the instance the call was made on.
                     ShimRuntime.SetShimPublicInstance(
-                        instanceAddDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "Add", typeof(void), new Type[] {
+                        value, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "Add", typeof(void), new Type[] {
                                 typeof(string),
                                 typeof(string)});
                 }
@@ -277,9 +270,8 @@ namespace Aspose.Words.Reporting.Fakes
                 [ShimMethod("ContainsKey", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool> instanceContainsKeyDelegate = value;
                     ShimRuntime.SetShimPublicInstance(
-                        instanceContainsKeyDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "ContainsKey", typeof(bool), new Type[] {
+                        value, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "ContainsKey", typeof(bool), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -289,9 +281,8 @@ namespace Aspose.Words.Reporting.Fakes
                 [ShimMethod("ContainsValue", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, bool> instanceContainsValueDelegate = value;
                     ShimRuntime.SetShimPublicInstance(
-                        instanceContainsValueDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "ContainsValue", typeof(bool), new Type[] {
+                        value, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "ContainsValue", typeof(bool), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -325,9 +316,8 @@ namespace Aspose.Words.Reporting.Fakes
                 [ShimMethod("get_Item", 20)]
                 set
                 {
-                    FakesDelegates.Func<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string> instanceIndexerGetDelegate = value;
                     ShimRuntime.SetShimPublicInstance(
-                        instanceIndexerGetDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "get_Item", typeof(string), new Type[] {
+                        value, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "get_Item", typeof(string), new Type[] {
                                 typeof(string)});
                 }
             }
@@ -337,9 +327,8 @@ namespace Aspose.Words.Reporting.Fakes
                 [ShimMethod("set_Item", 20)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Reporting.MappedDataFieldCollection, string, string> instanceIndexerSetDelegate = value;
                     ShimRuntime.SetShimPublicInstance(
-                        instanceIndexerSetDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "set_Item", typeof(void), new Type[] {
+                        value, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "set_Item", typeof(void), new Type[] {
                                 typeof(string),
                                 typeof(string)});
                 }
@@ -350,9 +339,8 @@ namespace Aspose.Words.Reporting.Fakes
                 [ShimMethod("Remove", 20)]
                 set
                 {
-                    FakesDelegates.Action<global::Aspose.Words.Reporting.MappedDataFieldCollection, string> instanceRemoveDelegate = value;
                     ShimRuntime.SetShimPublicInstance(
-                        instanceRemoveDelegate, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "Remove", typeof(void), new Type[] {
+                        value, typeof(global::Aspose.Words.Reporting.MappedDataFieldCollection), default(object), "Remove", typeof(void), new Type[] {
                                 typeof(string)});
                 }
             }

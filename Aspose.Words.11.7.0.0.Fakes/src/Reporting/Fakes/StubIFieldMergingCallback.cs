@@ -40,8 +40,7 @@ namespace Aspose.Words.Reporting.Fakes
                 // The recorded delegate points back at this interface method, not at the user
                 // delegate, so the observer sees which member was called even when no delegate is
                 // set.
-                var g = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.FieldMergingArgs>(((global::Aspose.Words.Reporting.IFieldMergingCallback)this).FieldMerging);
-                observer.Enter(typeof(global::Aspose.Words.Reporting.IFieldMergingCallback), g, args); 
+                observer.Enter(typeof(global::Aspose.Words.Reporting.IFieldMergingCallback), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.FieldMergingArgs>(((global::Aspose.Words.Reporting.IFieldMergingCallback)this).FieldMerging), args); 
             }
             // A set delegate fully replaces the default behaviour, and the return skips it.
             if (FieldMergingFieldMergingArgs != null)
@@ -51,8 +50,7 @@ namespace Aspose.Words.Reporting.Fakes
             }
             // With no delegate the instance behaviour decides the outcome, which may do nothing or
             // throw, depending on how the stub was configured.
-            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
-            instanceBehavior.VoidResult<StubIFieldMergingCallback>(this, "Aspose.Words.Reporting.IFieldMergingCallback.FieldMerging");
+            ((IStub)this).InstanceBehavior.VoidResult<StubIFieldMergingCallback>(this, "Aspose.Words.Reporting.IFieldMergingCallback.FieldMerging");
         }
         /// <summary>
         /// Sets the stub of IFieldMergingCallback.ImageFieldMerging(ImageFieldMergingArgs args)
@@ -64,8 +62,7 @@ namespace Aspose.Words.Reporting.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var g = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs>(((global::Aspose.Words.Reporting.IFieldMergingCallback)this).ImageFieldMerging);
-                observer.Enter(typeof(global::Aspose.Words.Reporting.IFieldMergingCallback), g, args); 
+                observer.Enter(typeof(global::Aspose.Words.Reporting.IFieldMergingCallback), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Reporting.ImageFieldMergingArgs>(((global::Aspose.Words.Reporting.IFieldMergingCallback)this).ImageFieldMerging), args); 
             }
             // The observer has already recorded the call before this check, so a throwing delegate
             // still leaves the call logged.
@@ -74,8 +71,7 @@ namespace Aspose.Words.Reporting.Fakes
                 ImageFieldMergingImageFieldMergingArgs(args);
                 return;
             }
-            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
-            instanceBehavior.VoidResult<StubIFieldMergingCallback>(this, "Aspose.Words.Reporting.IFieldMergingCallback.ImageFieldMerging");
+            ((IStub)this).InstanceBehavior.VoidResult<StubIFieldMergingCallback>(this, "Aspose.Words.Reporting.IFieldMergingCallback.ImageFieldMerging");
         }
     }
 }

@@ -49,8 +49,7 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     // A property has no method group to wrap, so the getter is bound by name to
                     // give the observer a delegate of the same Func<string> shape.
-                    var g = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), "TableName", true, typeof(string));
-                    observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), g); 
+                    observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), "TableName", true, typeof(string))); 
                 }
                 // Copying the field to a local means a delegate swapped by another thread mid-call
                 // cannot turn into null between the check and the invocation.
@@ -59,10 +58,9 @@ namespace Aspose.Words.Reporting.Fakes
                 {
                     return func();
                 }
-                IStubBehavior b = ((IStub)this).InstanceBehavior;
                 // The member name passed here is the key the behaviour uses to choose a result, so
                 // it must keep matching the getter's metadata name.
-                return b.Result<StubIMailMergeDataSource, System.String>(this, "Aspose.Words.Reporting.IMailMergeDataSource.get_TableName");
+                return ((IStub)this).InstanceBehavior.Result<StubIMailMergeDataSource, System.String>(this, "Aspose.Words.Reporting.IMailMergeDataSource.get_TableName");
             }
         }
         /// <summary>
@@ -75,18 +73,16 @@ namespace Aspose.Words.Reporting.Fakes
             {
                 // The argument is passed to the observer before the delegate runs, so the recorded
                 // table name is the one the caller passed in.
-                var g = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Aspose.Words.Reporting.IMailMergeDataSource>(((global::Aspose.Words.Reporting.IMailMergeDataSource)this).GetChildDataSource);
-                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), g, tableName); 
+                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Aspose.Words.Reporting.IMailMergeDataSource>(((global::Aspose.Words.Reporting.IMailMergeDataSource)this).GetChildDataSource), tableName); 
             }
             var func = GetChildDataSourceString;
             if (func != null)
             {
                 return func(tableName);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
             // With no delegate the default behaviour supplies the child source, which may be null;
             // the library may treat null as having no child data.
-            return b.Result<StubIMailMergeDataSource, Aspose.Words.Reporting.IMailMergeDataSource>(this, "Aspose.Words.Reporting.IMailMergeDataSource.GetChildDataSource");
+            return ((IStub)this).InstanceBehavior.Result<StubIMailMergeDataSource, Aspose.Words.Reporting.IMailMergeDataSource>(this, "Aspose.Words.Reporting.IMailMergeDataSource.GetChildDataSource");
         }
         /// <summary>
         /// Sets the stub of IMailMergeDataSource.GetValue(String fieldName, Object& fieldValue)
@@ -96,10 +92,9 @@ namespace Aspose.Words.Reporting.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var g = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, object, bool>(((global::Aspose.Words.Reporting.IMailMergeDataSource)this).GetValue);
                 // The out argument has no value yet on entry, so null stands in for it in the
                 // recorded call.
-                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), g, fieldName, null); 
+                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<string, object, bool>(((global::Aspose.Words.Reporting.IMailMergeDataSource)this).GetValue), fieldName, null); 
             }
             var func = GetValueStringObjectOut;
             if (func != null)
@@ -124,8 +119,7 @@ namespace Aspose.Words.Reporting.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var g = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::Aspose.Words.Reporting.IMailMergeDataSource)this).MoveNext);
-                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), g); 
+                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSource), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>(((global::Aspose.Words.Reporting.IMailMergeDataSource)this).MoveNext)); 
             }
             // A delegate that always returns true makes a merge loop over this source run forever,
             // so tests should return false after the last record.
@@ -134,8 +128,7 @@ namespace Aspose.Words.Reporting.Fakes
             {
                 return func();
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
-            return b.Result<StubIMailMergeDataSource, System.Boolean>(this, "Aspose.Words.Reporting.IMailMergeDataSource.MoveNext");
+            return ((IStub)this).InstanceBehavior.Result<StubIMailMergeDataSource, System.Boolean>(this, "Aspose.Words.Reporting.IMailMergeDataSource.MoveNext");
         }
     }
 }

@@ -33,8 +33,7 @@ namespace Aspose.Words.Reporting.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                var g = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Aspose.Words.Reporting.IMailMergeDataSource>(((global::Aspose.Words.Reporting.IMailMergeDataSourceRoot)this).GetDataSource);
-                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSourceRoot), g, tableName); 
+                observer.Enter(typeof(global::Aspose.Words.Reporting.IMailMergeDataSourceRoot), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Aspose.Words.Reporting.IMailMergeDataSource>(((global::Aspose.Words.Reporting.IMailMergeDataSourceRoot)this).GetDataSource), tableName); 
             }
             // Copying the field to a local keeps the null check and the call on the same delegate.
             var func = GetDataSourceString;
@@ -42,10 +41,9 @@ namespace Aspose.Words.Reporting.Fakes
             {
                 return func(tableName);
             }
-            IStubBehavior b = ((IStub)this).InstanceBehavior;
             // Without a delegate the configured default behaviour picks the result; it may return
             // null, which the caller may treat as having no data for that table.
-            return b.Result<StubIMailMergeDataSourceRoot, Aspose.Words.Reporting.IMailMergeDataSource>(this, "Aspose.Words.Reporting.IMailMergeDataSourceRoot.GetDataSource");
+            return ((IStub)this).InstanceBehavior.Result<StubIMailMergeDataSourceRoot, Aspose.Words.Reporting.IMailMergeDataSource>(this, "Aspose.Words.Reporting.IMailMergeDataSourceRoot.GetDataSource");
         }
     }
 }

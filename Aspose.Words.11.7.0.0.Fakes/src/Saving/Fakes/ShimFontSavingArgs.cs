@@ -70,14 +70,13 @@ namespace Aspose.Words.Saving.Fakes {
                 // The delegate's first parameter is the object being constructed, and the other
                 // eight mirror the constructor's arguments in the same order. Inside the delegate,
                 // new ShimFontSavingArgs(first) can attach per-object shims to that new object.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, global::Aspose.Words.Document, global::System.String, global::System.Boolean, global::System.Boolean, global::System.String, global::System.Int32, global::System.Boolean, global::System.String> actionValue = value;
                 // The type list must give the constructor's parameters in declaration order
                 // (Document, String, Boolean, Boolean, String, Int32, Boolean, String), because
                 // the target is found by this exact signature. A list that differs in order or
                 // length no longer matches this constructor. The instance argument is null because
                 // no object exists yet to bind to. The NonPublic call is used because this
                 // constructor is not public.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(actionValue, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, ".ctor", typeof(void), 
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, ".ctor", typeof(void), 
                         new global::System.Type[] {
                             typeof(global::Aspose.Words.Document),
                             typeof(global::System.String),
@@ -305,11 +304,10 @@ namespace Aspose.Words.Saving.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, string> FontFileNameSetString {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FontFileName", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, string> actionValue = value;
                     // The parameter list names only the String value that set_FontFileName takes.
                     // The receiver reaches the delegate as its first argument and is not part of
                     // this list.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(actionValue, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_FontFileName", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_FontFileName", typeof(void), new global::System.Type[] {
                                 typeof(global::System.String)});
                 }
             }
@@ -326,10 +324,9 @@ namespace Aspose.Words.Saving.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, global::System.IO.Stream> FontStreamSetStream {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FontStream", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, global::System.IO.Stream> actionValue = value;
                     // This has the same one-parameter signature as the per-object FontStream
                     // setter, but it applies to every FontSavingArgs object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(actionValue, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_FontStream", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_FontStream", typeof(void), new global::System.Type[] {
                                 typeof(global::System.IO.Stream)});
                 }
             }
@@ -346,10 +343,9 @@ namespace Aspose.Words.Saving.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, bool> IsExportNeededSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsExportNeeded", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, bool> actionValue = value;
                     // This registers for every FontSavingArgs object; the Boolean in the list is
                     // the value argument, not the receiver.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(actionValue, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_IsExportNeeded", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_IsExportNeeded", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Boolean)});
                 }
             }
@@ -366,10 +362,9 @@ namespace Aspose.Words.Saving.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, bool> IsSubsettingNeededSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsSubsettingNeeded", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, bool> actionValue = value;
                     // This is the all-objects counterpart of the per-object IsSubsettingNeeded
                     // setter, with the same one-Boolean signature.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(actionValue, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_IsSubsettingNeeded", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_IsSubsettingNeeded", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Boolean)});
                 }
             }
@@ -394,10 +389,9 @@ namespace Aspose.Words.Saving.Fakes {
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, bool> KeepFontStreamOpenSetBoolean {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_KeepFontStreamOpen", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs, bool> actionValue = value;
                     // The all-objects KeepFontStreamOpen setter; the receiver comes first in the
                     // delegate and is not listed among the types.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(actionValue, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_KeepFontStreamOpen", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.FontSavingArgs), null, "set_KeepFontStreamOpen", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Boolean)});
                 }
             }

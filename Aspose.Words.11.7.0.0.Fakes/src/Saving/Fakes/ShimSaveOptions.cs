@@ -75,21 +75,15 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSaveOptions", 24)]
             set
             {
-                // The locals line up one to one with the parameters of SetShimPublicStatic:
+                // The arguments line up one to one with the parameters of SetShimPublicStatic:
                 // delegate, declaring type, name, return type, parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.SaveFormat, global::Aspose.Words.Saving.SaveOptions> d = value;
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                string name = "CreateSaveOptions";
                 // The return type is part of the signature match, so it must stay SaveOptions for
                 // the detour to find the factory.
-                global::System.Type r = typeof(global::Aspose.Words.Saving.SaveOptions);
                 // A single SaveFormat parameter selects this overload. Changing, adding or
                 // reordering types would point the detour at another overload or at none.
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(global::Aspose.Words.SaveFormat)};
                 // Static methods have no receiver, so the delegate is passed on unchanged, with no
                 // Uncurrify and no instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, t, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Aspose.Words.Saving.SaveOptions), "CreateSaveOptions", typeof(global::Aspose.Words.Saving.SaveOptions), new global::System.Type[] { typeof(global::Aspose.Words.SaveFormat) });
             }
         }
 
@@ -101,13 +95,7 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("CreateSaveOptions", 24)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::Aspose.Words.Saving.SaveOptions> d = value;
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                string name = "CreateSaveOptions";
-                global::System.Type r = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(string)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, t, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Aspose.Words.Saving.SaveOptions), "CreateSaveOptions", typeof(global::Aspose.Words.Saving.SaveOptions), new global::System.Type[] { typeof(string) });
             }
         }
 
@@ -138,18 +126,11 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // Action<bool> becomes Action<SaveOptions, bool>, with the receiver first and the
                 // assigned bool second.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
                 // Passing base.Instance limits the detour to this object. The AllInstances members
                 // pass null here and so reach every SaveOptions.
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_PrettyFormat";
-                global::System.Type r = typeof(void);
                 // The type array lists only the declared parameter, never the receiver. One bool
                 // here matches the single-argument setter.
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_PrettyFormat", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -173,14 +154,7 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TempFolder", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, string> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, string>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_TempFolder";
-                global::System.Type r = typeof(void);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(string)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, string>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_TempFolder", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
 
@@ -200,14 +174,7 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseAntiAliasing", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_UseAntiAliasing";
-                global::System.Type r = typeof(void);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_UseAntiAliasing", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -227,14 +194,7 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseHighQualityRendering", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_UseHighQualityRendering";
-                global::System.Type r = typeof(void);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_UseHighQualityRendering", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -258,14 +218,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The receiver comes first and the assigned callback second. The library's own
                 // setter does not run for this instance while the detour is set.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, global::Aspose.Words.IWarningCallback> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, global::Aspose.Words.IWarningCallback>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_WarningCallback";
-                global::System.Type r = typeof(void);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(global::Aspose.Words.IWarningCallback)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, global::Aspose.Words.IWarningCallback>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_WarningCallback", typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.IWarningCallback) });
             }
         }
 
@@ -301,14 +254,7 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x3d42c161dd5cf126", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_x3d42c161dd5cf126";
-                global::System.Type r = typeof(void);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_x3d42c161dd5cf126", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -340,14 +286,7 @@ namespace Aspose.Words.Saving.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_xbfa4c2c3efbf56fd", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>();
-                global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                global::Aspose.Words.Saving.SaveOptions this_ = base.Instance;
-                string name = "set_xbfa4c2c3efbf56fd";
-                global::System.Type r = typeof(void);
-                global::System.Type[] types = new global::System.Type[] {
-                        typeof(bool)};
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, this_, name, r, types);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::Aspose.Words.Saving.SaveOptions, bool>(), typeof(global::Aspose.Words.Saving.SaveOptions), base.Instance, "set_xbfa4c2c3efbf56fd", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -389,15 +328,9 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     // The value already has the receiver-first shape the runtime expects and is
                     // passed through unchanged.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_PrettyFormat";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(bool)};
                     // Null as the instance widens the setter detour to all instances. The property
                     // value is still not stored unless the delegate stores it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_PrettyFormat", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
             
@@ -419,13 +352,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_TempFolder", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, string> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_TempFolder";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(string)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_TempFolder", typeof(void), new global::System.Type[] { typeof(string) });
                 }
             }
             
@@ -445,13 +372,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseAntiAliasing", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_UseAntiAliasing";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(bool)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_UseAntiAliasing", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
             
@@ -471,13 +392,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_UseHighQualityRendering", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_UseHighQualityRendering";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(bool)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_UseHighQualityRendering", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
             
@@ -499,13 +414,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_WarningCallback", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, global::Aspose.Words.IWarningCallback> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_WarningCallback";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(global::Aspose.Words.IWarningCallback)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_WarningCallback", typeof(void), new global::System.Type[] { typeof(global::Aspose.Words.IWarningCallback) });
                 }
             }
             
@@ -537,15 +446,9 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_x3d42c161dd5cf126", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_x3d42c161dd5cf126";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(bool)};
                     // This is registered through the non-public call for all instances, matching
                     // the 36 in the attribute above.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_x3d42c161dd5cf126", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
             
@@ -575,13 +478,7 @@ namespace Aspose.Words.Saving.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_xbfa4c2c3efbf56fd", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.SaveOptions, bool> d = value;
-                    global::System.Type t = typeof(global::Aspose.Words.Saving.SaveOptions);
-                    string name = "set_xbfa4c2c3efbf56fd";
-                    global::System.Type r = typeof(void);
-                    global::System.Type[] types = new global::System.Type[] {
-                            typeof(bool)};
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(d, t, null, name, r, types);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Saving.SaveOptions), null, "set_xbfa4c2c3efbf56fd", typeof(void), new global::System.Type[] { typeof(bool) });
                 }
             }
             

@@ -140,10 +140,9 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, the instance behavior produces the result for
                 // get_SaveFormat.
-                return stub1.Result<StubDocSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubDocSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -166,10 +165,9 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, only the behavior hears of set_SaveFormat.
                 // The value itself is not passed on.
-                stub1.VoidResult<StubDocSaveOptions>(this, "set_SaveFormat");
+                this.InstanceBehavior.VoidResult<StubDocSaveOptions>(this, "set_SaveFormat");
             }
         }
     }

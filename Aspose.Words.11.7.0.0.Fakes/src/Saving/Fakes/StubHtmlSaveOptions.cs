@@ -139,10 +139,9 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, the instance behavior supplies the value for
                 // get_SaveFormat.
-                return stub1.Result<StubHtmlSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubHtmlSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -165,10 +164,9 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, the behavior is told of set_SaveFormat but is
                 // not given the value.
-                stub1.VoidResult<StubHtmlSaveOptions>(this, "set_SaveFormat");
+                this.InstanceBehavior.VoidResult<StubHtmlSaveOptions>(this, "set_SaveFormat");
             }
         }
     }

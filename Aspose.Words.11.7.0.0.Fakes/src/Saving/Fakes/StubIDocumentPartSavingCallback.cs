@@ -28,8 +28,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The observer receives a delegate bound to this explicit interface method plus
                 // args, so a recorded call points back at this stub.
-                FakesDelegates.Action<Aspose.Words.Saving.DocumentPartSavingArgs> documentPartSavingDocumentPartSavingArgsDefault0 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocumentPartSavingArgs>(((global::Aspose.Words.Saving.IDocumentPartSavingCallback)this).DocumentPartSaving);
-                observer.Enter(typeof(global::Aspose.Words.Saving.IDocumentPartSavingCallback), documentPartSavingDocumentPartSavingArgsDefault0, args);
+                observer.Enter(typeof(global::Aspose.Words.Saving.IDocumentPartSavingCallback), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.DocumentPartSavingArgs>(((global::Aspose.Words.Saving.IDocumentPartSavingCallback)this).DocumentPartSaving), args);
             }
             FakesDelegates.Action<Aspose.Words.Saving.DocumentPartSavingArgs> documentPartSavingDocumentPartSavingArgsDefault1 = this.DocumentPartSavingDocumentPartSavingArgs;
             // A delegate set by the test handles the call and the behavior is skipped. There is no
@@ -39,10 +38,9 @@ namespace Aspose.Words.Saving.Fakes
                 documentPartSavingDocumentPartSavingArgsDefault1.Invoke(args);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
             // Without a delegate the behavior decides. The name is interface-qualified because the
             // method is implemented explicitly.
-            stub.VoidResult<StubIDocumentPartSavingCallback>(this, "Aspose.Words.Saving.IDocumentPartSavingCallback.DocumentPartSaving");
+            this.InstanceBehavior.VoidResult<StubIDocumentPartSavingCallback>(this, "Aspose.Words.Saving.IDocumentPartSavingCallback.DocumentPartSaving");
         }
     }
 }

@@ -28,8 +28,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The observer receives a delegate bound to this explicit interface method and
                 // args, so the recorded call points back at this stub.
-                FakesDelegates.Action<Aspose.Words.Saving.FontSavingArgs> fontSavingFontSavingArgsDefault0 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs>(((global::Aspose.Words.Saving.IFontSavingCallback)this).FontSaving);
-                observer.Enter(typeof(global::Aspose.Words.Saving.IFontSavingCallback), fontSavingFontSavingArgsDefault0, args);
+                observer.Enter(typeof(global::Aspose.Words.Saving.IFontSavingCallback), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.FontSavingArgs>(((global::Aspose.Words.Saving.IFontSavingCallback)this).FontSaving), args);
             }
             FakesDelegates.Action<Aspose.Words.Saving.FontSavingArgs> fontSavingFontSavingArgsDefault1 = this.FontSavingFontSavingArgs;
             // A delegate set by the test handles the call and skips the behavior. No CallBase
@@ -39,10 +38,9 @@ namespace Aspose.Words.Saving.Fakes
                 fontSavingFontSavingArgsDefault1.Invoke(args);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
             // Without a delegate the behavior decides. The name is interface-qualified because of
             // the explicit implementation.
-            stub.VoidResult<StubIFontSavingCallback>(this, "Aspose.Words.Saving.IFontSavingCallback.FontSaving");
+            this.InstanceBehavior.VoidResult<StubIFontSavingCallback>(this, "Aspose.Words.Saving.IFontSavingCallback.FontSaving");
         }
     }
 }

@@ -28,8 +28,7 @@ namespace Aspose.Words.Saving.Fakes
             {
                 // The observer receives a delegate bound to this explicit interface method and
                 // args, so the recorded call refers back to this stub.
-                FakesDelegates.Action<Aspose.Words.Saving.ImageSavingArgs> imageSavingImageSavingArgsDefault0 = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.ImageSavingArgs>(((global::Aspose.Words.Saving.IImageSavingCallback)this).ImageSaving);
-                observer.Enter(typeof(global::Aspose.Words.Saving.IImageSavingCallback), imageSavingImageSavingArgsDefault0, args);
+                observer.Enter(typeof(global::Aspose.Words.Saving.IImageSavingCallback), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Saving.ImageSavingArgs>(((global::Aspose.Words.Saving.IImageSavingCallback)this).ImageSaving), args);
             }
             FakesDelegates.Action<Aspose.Words.Saving.ImageSavingArgs> imageSavingImageSavingArgsDefault1 = this.ImageSavingImageSavingArgs;
             // A delegate set by the test handles the call and the behavior is skipped. There is no
@@ -39,10 +38,9 @@ namespace Aspose.Words.Saving.Fakes
                 imageSavingImageSavingArgsDefault1.Invoke(args);
                 return;
             }
-            IStubBehavior stub = this.InstanceBehavior;
             // Without a delegate the behavior decides. The name is interface-qualified because the
             // method is implemented explicitly.
-            stub.VoidResult<StubIImageSavingCallback>(this, "Aspose.Words.Saving.IImageSavingCallback.ImageSaving");
+            this.InstanceBehavior.VoidResult<StubIImageSavingCallback>(this, "Aspose.Words.Saving.IImageSavingCallback.ImageSaving");
         }
     }
 }

@@ -132,10 +132,9 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, the instance behavior produces the value for
                 // get_SaveFormat.
-                return stub1.Result<StubImageSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubImageSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -158,10 +157,9 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, only the behavior is told of set_SaveFormat,
                 // without the value.
-                stub1.VoidResult<StubImageSaveOptions>(this, "set_SaveFormat");
+                this.InstanceBehavior.VoidResult<StubImageSaveOptions>(this, "set_SaveFormat");
             }
         }
     }

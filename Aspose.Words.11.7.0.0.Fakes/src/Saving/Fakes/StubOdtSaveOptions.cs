@@ -139,10 +139,9 @@ namespace Aspose.Words.Saving.Fakes
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, the instance behavior produces the result for
                 // get_SaveFormat.
-                return stub1.Result<StubOdtSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubOdtSaveOptions, global::Aspose.Words.SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -165,10 +164,9 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior stub1 = this.InstanceBehavior;
                 // With no delegate and CallBase off, only the behavior hears of set_SaveFormat.
                 // The value itself is not passed on.
-                stub1.VoidResult<StubOdtSaveOptions>(this, "set_SaveFormat");
+                this.InstanceBehavior.VoidResult<StubOdtSaveOptions>(this, "set_SaveFormat");
             }
         }
     }

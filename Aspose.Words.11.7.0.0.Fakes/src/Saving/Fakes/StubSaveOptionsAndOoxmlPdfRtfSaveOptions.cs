@@ -129,8 +129,7 @@ namespace Aspose.Words.Saving.Fakes
                     return base.SaveFormat;
                 // This is reached only when there is no getter delegate and CallBase is false.
                 // What is returned or thrown is up to the behavior.
-                var behavior = this.InstanceBehavior;
-                return behavior.Result<StubOoxmlSaveOptions, SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubOoxmlSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -150,8 +149,7 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                 else
                 {
-                    var behavior = this.InstanceBehavior;
-                    behavior.VoidResult<StubOoxmlSaveOptions>(this, "set_SaveFormat");
+                    this.InstanceBehavior.VoidResult<StubOoxmlSaveOptions>(this, "set_SaveFormat");
                 }
             }
         }
@@ -396,8 +394,7 @@ namespace Aspose.Words.Saving.Fakes
                     return handler();
                 if (this.CallBase)
                     return base.SaveFormat;
-                var behavior = this.InstanceBehavior;
-                return behavior.Result<StubPdfSaveOptions, SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubPdfSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -414,8 +411,7 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                 else
                 {
-                    var behavior = this.InstanceBehavior;
-                    behavior.VoidResult<StubPdfSaveOptions>(this, "set_SaveFormat");
+                    this.InstanceBehavior.VoidResult<StubPdfSaveOptions>(this, "set_SaveFormat");
                 }
             }
         }
@@ -524,8 +520,7 @@ namespace Aspose.Words.Saving.Fakes
                     return handler();
                 if (this.CallBase)
                     return base.SaveFormat;
-                var behavior = this.InstanceBehavior;
-                return behavior.Result<StubRtfSaveOptions, SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubRtfSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -542,8 +537,7 @@ namespace Aspose.Words.Saving.Fakes
                     base.SaveFormat = value;
                 else
                 {
-                    var behavior = this.InstanceBehavior;
-                    behavior.VoidResult<StubRtfSaveOptions>(this, "set_SaveFormat");
+                    this.InstanceBehavior.VoidResult<StubRtfSaveOptions>(this, "set_SaveFormat");
                 }
             }
         }
@@ -651,8 +645,7 @@ namespace Aspose.Words.Saving.Fakes
                 var handler = this.SaveFormatGet;
                 if (handler != null)
                     return handler();
-                var behavior = this.InstanceBehavior;
-                return behavior.Result<StubSaveOptions, SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -667,8 +660,7 @@ namespace Aspose.Words.Saving.Fakes
                     handler(value);
                 else
                 {
-                    var behavior = this.InstanceBehavior;
-                    behavior.VoidResult<StubSaveOptions>(this, "set_SaveFormat");
+                    this.InstanceBehavior.VoidResult<StubSaveOptions>(this, "set_SaveFormat");
                 }
             }
         }

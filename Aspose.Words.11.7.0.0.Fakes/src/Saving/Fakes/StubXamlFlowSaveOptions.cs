@@ -103,8 +103,7 @@ if (observer != null)
 {
     // The observer sees every read, including reads that a delegate, the base class or the
     // behavior answers afterwards.
-    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat> fake = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>), this, typeof(XamlFlowSaveOptions), "SaveFormat", true, typeof(SaveFormat));
-    observer.Enter(typeof(XamlFlowSaveOptions), fake);
+    observer.Enter(typeof(XamlFlowSaveOptions), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>), this, typeof(XamlFlowSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
 }
 
                 // An assigned delegate takes precedence over CallBase, and CallBase takes
@@ -118,8 +117,7 @@ if (observer != null)
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior behavior = this.InstanceBehavior;
-                return behavior.Result<StubXamlFlowSaveOptions, SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubXamlFlowSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -127,8 +125,7 @@ this.AttachBackingFieldToSaveFormat(false);
 IStubObserver observer = this.InstanceObserver;
 if (observer != null)
 {
-    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat> fake = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>), this, typeof(XamlFlowSaveOptions), "SaveFormat", false, typeof(SaveFormat));
-    observer.Enter(typeof(XamlFlowSaveOptions), fake, value);
+    observer.Enter(typeof(XamlFlowSaveOptions), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>), this, typeof(XamlFlowSaveOptions), "SaveFormat", false, typeof(SaveFormat)), value);
 }
 
                 // When a setter delegate is assigned, the base property never receives the value.
@@ -143,9 +140,8 @@ if (observer != null)
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior behavior = this.InstanceBehavior;
                 // The value itself is not passed on here; the behavior gets only the call name.
-                behavior.VoidResult<StubXamlFlowSaveOptions>(this, "set_SaveFormat");
+                this.InstanceBehavior.VoidResult<StubXamlFlowSaveOptions>(this, "set_SaveFormat");
             }
         }
 

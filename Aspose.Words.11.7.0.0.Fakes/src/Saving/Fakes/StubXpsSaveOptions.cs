@@ -105,8 +105,7 @@ if (observer != null)
 {
     // The observer is notified even when the value comes from a delegate, the base class or the
     // behavior.
-    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat> fake = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>), this, typeof(XpsSaveOptions), "SaveFormat", true, typeof(SaveFormat));
-    observer.Enter(typeof(XpsSaveOptions), fake);
+    observer.Enter(typeof(XpsSaveOptions), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<SaveFormat>), this, typeof(XpsSaveOptions), "SaveFormat", true, typeof(SaveFormat)));
 }
 
                 // A delegate takes precedence over CallBase. Setting CallBase after a holder has
@@ -120,8 +119,7 @@ if (observer != null)
                 {
                     return base.SaveFormat;
                 }
-                IStubBehavior behavior = this.InstanceBehavior;
-                return behavior.Result<StubXpsSaveOptions, SaveFormat>(this, "get_SaveFormat");
+                return this.InstanceBehavior.Result<StubXpsSaveOptions, SaveFormat>(this, "get_SaveFormat");
             }
             set
             {
@@ -129,8 +127,7 @@ this.AttachBackingFieldToSaveFormat(false);
 IStubObserver observer = this.InstanceObserver;
 if (observer != null)
 {
-    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat> fake = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>), this, typeof(XpsSaveOptions), "SaveFormat", false, typeof(SaveFormat));
-    observer.Enter(typeof(XpsSaveOptions), fake, value);
+    observer.Enter(typeof(XpsSaveOptions), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat>), this, typeof(XpsSaveOptions), "SaveFormat", false, typeof(SaveFormat)), value);
 }
 
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SaveFormat> setter = this.SaveFormatSetSaveFormat;
@@ -146,10 +143,9 @@ if (observer != null)
                     base.SaveFormat = value;
                     return;
                 }
-                IStubBehavior behavior = this.InstanceBehavior;
                 // This is reached only with no setter delegate and CallBase off. The value is
                 // dropped, and only the call name reaches the behavior.
-                behavior.VoidResult<StubXpsSaveOptions>(this, "set_SaveFormat");
+                this.InstanceBehavior.VoidResult<StubXpsSaveOptions>(this, "set_SaveFormat");
             }
         }
 

@@ -21,23 +21,19 @@ namespace Aspose.Words.Settings.Fakes
 			{
 				// The declaring type and the accessor name together identify which method is
 				// replaced.
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
 				// Instance is read when the delegate is assigned, so the shim binds to the object
 				// wrapped at that moment.
-				object target = Instance;
 				// This string must match the compiler-generated accessor name exactly, with the
 				// get_ prefix. Renaming the property without updating it breaks the shim, and the
 				// compiler gives no warning.
-				string m = "get_NoTabHangInd";
 				// Uncurrify turns the parameterless Func<bool> into a delegate that also takes the
 				// CompatibilityOptions instance as its first argument. That is the shape the
 				// runtime expects when it replaces an instance method.
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
 				// Passing Instance as the target limits the detour to this one
 				// CompatibilityOptions object, so other documents keep their real getter. The
 				// return type bool and the empty parameter array must match the real accessor's
 				// signature, or the runtime cannot find the method.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_NoTabHangInd", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -50,19 +46,15 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_NoTabHangInd", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
 				// The detour applies only to this shim's wrapped instance, so writes to other
 				// CompatibilityOptions objects still go through the real setter.
-				object target = Instance;
 				// The set_ prefix selects the setter. Reusing the getter's name here would install
 				// the Action on the wrong method.
-				string m = "set_NoTabHangInd";
 				// The Action<bool> is uncurried the same way, so the installed delegate takes the
 				// instance first and then the new value.
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
 				// A setter returns void and takes exactly one bool. The one-element type array
 				// identifies set_NoTabHangInd by its signature.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_NoTabHangInd", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -79,13 +71,9 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_PrintBodyTextBeforeHeader", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
 				// This name must stay in step with the name given in the attribute above.
-				string m = "get_PrintBodyTextBeforeHeader";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
 				// An empty parameter array marks the parameterless getter.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_PrintBodyTextBeforeHeader", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -98,12 +86,8 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_PrintBodyTextBeforeHeader", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_PrintBodyTextBeforeHeader";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
 				// The void return and single bool parameter must match the real setter exactly.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_PrintBodyTextBeforeHeader", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -119,11 +103,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_PrintColBlack", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_PrintColBlack";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_PrintColBlack", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -136,13 +116,9 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_PrintColBlack", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_PrintColBlack";
 				// The value is uncurried so the instance becomes the first argument the delegate
 				// receives.
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_PrintColBlack", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -158,11 +134,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SelectFldWithFirstOrLastChar", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SelectFldWithFirstOrLastChar";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SelectFldWithFirstOrLastChar", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -175,11 +147,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SelectFldWithFirstOrLastChar", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SelectFldWithFirstOrLastChar";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SelectFldWithFirstOrLastChar", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -196,11 +164,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ShapeLayoutLikeWW8", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_ShapeLayoutLikeWW8";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_ShapeLayoutLikeWW8", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -212,11 +176,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ShapeLayoutLikeWW8", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_ShapeLayoutLikeWW8";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_ShapeLayoutLikeWW8", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -233,11 +193,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_ShowBreaksInFrames", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_ShowBreaksInFrames";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_ShowBreaksInFrames", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -249,11 +205,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ShowBreaksInFrames", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_ShowBreaksInFrames";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_ShowBreaksInFrames", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -269,11 +221,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SpaceForUL", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SpaceForUL";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SpaceForUL", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -285,11 +233,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SpaceForUL", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SpaceForUL";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SpaceForUL", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -305,11 +249,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SpacingInWholePoints", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SpacingInWholePoints";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SpacingInWholePoints", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -321,11 +261,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SpacingInWholePoints", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SpacingInWholePoints";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SpacingInWholePoints", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -341,11 +277,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SplitPgBreakAndParaMark", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SplitPgBreakAndParaMark";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SplitPgBreakAndParaMark", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -357,11 +289,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SplitPgBreakAndParaMark", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SplitPgBreakAndParaMark";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SplitPgBreakAndParaMark", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -377,11 +305,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SubFontBySize", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SubFontBySize";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SubFontBySize", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -393,11 +317,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SubFontBySize", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SubFontBySize";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SubFontBySize", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -413,11 +333,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SuppressBottomSpacing", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SuppressBottomSpacing";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SuppressBottomSpacing", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -429,11 +345,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SuppressBottomSpacing", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SuppressBottomSpacing";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SuppressBottomSpacing", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -449,11 +361,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SuppressSpBfAfterPgBrk", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SuppressSpBfAfterPgBrk";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SuppressSpBfAfterPgBrk", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -465,11 +373,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SuppressSpBfAfterPgBrk", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SuppressSpBfAfterPgBrk";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SuppressSpBfAfterPgBrk", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -485,11 +389,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SuppressSpacingAtTopOfPage", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SuppressSpacingAtTopOfPage";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SuppressSpacingAtTopOfPage", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -501,11 +401,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SuppressSpacingAtTopOfPage", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SuppressSpacingAtTopOfPage";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SuppressSpacingAtTopOfPage", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -522,11 +418,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SuppressTopSpacing", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SuppressTopSpacing";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SuppressTopSpacing", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -538,11 +430,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SuppressTopSpacing", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SuppressTopSpacing";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SuppressTopSpacing", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -559,11 +447,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SuppressTopSpacingWP", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SuppressTopSpacingWP";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SuppressTopSpacingWP", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -575,11 +459,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SuppressTopSpacingWP", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SuppressTopSpacingWP";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SuppressTopSpacingWP", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -595,11 +475,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_SwapBordersFacingPgs", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_SwapBordersFacingPgs";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_SwapBordersFacingPgs", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -611,11 +487,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_SwapBordersFacingPgs", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_SwapBordersFacingPgs";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_SwapBordersFacingPgs", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -631,11 +503,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TransparentMetafiles", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_TransparentMetafiles";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_TransparentMetafiles", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -647,11 +515,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TransparentMetafiles", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_TransparentMetafiles";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_TransparentMetafiles", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});
@@ -667,11 +531,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_TruncateFontHeightsLikeWP6", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "get_TruncateFontHeightsLikeWP6";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (bool), new Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "get_TruncateFontHeightsLikeWP6", typeof (bool), new Type[0]);
 			}
 		}
 
@@ -684,11 +544,7 @@ namespace Aspose.Words.Settings.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TruncateFontHeightsLikeWP6", 20)]
 			set
 			{
-				System.Type t = typeof(global::Aspose.Words.Settings.CompatibilityOptions);
-				object target = Instance;
-				string m = "set_TruncateFontHeightsLikeWP6";
-				global::System.Delegate d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value);
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, target, m, typeof (void), new Type[1]
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.CompatibilityOptions, bool>(value), typeof(global::Aspose.Words.Settings.CompatibilityOptions), Instance, "set_TruncateFontHeightsLikeWP6", typeof (void), new Type[1]
 				{
 					typeof (bool)
 				});

@@ -41,10 +41,9 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // Uncurrify adds the collection as a leading parameter, so the test's delegate can
                 // leave it out. The runtime always supplies the instance first, then the item.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, global::Aspose.Words.Settings.OdsoFieldMapData, int> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, global::Aspose.Words.Settings.OdsoFieldMapData, int>(value);
                 // The runtime matches the member by name, return type and parameter list together.
                 // All three must agree with Add, or the redirect is not matched to it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "Add", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, global::Aspose.Words.Settings.OdsoFieldMapData, int>(value), typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "Add", typeof(int), new global::System.Type[] {
                             typeof(global::Aspose.Words.Settings.OdsoFieldMapData)});
             }
         }
@@ -150,8 +149,7 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int, global::Aspose.Words.Settings.OdsoFieldMapData> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int, global::Aspose.Words.Settings.OdsoFieldMapData>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "get_Item", typeof(global::Aspose.Words.Settings.OdsoFieldMapData), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int, global::Aspose.Words.Settings.OdsoFieldMapData>(value), typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "get_Item", typeof(global::Aspose.Words.Settings.OdsoFieldMapData), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -161,10 +159,9 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Item", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int, global::Aspose.Words.Settings.OdsoFieldMapData> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int, global::Aspose.Words.Settings.OdsoFieldMapData>(value);
                 // The parameter types are listed in the real order, index first and item second.
                 // Swapping them names a signature the runtime will not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "set_Item", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int, global::Aspose.Words.Settings.OdsoFieldMapData>(value), typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "set_Item", typeof(void), new global::System.Type[] {
                             typeof(int),
                             typeof(global::Aspose.Words.Settings.OdsoFieldMapData)});
             }
@@ -175,8 +172,7 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RemoveAt", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "RemoveAt", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoFieldMapDataCollection, int>(value), typeof(global::Aspose.Words.Settings.OdsoFieldMapDataCollection), base.Instance, "RemoveAt", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }

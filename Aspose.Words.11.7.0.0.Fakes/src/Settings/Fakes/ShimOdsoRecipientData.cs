@@ -49,8 +49,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // Uncurrify lets the delegate leave out the record. The runtime passes the record
                 // first, then the bool.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.OdsoRecipientData, bool> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, bool>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_Active", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, bool>(value), typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_Active", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -113,8 +112,7 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Column", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.OdsoRecipientData, int> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_Column", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, int>(value), typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_Column", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -150,8 +148,7 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Hash", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.OdsoRecipientData, int> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_Hash", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, int>(value), typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_Hash", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -174,10 +171,9 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_UniqueTag", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.OdsoRecipientData, byte[]> target = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, byte[]>(value);
                 // The single parameter is listed as byte[]. Any other type would name a setter the
                 // runtime does not match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(target, typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_UniqueTag", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Settings.OdsoRecipientData, byte[]>(value), typeof(global::Aspose.Words.Settings.OdsoRecipientData), base.Instance, "set_UniqueTag", typeof(void), new global::System.Type[] {
                             typeof(byte[])});
             }
         }

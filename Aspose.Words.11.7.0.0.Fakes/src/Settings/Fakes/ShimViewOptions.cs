@@ -90,11 +90,9 @@ namespace Aspose.Words.Settings.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_DisplayBackgroundShape", 20)]
                 set
                 {
-                    // The local only carries the delegate unchanged into the call below.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, bool> ShimDelegate = value;
                     // The void return type and the single bool parameter pick the exact setter
                     // signature. If they drift from the real member, the detour will not match it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_DisplayBackgroundShape", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_DisplayBackgroundShape", typeof(void), typeof(bool));
                 }
             }
             
@@ -114,8 +112,7 @@ namespace Aspose.Words.Settings.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_DoNotDisplayPageBoundaries", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, bool> ShimDelegate = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_DoNotDisplayPageBoundaries", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_DoNotDisplayPageBoundaries", typeof(void), typeof(bool));
                 }
             }
             
@@ -135,8 +132,7 @@ namespace Aspose.Words.Settings.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FormsDesign", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, bool> ShimDelegate = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_FormsDesign", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_FormsDesign", typeof(void), typeof(bool));
                 }
             }
             
@@ -158,10 +154,9 @@ namespace Aspose.Words.Settings.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ViewType", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ViewType> ShimDelegate = value;
                     // The ViewType parameter type picks the setter overload. A delegate may
                     // receive any value of that enum, including ones with no named member.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_ViewType", typeof(void), typeof(global::Aspose.Words.Settings.ViewType));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_ViewType", typeof(void), typeof(global::Aspose.Words.Settings.ViewType));
                 }
             }
             
@@ -183,10 +178,9 @@ namespace Aspose.Words.Settings.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ZoomPercent", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, int> ShimDelegate = value;
                     // Takes the int the caller assigns, unchecked. Validation the real setter
                     // might do is skipped while this detour is in place.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_ZoomPercent", typeof(void), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_ZoomPercent", typeof(void), typeof(int));
                 }
             }
             
@@ -206,10 +200,9 @@ namespace Aspose.Words.Settings.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ZoomType", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ZoomType> ShimDelegate = value;
                     // The ZoomType parameter type must match the real setter exactly, or the
                     // detour is not attached to it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_ZoomType", typeof(void), typeof(global::Aspose.Words.Settings.ZoomType));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Settings.ViewOptions), null, "set_ZoomType", typeof(void), typeof(global::Aspose.Words.Settings.ZoomType));
                 }
             }
             
@@ -252,8 +245,7 @@ namespace Aspose.Words.Settings.Fakes
             {
                 // Same conversion for a setter. Action<bool> becomes Action<ViewOptions, bool>,
                 // and the assigned value still arrives as the second argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, bool> ShimDelegate = value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Boolean>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_DisplayBackgroundShape", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Boolean>(), typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_DisplayBackgroundShape", typeof(void), typeof(bool));
             }
         }
         
@@ -273,10 +265,9 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_DoNotDisplayPageBoundaries", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, bool> ShimDelegate = value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Boolean>();
                 // Registered against base.Instance, so changing page boundaries on any other
                 // ViewOptions still runs the real setter, unless an all-instances shim covers it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_DoNotDisplayPageBoundaries", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Boolean>(), typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_DoNotDisplayPageBoundaries", typeof(void), typeof(bool));
             }
         }
         
@@ -296,10 +287,9 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_FormsDesign", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, bool> ShimDelegate = value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Boolean>();
                 // Same per-object rule as the other setters: the assigned bool reaches the
                 // delegate unchanged, and only this object is affected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_FormsDesign", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Boolean>(), typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_FormsDesign", typeof(void), typeof(bool));
             }
         }
         
@@ -319,8 +309,7 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ViewType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ViewType> ShimDelegate = value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ViewType>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_ViewType", typeof(void), typeof(global::Aspose.Words.Settings.ViewType));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ViewType>(), typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_ViewType", typeof(void), typeof(global::Aspose.Words.Settings.ViewType));
             }
         }
         
@@ -342,8 +331,7 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ZoomPercent", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, int> ShimDelegate = value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Int32>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_ZoomPercent", typeof(void), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, System.Int32>(), typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_ZoomPercent", typeof(void), typeof(int));
             }
         }
         
@@ -363,10 +351,9 @@ namespace Aspose.Words.Settings.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_ZoomType", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ZoomType> ShimDelegate = value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ZoomType>();
                 // The delegate sees only the new ZoomType. The receiver is dropped by Uncurrify,
                 // so it cannot inspect the object it is setting.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimDelegate, typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_ZoomType", typeof(void), typeof(global::Aspose.Words.Settings.ZoomType));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Aspose.Words.Settings.ViewOptions, global::Aspose.Words.Settings.ZoomType>(), typeof(global::Aspose.Words.Settings.ViewOptions), base.Instance, "set_ZoomType", typeof(void), typeof(global::Aspose.Words.Settings.ZoomType));
             }
         }
         

@@ -33,13 +33,12 @@ namespace Aspose.Words.Tables.Fakes {
                 // into one that takes the Row as its first argument. That is the shape the shim
                 // runtime calls. The receiving Row is dropped before the test's delegate runs, so
                 // that delegate cannot see which Row was called; it only ever runs for Instance.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, bool> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, bool>(value);
                 // Passing Instance limits the detour to the Row this shim wraps. The name
                 // "Accept", the return type bool and the parameter type DocumentVisitor together
                 // pick the overload, so they must stay in step with Row's signature and with the
                 // delegate's type arguments. As with every shim, setting it only takes effect
                 // inside an active ShimsContext.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, bool>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
             }
         }
         
@@ -104,8 +103,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The Row argument added by Uncurrify is ignored. The getter returns whatever
                 // CellCollection the delegate gives, with no link to the row's real cells.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.CellCollection> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.CellCollection>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_Cells", typeof(global::Aspose.Words.Tables.CellCollection));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.CellCollection>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_Cells", typeof(global::Aspose.Words.Tables.CellCollection));
             }
         }
         
@@ -115,9 +113,8 @@ namespace Aspose.Words.Tables.Fakes {
             // The typeof(bool) passed below selects the one-parameter overload.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, bool, Aspose.Words.Node> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, bool, global::Aspose.Words.Node>(value);
                 // The order is return type, then parameter types, here Node and then bool.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "Clone", typeof(global::Aspose.Words.Node), typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, bool, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "Clone", typeof(global::Aspose.Words.Node), typeof(bool));
             }
         }
         
@@ -129,12 +126,11 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // Uncurrify is not used here. The delegate already takes the Row under
                 // construction as its first argument, so it is stored as given.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row, Aspose.Words.DocumentBase> ShimValue = value;
                 // The instance argument is null because a constructor shim cannot point at an
                 // object that does not exist yet. The detour applies to every Row built through
                 // Row(DocumentBase) while the shim is set. The return type is void, and the single
                 // parameter type DocumentBase selects this constructor overload.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, ".ctor", typeof(void), typeof(global::Aspose.Words.DocumentBase));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, ".ctor", typeof(void), typeof(global::Aspose.Words.DocumentBase));
             }
         }
         
@@ -144,9 +140,8 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // A parameterless Action becomes Action<Row>, and the void return is passed as
                 // typeof(void).
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value);
                 // EnsureMinimum takes no parameters, so only the return type follows the name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "EnsureMinimum", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "EnsureMinimum", typeof(void));
             }
         }
         
@@ -155,8 +150,7 @@ namespace Aspose.Words.Tables.Fakes {
             // This is the "get_" accessor name again; FirstCell is a property, not a method.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FirstCell", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Cell> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Cell>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_FirstCell", typeof(global::Aspose.Words.Tables.Cell));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Cell>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_FirstCell", typeof(global::Aspose.Words.Tables.Cell));
             }
         }
         
@@ -164,8 +158,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> GetText {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetText", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, string> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, string>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "GetText", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, string>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "GetText", typeof(string));
             }
         }
         
@@ -175,8 +168,7 @@ namespace Aspose.Words.Tables.Fakes {
             // other, so a test can make a row report both or neither.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFirstRow", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, bool> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_IsFirstRow", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, bool>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_IsFirstRow", typeof(bool));
             }
         }
         
@@ -184,8 +176,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsLastRowGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLastRow", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, bool> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_IsLastRow", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, bool>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_IsLastRow", typeof(bool));
             }
         }
         
@@ -193,8 +184,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Cell> LastCellGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LastCell", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Cell> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Cell>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_LastCell", typeof(global::Aspose.Words.Tables.Cell));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Cell>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_LastCell", typeof(global::Aspose.Words.Tables.Cell));
             }
         }
         
@@ -202,8 +192,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.NodeType> NodeTypeGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeType", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.NodeType> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.NodeType>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.NodeType>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_NodeType", typeof(global::Aspose.Words.NodeType));
             }
         }
         
@@ -213,8 +202,7 @@ namespace Aspose.Words.Tables.Fakes {
             // holds the row.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParentTable", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Table> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Table>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_ParentTable", typeof(global::Aspose.Words.Tables.Table));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Table>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_ParentTable", typeof(global::Aspose.Words.Tables.Table));
             }
         }
         
@@ -222,8 +210,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.RowFormat> RowFormatGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowFormat", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.RowFormat> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.RowFormat>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_RowFormat", typeof(global::Aspose.Words.Tables.RowFormat));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.RowFormat>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_RowFormat", typeof(global::Aspose.Words.Tables.RowFormat));
             }
         }
         
@@ -233,11 +220,10 @@ namespace Aspose.Words.Tables.Fakes {
             // in Row, and the flag and the registration call change together.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x043911e06761033b", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value);
                 // SetShimNonPublicInstance is the counterpart of the public call for members that
                 // are not visible outside Row. It still takes Instance, so the detour applies only
                 // to the wrapped Row.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x043911e06761033b", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x043911e06761033b", typeof(void));
             }
         }
         
@@ -245,8 +231,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> x0598f184f69953c1 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0598f184f69953c1", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, string> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, string>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x0598f184f69953c1", typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, string>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x0598f184f69953c1", typeof(string));
             }
         }
         
@@ -254,10 +239,9 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x2449520719b1e37eDocumentVisitor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2449520719b1e37e", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value);
                 // For a member that returns a value and takes one argument, the order is the
                 // return type, then the parameter type: VisitorAction, then DocumentVisitor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
             }
         }
         
@@ -265,8 +249,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action x29079397f840690c {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x29079397f840690c", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x29079397f840690c", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x29079397f840690c", typeof(void));
             }
         }
         
@@ -276,8 +259,7 @@ namespace Aspose.Words.Tables.Fakes {
             // object>. Only the name string tells them apart.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x38350614ed832813", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, int, object> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int, object>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x38350614ed832813", typeof(object), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int, object>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x38350614ed832813", typeof(object), typeof(int));
             }
         }
         
@@ -285,8 +267,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3bbb475596fa1de1", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
             }
         }
         
@@ -294,8 +275,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action x47ab0b351d6caf1e {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x47ab0b351d6caf1e", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x47ab0b351d6caf1e", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x47ab0b351d6caf1e", typeof(void));
             }
         }
         
@@ -303,8 +283,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action x4c76b6f836b082bc {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4c76b6f836b082bc", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x4c76b6f836b082bc", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x4c76b6f836b082bc", typeof(void));
             }
         }
         
@@ -312,10 +291,9 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.CellCollection> x7fd07ffddcb70376CellCollection {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x7fd07ffddcb70376", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row, Aspose.Words.Tables.CellCollection> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.CellCollection>(value);
                 // The member returns nothing, so typeof(void) comes first and CellCollection
                 // follows as its only parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x7fd07ffddcb70376", typeof(void), typeof(global::Aspose.Words.Tables.CellCollection));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.CellCollection>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x7fd07ffddcb70376", typeof(void), typeof(global::Aspose.Words.Tables.CellCollection));
             }
         }
         
@@ -323,8 +301,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Node, bool> x8a4414b7d9d4073fNode {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8a4414b7d9d4073f", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.Node, bool> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Node, bool>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x8a4414b7d9d4073f", typeof(bool), typeof(global::Aspose.Words.Node));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Node, bool>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x8a4414b7d9d4073f", typeof(bool), typeof(global::Aspose.Words.Node));
             }
         }
         
@@ -332,8 +309,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> x9859e656c862dafaInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x9859e656c862dafa", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, int, object> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int, object>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "x9859e656c862dafa", typeof(object), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int, object>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "x9859e656c862dafa", typeof(object), typeof(int));
             }
         }
         
@@ -342,8 +318,7 @@ namespace Aspose.Words.Tables.Fakes {
             // This is a non-public property getter, so the same "get_" rule applies.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x9b1baea4e485d168", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, int> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_x9b1baea4e485d168", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_x9b1baea4e485d168", typeof(int));
             }
         }
         
@@ -353,8 +328,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The property's type is Row itself, so the delegate returns a Row. The Row
                 // argument added by Uncurrify is still the wrapped instance, not the returned one.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Row>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_xc22e54d85f137f3e", typeof(global::Aspose.Words.Tables.Row));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_xc22e54d85f137f3e", typeof(global::Aspose.Words.Tables.Row));
             }
         }
         
@@ -362,10 +336,9 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> xc909a3bd082ef02cInt32Object {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xc909a3bd082ef02c", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row, int, object> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int, object>(value);
                 // Parameter types are listed in declaration order, int then object. Swapping them
                 // would describe a different signature.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "xc909a3bd082ef02c", typeof(void), typeof(int), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, int, object>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "xc909a3bd082ef02c", typeof(void), typeof(int), typeof(object));
             }
         }
         
@@ -373,8 +346,7 @@ namespace Aspose.Words.Tables.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row> xebb8ac1152da9a1fGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xebb8ac1152da9a1f", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Row> ShimValue = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Row>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), Instance, "get_xebb8ac1152da9a1f", typeof(global::Aspose.Words.Tables.Row));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Row>(value), typeof(global::Aspose.Words.Tables.Row), Instance, "get_xebb8ac1152da9a1f", typeof(global::Aspose.Words.Tables.Row));
             }
         }
         
@@ -389,9 +361,8 @@ namespace Aspose.Words.Tables.Fakes {
                 set {
                     // No Uncurrify is needed here. The delegate already receives the called Row as
                     // its first argument, so one replacement can tell instances apart.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, bool> ShimValue = value;
                     // Passing null as the instance is what makes the detour apply to all Rows.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "Accept", typeof(bool), typeof(global::Aspose.Words.DocumentVisitor));
                 }
             }
             
@@ -399,9 +370,8 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.CellCollection> CellsGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Cells", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.CellCollection> ShimValue = value;
                     // The "get_" accessor name is needed here too, because Cells is a property.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_Cells", typeof(global::Aspose.Words.Tables.CellCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_Cells", typeof(global::Aspose.Words.Tables.CellCollection));
                 }
             }
             
@@ -409,10 +379,9 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, bool, global::Aspose.Words.Node> CloneBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, bool, Aspose.Words.Node> ShimValue = value;
                     // The return type Node and the single bool parameter select the same Clone
                     // overload as the instance-level shim.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "Clone", typeof(global::Aspose.Words.Node), typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "Clone", typeof(global::Aspose.Words.Node), typeof(bool));
                 }
             }
             
@@ -420,9 +389,8 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.Row> EnsureMinimum {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("EnsureMinimum", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = value;
                     // EnsureMinimum has no parameters, so only the void return follows the name.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "EnsureMinimum", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "EnsureMinimum", typeof(void));
                 }
             }
             
@@ -430,8 +398,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Cell> FirstCellGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FirstCell", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Cell> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_FirstCell", typeof(global::Aspose.Words.Tables.Cell));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_FirstCell", typeof(global::Aspose.Words.Tables.Cell));
                 }
             }
             
@@ -439,8 +406,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, string> GetText {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetText", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, string> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "GetText", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "GetText", typeof(string));
                 }
             }
             
@@ -448,8 +414,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, bool> IsFirstRowGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFirstRow", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, bool> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_IsFirstRow", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_IsFirstRow", typeof(bool));
                 }
             }
             
@@ -457,8 +422,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, bool> IsLastRowGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsLastRow", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, bool> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_IsLastRow", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_IsLastRow", typeof(bool));
                 }
             }
             
@@ -466,8 +430,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Cell> LastCellGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LastCell", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Cell> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_LastCell", typeof(global::Aspose.Words.Tables.Cell));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_LastCell", typeof(global::Aspose.Words.Tables.Cell));
                 }
             }
             
@@ -475,8 +438,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.NodeType> NodeTypeGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeType", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.NodeType> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_NodeType", typeof(global::Aspose.Words.NodeType));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_NodeType", typeof(global::Aspose.Words.NodeType));
                 }
             }
             
@@ -484,8 +446,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Table> ParentTableGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ParentTable", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Table> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_ParentTable", typeof(global::Aspose.Words.Tables.Table));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_ParentTable", typeof(global::Aspose.Words.Tables.Table));
                 }
             }
             
@@ -493,8 +454,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.RowFormat> RowFormatGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_RowFormat", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.RowFormat> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_RowFormat", typeof(global::Aspose.Words.Tables.RowFormat));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_RowFormat", typeof(global::Aspose.Words.Tables.RowFormat));
                 }
             }
             
@@ -504,10 +464,9 @@ namespace Aspose.Words.Tables.Fakes {
                 // registration call.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x043911e06761033b", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = value;
                     // The instance is null here as well, so this non-public detour also covers
                     // every Row.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x043911e06761033b", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x043911e06761033b", typeof(void));
                 }
             }
             
@@ -515,8 +474,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, string> x0598f184f69953c1 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x0598f184f69953c1", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, string> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x0598f184f69953c1", typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x0598f184f69953c1", typeof(string));
                 }
             }
             
@@ -524,8 +482,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x2449520719b1e37eDocumentVisitor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2449520719b1e37e", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
                 }
             }
             
@@ -533,8 +490,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.Row> x29079397f840690c {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x29079397f840690c", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x29079397f840690c", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x29079397f840690c", typeof(void));
                 }
             }
             
@@ -542,9 +498,8 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, int, object> x38350614ed832813Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x38350614ed832813", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, int, object> ShimValue = value;
                     // This one differs from x9859e656c862dafa only by its name string.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x38350614ed832813", typeof(object), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x38350614ed832813", typeof(object), typeof(int));
                 }
             }
             
@@ -552,8 +507,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3bbb475596fa1de1", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.DocumentVisitor, Aspose.Words.VisitorAction> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), typeof(global::Aspose.Words.DocumentVisitor));
                 }
             }
             
@@ -561,8 +515,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.Row> x47ab0b351d6caf1e {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x47ab0b351d6caf1e", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x47ab0b351d6caf1e", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x47ab0b351d6caf1e", typeof(void));
                 }
             }
             
@@ -570,8 +523,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.Row> x4c76b6f836b082bc {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4c76b6f836b082bc", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x4c76b6f836b082bc", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x4c76b6f836b082bc", typeof(void));
                 }
             }
             
@@ -579,9 +531,8 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.CellCollection> x7fd07ffddcb70376CellCollection {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x7fd07ffddcb70376", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row, Aspose.Words.Tables.CellCollection> ShimValue = value;
                     // CellCollection is the only parameter, and it comes after the void return.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x7fd07ffddcb70376", typeof(void), typeof(global::Aspose.Words.Tables.CellCollection));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x7fd07ffddcb70376", typeof(void), typeof(global::Aspose.Words.Tables.CellCollection));
                 }
             }
             
@@ -589,8 +540,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Node, bool> x8a4414b7d9d4073fNode {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8a4414b7d9d4073f", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, global::Aspose.Words.Node, bool> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x8a4414b7d9d4073f", typeof(bool), typeof(global::Aspose.Words.Node));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x8a4414b7d9d4073f", typeof(bool), typeof(global::Aspose.Words.Node));
                 }
             }
             
@@ -598,8 +548,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, int, object> x9859e656c862dafaInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x9859e656c862dafa", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, int, object> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "x9859e656c862dafa", typeof(object), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "x9859e656c862dafa", typeof(object), typeof(int));
                 }
             }
             
@@ -607,8 +556,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, int> x9b1baea4e485d168Get {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_x9b1baea4e485d168", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, int> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_x9b1baea4e485d168", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_x9b1baea4e485d168", typeof(int));
                 }
             }
             
@@ -616,8 +564,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Row> xc22e54d85f137f3eGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xc22e54d85f137f3e", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Row> ShimValue = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_xc22e54d85f137f3e", typeof(global::Aspose.Words.Tables.Row));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_xc22e54d85f137f3e", typeof(global::Aspose.Words.Tables.Row));
                 }
             }
             
@@ -625,10 +572,9 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Aspose.Words.Tables.Row, int, object> xc909a3bd082ef02cInt32Object {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xc909a3bd082ef02c", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Aspose.Words.Tables.Row, int, object> ShimValue = value;
                     // The parameter types must stay in order, int before object, to match the
                     // instance-level registration and Row's signature.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "xc909a3bd082ef02c", typeof(void), typeof(int), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "xc909a3bd082ef02c", typeof(void), typeof(int), typeof(object));
                 }
             }
             
@@ -636,10 +582,9 @@ namespace Aspose.Words.Tables.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Aspose.Words.Tables.Row, global::Aspose.Words.Tables.Row> xebb8ac1152da9a1fGet {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_xebb8ac1152da9a1f", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Aspose.Words.Tables.Row, Aspose.Words.Tables.Row> ShimValue = value;
                     // The delegate's first argument is the Row being read. Its return value is a
                     // Row as well, which may be the same object or another.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(ShimValue, typeof(global::Aspose.Words.Tables.Row), null, "get_xebb8ac1152da9a1f", typeof(global::Aspose.Words.Tables.Row));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Row), null, "get_xebb8ac1152da9a1f", typeof(global::Aspose.Words.Tables.Row));
                 }
             }
         }

@@ -34,22 +34,15 @@ namespace Aspose.Words.Tables.Fakes
                 // the Cell as its first argument, because the detour is called with the instance
                 // first. Here the Func<DocumentVisitor, bool> becomes a Func<Cell,
                 // DocumentVisitor, bool>.
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, bool> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, bool>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
                 // The string must match the method name exactly as Cell declares it, since the
                 // lookup uses the name together with the return and parameter types.
-                string StringValue = "Accept";
-                System.Type getTypeFromHandle2 = typeof(bool);
                 // The array has one entry per declared parameter, in order. The receiver is not
                 // listed because Accept is an instance method.
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(global::Aspose.Words.DocumentVisitor)};
                 // Passing this.Instance limits the detour to the one cell this shim wraps. The
                 // name "Accept", the return type bool and the single DocumentVisitor parameter
                 // together select the method, so a change to any of them points the detour at a
                 // different method or at none.
-                ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, bool>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "Accept", typeof(bool), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
             }
         }
         
@@ -122,14 +115,7 @@ namespace Aspose.Words.Tables.Fakes
         public FakesDelegates.Func<bool, global::Aspose.Words.Node> CloneBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, bool, global::Aspose.Words.Node> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, bool, global::Aspose.Words.Node>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "Clone";
-                System.Type getTypeFromHandle2 = typeof(global::Aspose.Words.Node);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(bool)};
-                ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, bool, global::Aspose.Words.Node>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "Clone", typeof(global::Aspose.Words.Node), new System.Type[1] { typeof(bool) });
             }
         }
         
@@ -140,18 +126,12 @@ namespace Aspose.Words.Tables.Fakes
         public static FakesDelegates.Action<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentBase> ConstructorDocumentBase {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentBase> ShimValue = value;
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                string StringValue = ".ctor";
-                System.Type getTypeFromHandle2 = typeof(void);
                 // The array lists only the DocumentBase parameter. The cell under construction is
                 // the receiver and is never part of it.
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(global::Aspose.Words.DocumentBase)};
                 // The instance argument is null because no object exists yet when a constructor is
                 // detoured. The delegate receives the cell being built as its first argument, so
                 // this setter is static and needs no Uncurrify.
-                ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, ".ctor", typeof(void), new System.Type[1] { typeof(global::Aspose.Words.DocumentBase) });
             }
         }
 
@@ -242,14 +222,7 @@ namespace Aspose.Words.Tables.Fakes
         public FakesDelegates.Func<global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x2449520719b1e37eDocumentVisitor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2449520719b1e37e", 36)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "x2449520719b1e37e";
-                System.Type getTypeFromHandle2 = typeof(global::Aspose.Words.VisitorAction);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(global::Aspose.Words.DocumentVisitor)};
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
             }
         }
         
@@ -268,28 +241,14 @@ namespace Aspose.Words.Tables.Fakes
         public FakesDelegates.Func<int, object> x34f1b0fbc88f0b8aInt32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x34f1b0fbc88f0b8a", 20)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "x34f1b0fbc88f0b8a";
-                System.Type getTypeFromHandle2 = typeof(object);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(int)};
-                ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "x34f1b0fbc88f0b8a", typeof(object), new System.Type[1] { typeof(int) });
             }
         }
         
         public FakesDelegates.Func<global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3bbb475596fa1de1", 36)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "x3bbb475596fa1de1";
-                System.Type getTypeFromHandle2 = typeof(global::Aspose.Words.VisitorAction);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(global::Aspose.Words.DocumentVisitor)};
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
             }
         }
         
@@ -305,14 +264,7 @@ namespace Aspose.Words.Tables.Fakes
         public FakesDelegates.Func<int, object> x4c5c531cd5714601Int32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4c5c531cd5714601", 20)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "x4c5c531cd5714601";
-                System.Type getTypeFromHandle2 = typeof(object);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(int)};
-                ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "x4c5c531cd5714601", typeof(object), new System.Type[1] { typeof(int) });
             }
         }
         
@@ -331,28 +283,14 @@ namespace Aspose.Words.Tables.Fakes
         public FakesDelegates.Func<int, object> x88f8929cb2b3ee50Int32 {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x88f8929cb2b3ee50", 36)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "x88f8929cb2b3ee50";
-                System.Type getTypeFromHandle2 = typeof(object);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(int)};
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "x88f8929cb2b3ee50", typeof(object), new System.Type[1] { typeof(int) });
             }
         }
         
         public FakesDelegates.Func<global::Aspose.Words.Node, bool> x8a4414b7d9d4073fNode {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8a4414b7d9d4073f", 36)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.Node, bool> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.Node, bool>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "x8a4414b7d9d4073f";
-                System.Type getTypeFromHandle2 = typeof(bool);
-                System.Type[] ArrayValue = new System.Type[1] {
-                        typeof(global::Aspose.Words.Node)};
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, global::Aspose.Words.Node, bool>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "x8a4414b7d9d4073f", typeof(bool), new System.Type[1] { typeof(global::Aspose.Words.Node) });
             }
         }
         
@@ -383,17 +321,9 @@ namespace Aspose.Words.Tables.Fakes
             set {
                 // The Action<int, object> is uncurried into an Action<Cell, int, object>, so the
                 // detour sees the cell first and then the int and object arguments in call order.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Cell, int, object> ShimValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value);
-                System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                global::Aspose.Words.Tables.Cell Instance = this.Instance;
-                string StringValue = "xc5014b3eeb127093";
-                System.Type getTypeFromHandle2 = typeof(void);
                 // The parameter types are listed in declaration order, int then object. Swapping
                 // them would describe a different signature.
-                System.Type[] ArrayValue = new System.Type[2] {
-                        typeof(int),
-                        typeof(object)};
-                ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, Instance, StringValue, getTypeFromHandle2, ArrayValue);
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Cell, int, object>(value), typeof(global::Aspose.Words.Tables.Cell), this.Instance, "xc5014b3eeb127093", typeof(void), new System.Type[2] { typeof(int), typeof(object) });
             }
         }
         
@@ -409,15 +339,9 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, bool> AcceptDocumentVisitor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Accept", 20)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, bool> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "Accept";
-                    System.Type getTypeFromHandle2 = typeof(bool);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(global::Aspose.Words.DocumentVisitor)};
                     // The name, return type and parameter list are the same as those of the
                     // per-instance AcceptDocumentVisitor, so both members target the same method.
-                    ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "Accept", typeof(bool), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
                 }
             }
             
@@ -435,13 +359,7 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, bool, global::Aspose.Words.Node> CloneBoolean {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Clone", 20)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, bool, global::Aspose.Words.Node> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "Clone";
-                    System.Type getTypeFromHandle2 = typeof(global::Aspose.Words.Node);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(bool)};
-                    ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "Clone", typeof(global::Aspose.Words.Node), new System.Type[1] { typeof(bool) });
                 }
             }
             
@@ -527,13 +445,7 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x2449520719b1e37eDocumentVisitor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x2449520719b1e37e", 36)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "x2449520719b1e37e";
-                    System.Type getTypeFromHandle2 = typeof(global::Aspose.Words.VisitorAction);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(global::Aspose.Words.DocumentVisitor)};
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
                 }
             }
             
@@ -547,26 +459,14 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> x34f1b0fbc88f0b8aInt32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x34f1b0fbc88f0b8a", 20)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "x34f1b0fbc88f0b8a";
-                    System.Type getTypeFromHandle2 = typeof(object);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(int)};
-                    ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "x34f1b0fbc88f0b8a", typeof(object), new System.Type[1] { typeof(int) });
                 }
             }
             
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x3bbb475596fa1de1", 36)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "x3bbb475596fa1de1";
-                    System.Type getTypeFromHandle2 = typeof(global::Aspose.Words.VisitorAction);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(global::Aspose.Words.DocumentVisitor)};
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new System.Type[1] { typeof(global::Aspose.Words.DocumentVisitor) });
                 }
             }
             
@@ -580,13 +480,7 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> x4c5c531cd5714601Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x4c5c531cd5714601", 20)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "x4c5c531cd5714601";
-                    System.Type getTypeFromHandle2 = typeof(object);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(int)};
-                    ShimRuntime.SetShimPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "x4c5c531cd5714601", typeof(object), new System.Type[1] { typeof(int) });
                 }
             }
             
@@ -604,26 +498,14 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> x88f8929cb2b3ee50Int32 {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x88f8929cb2b3ee50", 36)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, int, object> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "x88f8929cb2b3ee50";
-                    System.Type getTypeFromHandle2 = typeof(object);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(int)};
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "x88f8929cb2b3ee50", typeof(object), new System.Type[1] { typeof(int) });
                 }
             }
             
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.Node, bool> x8a4414b7d9d4073fNode {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("x8a4414b7d9d4073f", 36)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Cell, global::Aspose.Words.Node, bool> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "x8a4414b7d9d4073f";
-                    System.Type getTypeFromHandle2 = typeof(bool);
-                    System.Type[] ArrayValue = new System.Type[1] {
-                            typeof(global::Aspose.Words.Node)};
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "x8a4414b7d9d4073f", typeof(bool), new System.Type[1] { typeof(global::Aspose.Words.Node) });
                 }
             }
             
@@ -644,16 +526,9 @@ namespace Aspose.Words.Tables.Fakes
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Cell, int, object> xc5014b3eeb127093Int32Object {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xc5014b3eeb127093", 36)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Cell, int, object> ShimValue = value;
-                    System.Type getTypeFromHandle = typeof(global::Aspose.Words.Tables.Cell);
-                    string StringValue = "xc5014b3eeb127093";
-                    System.Type getTypeFromHandle2 = typeof(void);
-                    System.Type[] ArrayValue = new System.Type[2] {
-                            typeof(int),
-                            typeof(object)};
                     // The order int then object must match the declared parameters. The delegate
                     // receives the cell first and then those two arguments in the same order.
-                    ShimRuntime.SetShimNonPublicInstance(ShimValue, getTypeFromHandle, null, StringValue, getTypeFromHandle2, ArrayValue);
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Cell), null, "xc5014b3eeb127093", typeof(void), new System.Type[2] { typeof(int), typeof(object) });
                 }
             }
             #endregion

@@ -35,11 +35,10 @@ namespace Aspose.Words.Tables.Fakes {
                 // also takes the receiving Table first, because the runtime always calls that
                 // shape. The Table argument is dropped. For example, v => true becomes (t, v) =>
                 // true.
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, bool> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, bool>(value);
                 // Passing this.Instance limits the replacement to the one Table this shim wraps.
                 // Other tables keep their real code or the type-wide behaviour. Like every shim,
                 // it only takes effect inside a ShimsContext.
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "Accept", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, bool>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "Accept", typeof(bool), new Type[] {
                     typeof(global::Aspose.Words.DocumentVisitor)
                 });
             }
@@ -66,10 +65,9 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The uncurried setter receives the Table first and the assigned alignment second.
                 // The test's delegate sees only the alignment.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableAlignment> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableAlignment>(value);
                 // A setter's return type is void and its one parameter has the property's type. If
                 // either differs from the real accessor, no method is found to shim.
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_Alignment", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableAlignment>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_Alignment", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.Tables.TableAlignment)
                 });
             }
@@ -93,8 +91,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // A replacement setter that ignores its argument makes assignments to this table's
                 // AllowAutoFit have no effect during the test.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, bool> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, bool>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_AllowAutoFit", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, bool>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_AllowAutoFit", typeof(void), new Type[] {
                     typeof(bool)
                 });
             }
@@ -106,10 +103,9 @@ namespace Aspose.Words.Tables.Fakes {
             // AutoFit overload, only this one is affected.
             [ShimMethod("AutoFit", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.AutoFitBehavior> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.AutoFitBehavior>(value);
                 // The return type is void, so the replacement is an Action, and any value a test
                 // computes inside it is discarded.
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "AutoFit", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.AutoFitBehavior>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "AutoFit", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.Tables.AutoFitBehavior)
                 });
             }
@@ -156,8 +152,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The test's Action<bool> receives each value code tries to assign to Bidi on this
                 // table.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, bool> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, bool>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_Bidi", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, bool>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_Bidi", typeof(void), new Type[] {
                     typeof(bool)
                 });
             }
@@ -211,8 +206,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The uncurried delegate takes the Table and then the padding value. The test's
                 // delegate receives only the padding value.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_BottomPadding", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_BottomPadding", typeof(void), new Type[] {
                     typeof(double)
                 });
             }
@@ -232,8 +226,7 @@ namespace Aspose.Words.Tables.Fakes {
         public FakesDelegates.Action<double> CellSpacingSetDouble {
             [ShimMethod("set_CellSpacing", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_CellSpacing", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_CellSpacing", typeof(void), new Type[] {
                     typeof(double)
                 });
             }
@@ -267,10 +260,9 @@ namespace Aspose.Words.Tables.Fakes {
             // both values of that flag.
             [ShimMethod("Clone", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, bool, Node> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, bool, Node>(value);
                 // The declared return type is Node, not Table, and it must be given as Node here
                 // to match the real signature.
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "Clone", typeof(Node), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, bool, Node>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "Clone", typeof(Node), new Type[] {
                     typeof(bool)
                 });
             }
@@ -285,11 +277,10 @@ namespace Aspose.Words.Tables.Fakes {
                 // This delegate is passed on without Uncurrify. Its first argument is the Table
                 // under construction, so the replacement receives that object and decides itself
                 // what state to give it.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, DocumentBase> addValue = value;
                 // The instance argument is null because no Table exists before its constructor
                 // runs. This shim therefore applies to every Table built through the DocumentBase
                 // constructor while it is set, not to one object.
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, ".ctor", typeof(void), new Type[] {
                     typeof(DocumentBase)
                 });
             }
@@ -343,8 +334,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The uncurried setter ignores the Table argument. A test that needs to know which
                 // table was written must use the AllInstances form instead.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_LeftIndent", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_LeftIndent", typeof(void), new Type[] {
                     typeof(double)
                 });
             }
@@ -364,8 +354,7 @@ namespace Aspose.Words.Tables.Fakes {
         public FakesDelegates.Action<double> LeftPaddingSetDouble {
             [ShimMethod("set_LeftPadding", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_LeftPadding", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_LeftPadding", typeof(void), new Type[] {
                     typeof(double)
                 });
             }
@@ -397,8 +386,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The setter replacement receives the PreferredWidth being assigned. It can record
                 // it or drop it.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.PreferredWidth> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.PreferredWidth>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_PreferredWidth", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.PreferredWidth>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_PreferredWidth", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.Tables.PreferredWidth)
                 });
             }
@@ -418,8 +406,7 @@ namespace Aspose.Words.Tables.Fakes {
         public FakesDelegates.Action<double> RightPaddingSetDouble {
             [ShimMethod("set_RightPadding", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_RightPadding", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_RightPadding", typeof(void), new Type[] {
                     typeof(double)
                 });
             }
@@ -443,10 +430,9 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // Uncurrify here handles a five-argument method. The test's delegate lists the
                 // five arguments in the method's own order, without the Table.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType, global::Aspose.Words.LineStyle, double, Color, bool> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType, global::Aspose.Words.LineStyle, double, Color, bool>(value);
                 // The order of this Type array must follow the method's parameter order.
                 // Reordering it points the lookup at a signature that does not exist.
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "SetBorder", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType, global::Aspose.Words.LineStyle, double, Color, bool>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "SetBorder", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.BorderType),
                     typeof(global::Aspose.Words.LineStyle),
                     typeof(double),
@@ -462,8 +448,7 @@ namespace Aspose.Words.Tables.Fakes {
             // types below pick the LineStyle, double, Color overload.
             [ShimMethod("SetBorders", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.LineStyle, double, Color> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.LineStyle, double, Color>(value);
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "SetBorders", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.LineStyle, double, Color>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "SetBorders", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.LineStyle),
                     typeof(double),
                     typeof(Color)
@@ -477,10 +462,9 @@ namespace Aspose.Words.Tables.Fakes {
             // delegate receives them in the method's own order: first Color, then second.
             [ShimMethod("SetShading", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.TextureIndex, Color, Color> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.TextureIndex, Color, Color>(value);
                 // The type list must keep TextureIndex first and the two Colors after it,
                 // mirroring the real parameter list exactly.
-                ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "SetShading", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.TextureIndex, Color, Color>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "SetShading", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.TextureIndex),
                     typeof(Color),
                     typeof(Color)
@@ -514,8 +498,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The setter replacement sees each StyleIdentifier value code assigns to this
                 // table.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.StyleIdentifier> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.StyleIdentifier>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_StyleIdentifier", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.StyleIdentifier>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_StyleIdentifier", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.StyleIdentifier)
                 });
             }
@@ -536,8 +519,7 @@ namespace Aspose.Words.Tables.Fakes {
             [ShimMethod("set_StyleName", BindingFlags.Instance | BindingFlags.Public)]
             set {
                 // The uncurried setter hands the test only the assigned name, which may be null.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, string> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, string>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_StyleName", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, string>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_StyleName", typeof(void), new Type[] {
                     typeof(string)
                 });
             }
@@ -557,8 +539,7 @@ namespace Aspose.Words.Tables.Fakes {
         public FakesDelegates.Action<global::Aspose.Words.Tables.TableStyleOptions> StyleOptionsSetTableStyleOptions {
             [ShimMethod("set_StyleOptions", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableStyleOptions> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableStyleOptions>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_StyleOptions", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableStyleOptions>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_StyleOptions", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.Tables.TableStyleOptions)
                 });
             }
@@ -570,8 +551,7 @@ namespace Aspose.Words.Tables.Fakes {
             // set_StyleName and set_StyleIdentifier.
             [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Style> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Style>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_Style", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Style>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_Style", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.Style)
                 });
             }
@@ -591,8 +571,7 @@ namespace Aspose.Words.Tables.Fakes {
         public FakesDelegates.Action<double> TopPaddingSetDouble {
             [ShimMethod("set_TopPadding", BindingFlags.Instance | BindingFlags.Public)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value);
-                ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_TopPadding", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, double>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_TopPadding", typeof(void), new Type[] {
                     typeof(double)
                 });
             }
@@ -604,10 +583,9 @@ namespace Aspose.Words.Tables.Fakes {
             // public variant would not find a method of this visibility.
             [ShimMethod("x0adc21e30d6410b3", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int>(value);
                 // The method name is matched exactly as written. It must stay identical, character
                 // for character, to the member on Table, or nothing is shimmed.
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x0adc21e30d6410b3", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x0adc21e30d6410b3", typeof(void), new Type[] {
                     typeof(int)
                 });
             }
@@ -642,10 +620,9 @@ namespace Aspose.Words.Tables.Fakes {
             // VisitorAction out. Only the name string tells them apart.
             [ShimMethod("x2449520719b1e37e", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value);
                 // The return type given here must be VisitorAction to match. A replacement returns
                 // one of its values to whatever code called the method.
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                     typeof(global::Aspose.Words.DocumentVisitor)
                 });
             }
@@ -657,8 +634,7 @@ namespace Aspose.Words.Tables.Fakes {
             // the one above, or both registrations would target the same method.
             [ShimMethod("x3bbb475596fa1de1", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value);
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                     typeof(global::Aspose.Words.DocumentVisitor)
                 });
             }
@@ -680,10 +656,9 @@ namespace Aspose.Words.Tables.Fakes {
             // type, or null.
             [ShimMethod("x40ae3bf9ca9cd06e", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, int, object> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int, object>(value);
                 // The int parameter type must match exactly. A long or short here would find no
                 // method.
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x40ae3bf9ca9cd06e", typeof(object), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int, object>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x40ae3bf9ca9cd06e", typeof(object), new Type[] {
                     typeof(int)
                 });
             }
@@ -695,8 +670,7 @@ namespace Aspose.Words.Tables.Fakes {
             // value.
             [ShimMethod("x44ee3d47f70ed5d7", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType>(value);
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x44ee3d47f70ed5d7", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x44ee3d47f70ed5d7", typeof(void), new Type[] {
                     typeof(global::Aspose.Words.BorderType)
                 });
             }
@@ -758,8 +732,7 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // The uncurried internal setter receives the assigned int, including zero and
                 // negative values, as they are.
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> setValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_x8301ab10c226b0c2", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "set_x8301ab10c226b0c2", typeof(void), new Type[] {
                     typeof(int)
                 });
             }
@@ -771,8 +744,7 @@ namespace Aspose.Words.Tables.Fakes {
             // Node as passed, which may be null.
             [ShimMethod("x8a4414b7d9d4073f", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.Node, bool> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Node, bool>(value);
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, global::Aspose.Words.Node, bool>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
                     typeof(global::Aspose.Words.Node)
                 });
             }
@@ -784,8 +756,7 @@ namespace Aspose.Words.Tables.Fakes {
             // that order, and a boxed value arrives as object.
             [ShimMethod("x8e0da74bbd276116", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, int, object> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int, object>(value);
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "x8e0da74bbd276116", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int, object>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "x8e0da74bbd276116", typeof(void), new Type[] {
                     typeof(int),
                     typeof(object)
                 });
@@ -837,8 +808,7 @@ namespace Aspose.Words.Tables.Fakes {
             // not the Table.
             [ShimMethod("xdb5170450c1d0fba", BindingFlags.Instance | BindingFlags.NonPublic)]
             set {
-                FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int>(value);
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "xdb5170450c1d0fba", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "xdb5170450c1d0fba", typeof(void), new Type[] {
                     typeof(int)
                 });
             }
@@ -882,10 +852,9 @@ namespace Aspose.Words.Tables.Fakes {
             set {
                 // Uncurrify adds the Table in front of the two int parameters. The test's delegate
                 // keeps the two ints in the method's own order.
-                FakesDelegates.Func<global::Aspose.Words.Tables.Table, int, int, Cell> addValue = FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int, int, Cell>(value);
                 // Both parameters are int, so only their position distinguishes them. The
                 // replacement must read its first argument as the method's first.
-                ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), this.Instance, "xfeb19f1007c0b581", typeof(Cell), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<global::Aspose.Words.Tables.Table, int, int, Cell>(value), typeof(global::Aspose.Words.Tables.Table), this.Instance, "xfeb19f1007c0b581", typeof(Cell), new Type[] {
                     typeof(int),
                     typeof(int)
                 });
@@ -903,10 +872,9 @@ namespace Aspose.Words.Tables.Fakes {
                     // The delegate already takes the Table first and goes to the runtime
                     // unchanged. The replacement can therefore read state from, or act on, the
                     // table that received the call.
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, bool> addValue = value;
                     // A null instance means the replacement applies to every Table, including
                     // tables created after it is set, for as long as the shims context lives.
-                    ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "Accept", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "Accept", typeof(bool), new Type[] {
                         typeof(global::Aspose.Words.DocumentVisitor)
                     });
                 }
@@ -928,8 +896,7 @@ namespace Aspose.Words.Tables.Fakes {
                 set {
                     // The setter delegate gets the receiving Table and the assigned value, so a
                     // test can record which table received which alignment.
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableAlignment> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_Alignment", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_Alignment", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.Tables.TableAlignment)
                     });
                 }
@@ -949,8 +916,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, bool> AllowAutoFitSetBoolean {
                 [ShimMethod("set_AllowAutoFit", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, bool> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_AllowAutoFit", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_AllowAutoFit", typeof(void), new Type[] {
                         typeof(bool)
                     });
                 }
@@ -962,8 +928,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // tables.
                 [ShimMethod("AutoFit", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.AutoFitBehavior> addValue = value;
-                    ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "AutoFit", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "AutoFit", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.Tables.AutoFitBehavior)
                     });
                 }
@@ -983,8 +948,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, bool> BidiSetBoolean {
                 [ShimMethod("set_Bidi", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, bool> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_Bidi", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_Bidi", typeof(void), new Type[] {
                         typeof(bool)
                     });
                 }
@@ -1004,8 +968,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> BottomPaddingSetDouble {
                 [ShimMethod("set_BottomPadding", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_BottomPadding", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_BottomPadding", typeof(void), new Type[] {
                         typeof(double)
                     });
                 }
@@ -1024,8 +987,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> CellSpacingSetDouble {
                 [ShimMethod("set_CellSpacing", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_CellSpacing", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_CellSpacing", typeof(void), new Type[] {
                         typeof(double)
                     });
                 }
@@ -1057,8 +1019,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // return a Node or null.
                 [ShimMethod("Clone", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, bool, Node> addValue = value;
-                    ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "Clone", typeof(Node), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "Clone", typeof(Node), new Type[] {
                         typeof(bool)
                     });
                 }
@@ -1105,8 +1066,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> LeftIndentSetDouble {
                 [ShimMethod("set_LeftIndent", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_LeftIndent", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_LeftIndent", typeof(void), new Type[] {
                         typeof(double)
                     });
                 }
@@ -1125,8 +1085,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> LeftPaddingSetDouble {
                 [ShimMethod("set_LeftPadding", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_LeftPadding", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_LeftPadding", typeof(void), new Type[] {
                         typeof(double)
                     });
                 }
@@ -1156,8 +1115,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.PreferredWidth> PreferredWidthSetPreferredWidth {
                 [ShimMethod("set_PreferredWidth", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.PreferredWidth> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_PreferredWidth", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_PreferredWidth", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.Tables.PreferredWidth)
                     });
                 }
@@ -1176,8 +1134,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> RightPaddingSetDouble {
                 [ShimMethod("set_RightPadding", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_RightPadding", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_RightPadding", typeof(void), new Type[] {
                         typeof(double)
                     });
                 }
@@ -1199,8 +1156,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // per-instance form.
                 [ShimMethod("SetBorder", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType, global::Aspose.Words.LineStyle, double, Color, bool> addValue = value;
-                    ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "SetBorder", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "SetBorder", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.BorderType),
                         typeof(global::Aspose.Words.LineStyle),
                         typeof(double),
@@ -1216,8 +1172,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // signature.
                 [ShimMethod("SetBorders", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.LineStyle, double, Color> addValue = value;
-                    ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "SetBorders", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "SetBorders", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.LineStyle),
                         typeof(double),
                         typeof(Color)
@@ -1231,8 +1186,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // order.
                 [ShimMethod("SetShading", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.TextureIndex, Color, Color> addValue = value;
-                    ShimRuntime.SetShimPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "SetShading", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "SetShading", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.TextureIndex),
                         typeof(Color),
                         typeof(Color)
@@ -1264,8 +1218,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.StyleIdentifier> StyleIdentifierSetStyleIdentifier {
                 [ShimMethod("set_StyleIdentifier", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.StyleIdentifier> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_StyleIdentifier", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_StyleIdentifier", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.StyleIdentifier)
                     });
                 }
@@ -1284,8 +1237,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, string> StyleNameSetString {
                 [ShimMethod("set_StyleName", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, string> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_StyleName", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_StyleName", typeof(void), new Type[] {
                         typeof(string)
                     });
                 }
@@ -1304,8 +1256,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableStyleOptions> StyleOptionsSetTableStyleOptions {
                 [ShimMethod("set_StyleOptions", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Tables.TableStyleOptions> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_StyleOptions", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_StyleOptions", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.Tables.TableStyleOptions)
                     });
                 }
@@ -1315,8 +1266,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Style> StyleSetStyle {
                 [ShimMethod("set_Style", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.Style> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_Style", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_Style", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.Style)
                     });
                 }
@@ -1335,8 +1285,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> TopPaddingSetDouble {
                 [ShimMethod("set_TopPadding", BindingFlags.Instance | BindingFlags.Public)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, double> setValue = value;
-                    ShimRuntime.SetShimPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_TopPadding", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_TopPadding", typeof(void), new Type[] {
                         typeof(double)
                     });
                 }
@@ -1348,10 +1297,9 @@ namespace Aspose.Words.Tables.Fakes {
                 // SetShimNonPublicInstance, with the instance left null.
                 [ShimMethod("x0adc21e30d6410b3", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> addValue = value;
                     // The internal name must match exactly. The null instance extends the
                     // replacement to every Table.
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x0adc21e30d6410b3", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x0adc21e30d6410b3", typeof(void), new Type[] {
                         typeof(int)
                     });
                 }
@@ -1379,8 +1327,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // string chooses between them.
                 [ShimMethod("x2449520719b1e37e", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x2449520719b1e37e", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                         typeof(global::Aspose.Words.DocumentVisitor)
                     });
                 }
@@ -1390,8 +1337,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> x3bbb475596fa1de1DocumentVisitor {
                 [ShimMethod("x3bbb475596fa1de1", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.DocumentVisitor, global::Aspose.Words.VisitorAction> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x3bbb475596fa1de1", typeof(global::Aspose.Words.VisitorAction), new Type[] {
                         typeof(global::Aspose.Words.DocumentVisitor)
                     });
                 }
@@ -1411,8 +1357,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // the internal caller.
                 [ShimMethod("x40ae3bf9ca9cd06e", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, int, object> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x40ae3bf9ca9cd06e", typeof(object), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x40ae3bf9ca9cd06e", typeof(object), new Type[] {
                         typeof(int)
                     });
                 }
@@ -1422,8 +1367,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType> x44ee3d47f70ed5d7BorderType {
                 [ShimMethod("x44ee3d47f70ed5d7", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, global::Aspose.Words.BorderType> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x44ee3d47f70ed5d7", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x44ee3d47f70ed5d7", typeof(void), new Type[] {
                         typeof(global::Aspose.Words.BorderType)
                     });
                 }
@@ -1477,8 +1421,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> x8301ab10c226b0c2SetInt32 {
                 [ShimMethod("set_x8301ab10c226b0c2", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> setValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(setValue, typeof(global::Aspose.Words.Tables.Table), null, "set_x8301ab10c226b0c2", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "set_x8301ab10c226b0c2", typeof(void), new Type[] {
                         typeof(int)
                     });
                 }
@@ -1489,8 +1432,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // The internal method taking a Node for all tables. The Node argument may be null.
                 [ShimMethod("x8a4414b7d9d4073f", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, global::Aspose.Words.Node, bool> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x8a4414b7d9d4073f", typeof(bool), new Type[] {
                         typeof(global::Aspose.Words.Node)
                     });
                 }
@@ -1501,8 +1443,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // The int and object parameters arrive in this order after the Table argument.
                 [ShimMethod("x8e0da74bbd276116", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, int, object> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "x8e0da74bbd276116", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "x8e0da74bbd276116", typeof(void), new Type[] {
                         typeof(int),
                         typeof(object)
                     });
@@ -1545,8 +1486,7 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> xdb5170450c1d0fbaInt32 {
                 [ShimMethod("xdb5170450c1d0fba", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Action<global::Aspose.Words.Tables.Table, int> addValue = value;
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "xdb5170450c1d0fba", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "xdb5170450c1d0fba", typeof(void), new Type[] {
                         typeof(int)
                     });
                 }
@@ -1582,10 +1522,9 @@ namespace Aspose.Words.Tables.Fakes {
                 // method's first parameter.
                 [ShimMethod("xfeb19f1007c0b581", BindingFlags.Instance | BindingFlags.NonPublic)]
                 set {
-                    FakesDelegates.Func<global::Aspose.Words.Tables.Table, int, int, Cell> addValue = value;
                     // Cell is the declared return type. The replacement must yield a Cell or null
                     // for each table and pair of ints.
-                    ShimRuntime.SetShimNonPublicInstance(addValue, typeof(global::Aspose.Words.Tables.Table), null, "xfeb19f1007c0b581", typeof(Cell), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Aspose.Words.Tables.Table), null, "xfeb19f1007c0b581", typeof(Cell), new Type[] {
                         typeof(int),
                         typeof(int)
                     });

@@ -84,11 +84,10 @@ namespace Aspose.Words.Tables.Fakes {
         public static FakesDelegates.Action<Aspose.Words.Tables.TableCollection, Aspose.Words.CompositeNode> ConstructorCompositeNode {
             [ShimMethodAttribute(".ctor", 36)]
             set {
-                FakesDelegates.Action<Aspose.Words.Tables.TableCollection, Aspose.Words.CompositeNode> @delegate = value;
                 // The constructor is not public, so it is registered as a non-public instance
                 // method. The null instance makes it apply to every TableCollection constructed
                 // with a CompositeNode.
-                ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(Aspose.Words.Tables.TableCollection), null, ".ctor", typeof(void), typeof(Aspose.Words.CompositeNode));
+                ShimRuntime.SetShimNonPublicInstance(value, typeof(Aspose.Words.Tables.TableCollection), null, ".ctor", typeof(void), typeof(Aspose.Words.CompositeNode));
             }
         }
         
@@ -101,8 +100,7 @@ namespace Aspose.Words.Tables.Fakes {
                 // The per-instance delegate lacks the receiver, so Uncurrify adapts it to the form
                 // that takes the collection first. Passing base.Instance limits the detour to the
                 // wrapped object, and other collections are unaffected by it.
-                FakesDelegates.Func<Aspose.Words.Tables.TableCollection, int, Aspose.Words.Tables.Table> @delegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Tables.TableCollection, int, Aspose.Words.Tables.Table>(value);
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(Aspose.Words.Tables.TableCollection), base.Instance, "get_Item", typeof(Aspose.Words.Tables.Table), typeof(int));
+                ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Aspose.Words.Tables.TableCollection, int, Aspose.Words.Tables.Table>(value), typeof(Aspose.Words.Tables.TableCollection), base.Instance, "get_Item", typeof(Aspose.Words.Tables.Table), typeof(int));
             }
         }
         
@@ -117,10 +115,9 @@ namespace Aspose.Words.Tables.Fakes {
             public static FakesDelegates.Func<Aspose.Words.Tables.TableCollection, int, Aspose.Words.Tables.Table> ItemGetInt32 {
                 [ShimMethodAttribute("get_Item", 20)]
                 set {
-                    FakesDelegates.Func<Aspose.Words.Tables.TableCollection, int, Aspose.Words.Tables.Table> @delegate = value;
                     // Passing null instead of an instance makes this detour apply to every
                     // TableCollection, including ones the test never holds directly.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(Aspose.Words.Tables.TableCollection), null, "get_Item", typeof(Aspose.Words.Tables.Table), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(Aspose.Words.Tables.TableCollection), null, "get_Item", typeof(Aspose.Words.Tables.Table), typeof(int));
                 }
             }
         }
