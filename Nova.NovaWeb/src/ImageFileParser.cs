@@ -280,8 +280,7 @@ namespace Nova.NovaWeb
             client.IsEnableSsl = _bENableSSL;
    
             List<FileStruct> imageList = new List<FileStruct>();
-            // This lists the PicMon folder itself, not the per-day folders used for download.
-            OperateRes res = (OperateRes)client.ListFiles(ref imageList);
+            OperateRes res = (OperateRes)client.ListFiles(ref imageList, true);
             //获得文件列表未成功
             if (res == OperateRes.ConnectServerFaild)
             {
@@ -304,9 +303,25 @@ namespace Nova.NovaWeb
             }
 
             // A file goes into the clean-up list when its name is malformed or its time is outside
-            // the range.
+            // the range. The pictures sit in one folder a day under PicMon: each day folder's files
+            // join the list as "day/name", which the deletes find under PicMon.
             for (int i = 0; i < imageList.Count; i++)
             {
+                if (imageList[i].IsDirectory)
+                {
+                    List<FileStruct> dayList = new List<FileStruct>();
+                    FtpClient dayClient = new FtpClient(new Uri(ftpUrl + "/" + imageList[i].Name), ftpUserName, ftpPwd, Encoding.UTF8);
+                    dayClient.IsEnableSsl = _bENableSSL;
+                    if ((OperateRes)dayClient.ListFiles(ref dayList, true) != OperateRes.Ok)
+                    {
+                        return ServerOpertionRes.UnKnownErr;
+                    }
+                    for (int j = 0; j < dayList.Count; j++)
+                    {
+                        imageList.Add(new FileStruct { Name = imageList[i].Name + "/" + dayList[j].Name, IsDirectory = dayList[j].IsDirectory });
+                    }
+                    continue;
+                }
                 //校验该文件是否存在异常，如：.jpg不存在或时间格式不正确
                 if (!JudgeImageIsLegal(imageList[i].Name))
                 {

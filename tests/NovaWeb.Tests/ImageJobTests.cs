@@ -176,7 +176,7 @@ namespace NovaWeb.Tests
             {
                 AddDayImages(server);
                 string inRange = server.AddFile(Mac + "/PicMon/" + Day5Cam1);
-                string[] rubbish = { "cam1+2020-01-01 10$00$00.jpg", "readme.txt", "cam1+yesterday.jpg" };
+                string[] rubbish = { "cam1+2020-01-01 10$00$00.jpg", "readme.txt", "cam1+yesterday.jpg", "2020-03-04/cam1+2020-03-04 10$00$00.jpg", "2020-03-05/notes.txt" };
                 foreach (string name in rubbish)
                 {
                     server.AddFile(Mac + "/PicMon/" + name);
@@ -190,7 +190,8 @@ namespace NovaWeb.Tests
                 new ImageDownload("", false).ImageCleanUp(cleanUp, server.Url + Mac + "/PicMon", TestFtpServer.UserName, TestFtpServer.Pwd);
 
                 Assert.Equal(new[] { inRange }, Directory.GetFiles(Path.Combine(server.Root, Mac, "PicMon")));
-                Assert.True(Directory.Exists(Path.Combine(server.Root, Mac, "PicMon", "2020-03-05")));
+                Assert.Equal(3, Directory.GetFiles(Path.Combine(server.Root, Mac, "PicMon", "2020-03-05")).Length);
+                Assert.Empty(Directory.GetFiles(Path.Combine(server.Root, Mac, "PicMon", "2020-03-04")));
             }
         }
 

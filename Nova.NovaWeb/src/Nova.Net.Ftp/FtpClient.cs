@@ -20,7 +20,7 @@ namespace Nova.Net.Ftp
     }
 
     /// <summary>
-    /// One file of a server folder's listing.
+    /// One file or sub-folder of a server folder's listing.
     /// </summary>
     public class FileStruct
     {
@@ -28,6 +28,11 @@ namespace Nova.Net.Ftp
         /// File name, without the folder.
         /// </summary>
         public string Name { get; set; }
+
+        /// <summary>
+        /// Whether the entry is a sub-folder.
+        /// </summary>
+        public bool IsDirectory { get; set; }
     }
 
     /// <summary>
@@ -62,12 +67,12 @@ namespace Nova.Net.Ftp
         }
 
         /// <summary>
-        /// Lists the files of the folder, not its sub-folders, into fileList. When the server
-        /// refuses the listing (the folder does not exist) fileList is set to null; when the
-        /// connection or login fails it is left as it was.
+        /// Lists the files of the folder into fileList, and its sub-folders when bWithDirectories.
+        /// When the server refuses the listing (the folder does not exist) fileList is set to null;
+        /// when the connection or login fails it is left as it was.
         /// </summary>
         /// <returns>an <see cref="OperateRes"/> value</returns>
-        public int ListFiles(ref List<FileStruct> fileList)
+        public int ListFiles(ref List<FileStruct> fileList, bool bWithDirectories = false)
         {
             List<FileStruct> files = fileList;
             OperateRes res = FtpConnection.Run(_uri, _userName, _pwd, _encoding, IsEnableSsl, client =>
@@ -82,9 +87,9 @@ namespace Nova.Net.Ftp
                 files = new List<FileStruct>();
                 foreach (FtpListItem item in items)
                 {
-                    if (item.Type == FtpObjectType.File)
+                    if (item.Type == FtpObjectType.File || (bWithDirectories && item.Type == FtpObjectType.Directory))
                     {
-                        files.Add(new FileStruct { Name = item.Name });
+                        files.Add(new FileStruct { Name = item.Name, IsDirectory = item.Type == FtpObjectType.Directory });
                     }
                 }
                 return OperateRes.Ok;
