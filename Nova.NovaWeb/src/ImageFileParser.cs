@@ -312,13 +312,13 @@ namespace Nova.NovaWeb
                     List<FileStruct> dayList = new List<FileStruct>();
                     FtpClient dayClient = new FtpClient(new Uri(ftpUrl + "/" + imageList[i].Name), ftpUserName, ftpPwd, Encoding.UTF8);
                     dayClient.IsEnableSsl = _bENableSSL;
-                    if ((OperateRes)dayClient.ListFiles(ref dayList, true) != OperateRes.Ok)
+                    if ((OperateRes)dayClient.ListFiles(ref dayList) != OperateRes.Ok)
                     {
                         return ServerOpertionRes.UnKnownErr;
                     }
                     for (int j = 0; j < dayList.Count; j++)
                     {
-                        imageList.Add(new FileStruct { Name = imageList[i].Name + "/" + dayList[j].Name, IsDirectory = dayList[j].IsDirectory });
+                        imageList.Add(new FileStruct { Name = imageList[i].Name + "/" + dayList[j].Name });
                     }
                     continue;
                 }
